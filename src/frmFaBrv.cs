@@ -8,19 +8,19 @@ using DevExpress.XtraEditors;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraReports.UI;
-using sbm;
-using sbm.Classes;
-using sbm.DataSets;
+using sybevan;
+using sybevan.Classes;
+using sybevan.DataSets;
 using evvedor.DataSets;
 using evvedor.Reports;
 
 
 namespace evvedor.Forms
 {
-    public class frmFaBrv : sbm.BaseForms._FrmBase
+    public class frmFaBrv : sybevan.BaseForms._FrmBase
     {
         private System.ComponentModel.IContainer components;
-        private sbm.BaseClasses.MWgridP gridParent;
+        private sybevan.BaseClasses.MWgridP gridParent;
         private DevExpress.XtraGrid.Views.Grid.GridView gridViewParent;
         private System.Windows.Forms.BindingSource faBrvBindingSource;
         private evvedor.DataSets.faDataSetTableAdapters.FaBrvTableAdapter faBrvTableAdapter;
@@ -33,20 +33,20 @@ namespace evvedor.Forms
         private DevExpress.XtraGrid.Columns.GridColumn colrec_from;
         private DevExpress.XtraGrid.Columns.GridColumn colamt;
         private DevExpress.XtraGrid.Columns.GridColumn colremark;
-        private sbm.BaseClasses.MWgridD gridChild;
+        private sybevan.BaseClasses.MWgridD gridChild;
         private DevExpress.XtraGrid.Views.Grid.GridView gridViewChild;
         private System.Windows.Forms.BindingSource faBrvFaBrvCBindingSource;
         private evvedor.DataSets.faDataSetTableAdapters.FaBrvCTableAdapter faBrvCTableAdapter;
         private DevExpress.XtraGrid.Columns.GridColumn colacc_id;
         private DevExpress.XtraGrid.Columns.GridColumn colamt1;
         private DevExpress.XtraGrid.Columns.GridColumn colacc_name;
-        private sbm.BaseClasses.MWGridLookUpEdit mwGridLookUpEdit1;
+        private sybevan.BaseClasses.MWGridLookUpEdit mwGridLookUpEdit1;
         private DevExpress.XtraGrid.Views.Grid.GridView mwGridLookUpEdit1View;
         private DevExpress.XtraEditors.MemoEdit memoEdit1;
         private DevExpress.XtraEditors.TextEdit rec_fromTextEdit;
         private DevExpress.XtraEditors.DateEdit dateDateEdit;
         private DevExpress.XtraEditors.TextEdit brv_idTextEdit;
-        private sbm.BaseClasses.RepMWGridLookUpEdit repMWglueAcc_id;
+        private sybevan.BaseClasses.RepMWGridLookUpEdit repMWglueAcc_id;
         private DevExpress.XtraGrid.Views.Grid.GridView repMWglueViewAcc_id;
         private DevExpress.XtraGrid.Columns.GridColumn colacc_id1;
         private DevExpress.XtraGrid.Columns.GridColumn colacc_name1;
@@ -230,7 +230,7 @@ namespace evvedor.Forms
             }
             catch (MySql.Data.MySqlClient.MySqlException ex)
             {
-                string errMsg = new sbmDataSetTableAdapters.QueriesTableAdapter().GetErrMsg().ToString();
+                string errMsg = new sybevanDataSetTableAdapters.QueriesTableAdapter().GetErrMsg().ToString();
                 if (string.IsNullOrEmpty(errMsg)) { errMsg = ex.Message.ToString(); }
                 System.Windows.Forms.MessageBox.Show(errMsg.ToString(), "Informasi",
                     System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Information);
@@ -324,7 +324,7 @@ namespace evvedor.Forms
         {
             this.components = new System.ComponentModel.Container();
             this.mainDataSet = new evvedor.DataSets.faDataSet();
-            this.gridParent = new sbm.BaseClasses.MWgridP();
+            this.gridParent = new sybevan.BaseClasses.MWgridP();
             this.gridViewParent = new DevExpress.XtraGrid.Views.Grid.GridView();
             this.colbrv_id = new DevExpress.XtraGrid.Columns.GridColumn();
             this.coldate = new DevExpress.XtraGrid.Columns.GridColumn();
@@ -341,10 +341,10 @@ namespace evvedor.Forms
             this.colupdate_dt = new DevExpress.XtraGrid.Columns.GridColumn();
             this.faBrvBindingSource = new System.Windows.Forms.BindingSource(this.components);
             this.faBrvTableAdapter = new evvedor.DataSets.faDataSetTableAdapters.FaBrvTableAdapter();
-            this.gridChild = new sbm.BaseClasses.MWgridD();
+            this.gridChild = new sybevan.BaseClasses.MWgridD();
             this.gridViewChild = new DevExpress.XtraGrid.Views.Grid.GridView();
             this.colacc_id = new DevExpress.XtraGrid.Columns.GridColumn();
-            this.repMWglueAcc_id = new sbm.BaseClasses.RepMWGridLookUpEdit();
+            this.repMWglueAcc_id = new sybevan.BaseClasses.RepMWGridLookUpEdit();
             this.listMsAccountBindingSource = new System.Windows.Forms.BindingSource(this.components);
             this.repMWglueViewAcc_id = new DevExpress.XtraGrid.Views.Grid.GridView();
             this.colacc_id1 = new DevExpress.XtraGrid.Columns.GridColumn();
@@ -367,7 +367,7 @@ namespace evvedor.Forms
             this.coldep_name = new DevExpress.XtraGrid.Columns.GridColumn();
             this.gri_bank_nameTextEdit = new DevExpress.XtraEditors.TextEdit();
             this.dateDateEdit = new DevExpress.XtraEditors.DateEdit();
-            this.mwGridLookUpEdit1 = new sbm.BaseClasses.MWGridLookUpEdit();
+            this.mwGridLookUpEdit1 = new sybevan.BaseClasses.MWGridLookUpEdit();
             this.listMsBankCashBindingSource = new System.Windows.Forms.BindingSource(this.components);
             this.mwGridLookUpEdit1View = new DevExpress.XtraGrid.Views.Grid.GridView();
             this.colban_id1 = new DevExpress.XtraGrid.Columns.GridColumn();
@@ -399,7 +399,7 @@ namespace evvedor.Forms
             this.listMsDeptTableAdapter = new evvedor.DataSets.faDataSetTableAdapters.ListMsDeptTableAdapter();
             ((System.ComponentModel.ISupportInitialize)(this.splitContainer)).BeginInit();
             this.splitContainer.SuspendLayout();
-            ((System.ComponentModel.ISupportInitialize)(this.sbmDataSet)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.sybevanDataSet)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.panelParent)).BeginInit();
             this.panelParent.SuspendLayout();
             ((System.ComponentModel.ISupportInitialize)(this.panelChild)).BeginInit();
@@ -1330,7 +1330,7 @@ namespace evvedor.Forms
             this.Shown += new System.EventHandler(this._frm_Shown);
             ((System.ComponentModel.ISupportInitialize)(this.splitContainer)).EndInit();
             this.splitContainer.ResumeLayout(false);
-            ((System.ComponentModel.ISupportInitialize)(this.sbmDataSet)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.sybevanDataSet)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.panelParent)).EndInit();
             this.panelParent.ResumeLayout(false);
             ((System.ComponentModel.ISupportInitialize)(this.panelChild)).EndInit();

@@ -25,7 +25,7 @@ namespace evvedor.Forms
         {
             this.components = new System.ComponentModel.Container();
             this.mainDataSet = new evvedor.DataSets.faDataSet();
-            this.gridParent = new sbm.BaseClasses.MWgridP();
+            this.gridParent = new sybevan.BaseClasses.MWgridP();
             this.gridViewParent = new DevExpress.XtraGrid.Views.Grid.GridView();
             this.colcrv_id = new DevExpress.XtraGrid.Columns.GridColumn();
             this.coldate = new DevExpress.XtraGrid.Columns.GridColumn();
@@ -38,10 +38,10 @@ namespace evvedor.Forms
             this.colremark = new DevExpress.XtraGrid.Columns.GridColumn();
             this.faCrvBindingSource = new System.Windows.Forms.BindingSource(this.components);
             this.faCrvTableAdapter = new evvedor.DataSets.faDataSetTableAdapters.FaCrvTableAdapter();
-            this.gridChild = new sbm.BaseClasses.MWgridD();
+            this.gridChild = new sybevan.BaseClasses.MWgridD();
             this.gridViewChild = new DevExpress.XtraGrid.Views.Grid.GridView();
             this.colacc_id = new DevExpress.XtraGrid.Columns.GridColumn();
-            this.repMWglueAcc_id = new sbm.BaseClasses.RepMWGridLookUpEdit();
+            this.repMWglueAcc_id = new sybevan.BaseClasses.RepMWGridLookUpEdit();
             this.listMsAccountBindingSource = new System.Windows.Forms.BindingSource(this.components);
             this.repMWglueViewAcc_id = new DevExpress.XtraGrid.Views.Grid.GridView();
             this.colacc_id1 = new DevExpress.XtraGrid.Columns.GridColumn();
@@ -54,7 +54,7 @@ namespace evvedor.Forms
             this.crv_idTextEdit = new DevExpress.XtraEditors.TextEdit();
             this.layoutControl1 = new DevExpress.XtraLayout.LayoutControl();
             this.memoEdit1 = new DevExpress.XtraEditors.MemoEdit();
-            this.mwGridLookUpEdit1 = new sbm.BaseClasses.MWGridLookUpEdit();
+            this.mwGridLookUpEdit1 = new sybevan.BaseClasses.MWGridLookUpEdit();
             this.listMsBankCashBindingSource = new System.Windows.Forms.BindingSource(this.components);
             this.mwGridLookUpEdit1View = new DevExpress.XtraGrid.Views.Grid.GridView();
             this.colban_id1 = new DevExpress.XtraGrid.Columns.GridColumn();
@@ -74,7 +74,7 @@ namespace evvedor.Forms
             this.listMsAccountTableAdapter = new evvedor.DataSets.faDataSetTableAdapters.ListMsAccountTableAdapter();
             ((System.ComponentModel.ISupportInitialize)(this.splitContainer)).BeginInit();
             this.splitContainer.SuspendLayout();
-            ((System.ComponentModel.ISupportInitialize)(this.sbmDataSet)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.sybevanDataSet)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.panelParent)).BeginInit();
             this.panelParent.SuspendLayout();
             ((System.ComponentModel.ISupportInitialize)(this.panelChild)).BeginInit();
@@ -672,7 +672,7 @@ namespace evvedor.Forms
             this.Shown += new System.EventHandler(this._frm_Shown);
             ((System.ComponentModel.ISupportInitialize)(this.splitContainer)).EndInit();
             this.splitContainer.ResumeLayout(false);
-            ((System.ComponentModel.ISupportInitialize)(this.sbmDataSet)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.sybevanDataSet)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.panelParent)).EndInit();
             this.panelParent.ResumeLayout(false);
             ((System.ComponentModel.ISupportInitialize)(this.panelChild)).EndInit();
@@ -717,7 +717,7 @@ namespace evvedor.Forms
         #endregion
 
         private System.ComponentModel.IContainer components;
-        private sbm.BaseClasses.MWgridP gridParent;
+        private sybevan.BaseClasses.MWgridP gridParent;
         private DevExpress.XtraGrid.Views.Grid.GridView gridViewParent;
         private System.Windows.Forms.BindingSource faCrvBindingSource;
         private DataSets.faDataSetTableAdapters.FaCrvTableAdapter faCrvTableAdapter;
@@ -730,20 +730,20 @@ namespace evvedor.Forms
         private DevExpress.XtraGrid.Columns.GridColumn colrec_from;
         private DevExpress.XtraGrid.Columns.GridColumn colamt;
         private DevExpress.XtraGrid.Columns.GridColumn colremark;
-        private sbm.BaseClasses.MWgridD gridChild;
+        private sybevan.BaseClasses.MWgridD gridChild;
         private DevExpress.XtraGrid.Views.Grid.GridView gridViewChild;
         private System.Windows.Forms.BindingSource faCrvFaCrvCBindingSource;
         private DataSets.faDataSetTableAdapters.FaCrvCTableAdapter faCrvCTableAdapter;
         private DevExpress.XtraGrid.Columns.GridColumn colacc_id;
         private DevExpress.XtraGrid.Columns.GridColumn colamt1;
         private DevExpress.XtraGrid.Columns.GridColumn colacc_name;
-        private sbm.BaseClasses.MWGridLookUpEdit mwGridLookUpEdit1;
+        private sybevan.BaseClasses.MWGridLookUpEdit mwGridLookUpEdit1;
         private DevExpress.XtraGrid.Views.Grid.GridView mwGridLookUpEdit1View;
         private DevExpress.XtraEditors.MemoEdit memoEdit1;
         private DevExpress.XtraEditors.TextEdit rec_fromTextEdit;
         private DevExpress.XtraEditors.DateEdit dateDateEdit;
         private DevExpress.XtraEditors.TextEdit crv_idTextEdit;
-        private sbm.BaseClasses.RepMWGridLookUpEdit repMWglueAcc_id;
+        private sybevan.BaseClasses.RepMWGridLookUpEdit repMWglueAcc_id;
         private DevExpress.XtraGrid.Views.Grid.GridView repMWglueViewAcc_id;
         private DevExpress.XtraGrid.Columns.GridColumn colacc_id1;
         private DevExpress.XtraGrid.Columns.GridColumn colacc_name1;

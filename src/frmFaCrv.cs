@@ -2,7 +2,7 @@ using DevExpress.XtraEditors.Controls;
 using DevExpress.XtraEditors.DXErrorProvider;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Grid;
-using sbm.BaseClasses;
+using sybevan.BaseClasses;
 using evvedor.DataSets;
 using evvedor.DataSets.faDataSetTableAdapters;
 using System;
@@ -10,7 +10,7 @@ using System.Windows.Forms;
 
 namespace evvedor.Forms
 {
-    public partial class frmFaCrv : sbm.BaseForms._FrmBase
+    public partial class frmFaCrv : sybevan.BaseForms._FrmBase
     {
         public frmFaCrv()
         {

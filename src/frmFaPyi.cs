@@ -72,8 +72,8 @@ namespace evvedor.Forms
 
         protected override void actRefresh()
         {
-            this._system.FillDataTable("supplier");
-            this._system.FillDataTable("account");
+            _system.FillDataTable("supplier");
+            _system.FillDataTable("account");
 
             this.listMsBankCashTableAdapter.Fill(this.faDataSet.ListMsBankCash);
 

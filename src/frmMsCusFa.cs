@@ -7,7 +7,7 @@ namespace evvedor.Forms
     /// <summary>
     /// Form Pelanggan FA
     /// </summary>
-    public partial class frmMsCusFa : sbm.BaseForms._FrmBase
+    public partial class frmMsCusFa : sybevan.BaseForms._FrmBase
     {
         DataView clone2;
 

@@ -1,6 +1,6 @@
 namespace evvedor.Forms
 {
-    public partial class frmMsSupFa : sbm.BaseForms._FrmBase
+    public partial class frmMsSupFa : sybevan.BaseForms._FrmBase
     {
 		/// <summary>
 		/// Designer layout; the supplier's bank-account grid binds through the MsSupFa_MsSupAcc
@@ -13,13 +13,13 @@ namespace evvedor.Forms
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(frmMsSupFa));
             DevExpress.Utils.SerializableAppearanceObject serializableAppearanceObject1 = new DevExpress.Utils.SerializableAppearanceObject();
             DevExpress.Utils.SerializableAppearanceObject serializableAppearanceObject2 = new DevExpress.Utils.SerializableAppearanceObject();
-            this.repMWGridLookUpBank = new sbm.BaseClasses.RepMWGridLookUpEdit();
+            this.repMWGridLookUpBank = new sybevan.BaseClasses.RepMWGridLookUpEdit();
             this.listsybankBindingSource = new System.Windows.Forms.BindingSource(this.components);
             this.mainDataSet = new evvedor.DataSets.faDataSet();
             this.repMWGridLookUpBankView = new DevExpress.XtraGrid.Views.Grid.GridView();
             this.msSupFaBindingSource = new System.Windows.Forms.BindingSource(this.components);
             this.msSupFaTableAdapter = new evvedor.DataSets.faDataSetTableAdapters.MsSupFaTableAdapter();
-            this.gridParent = new sbm.BaseClasses.MWgridP();
+            this.gridParent = new sybevan.BaseClasses.MWgridP();
             this.gridViewParent = new DevExpress.XtraGrid.Views.Grid.GridView();
             this.colmod_id = new DevExpress.XtraGrid.Columns.GridColumn();
             this.colsup_id = new DevExpress.XtraGrid.Columns.GridColumn();
@@ -55,7 +55,7 @@ namespace evvedor.Forms
             this.last_updatedDateEdit = new DevExpress.XtraEditors.DateEdit();
             this.dataLayoutControl1 = new DevExpress.XtraDataLayout.DataLayoutControl();
             this.textEdit8 = new DevExpress.XtraEditors.TextEdit();
-            this.gridControlAcc = new sbm.BaseClasses.MWgridD();
+            this.gridControlAcc = new sybevan.BaseClasses.MWgridD();
             this.gridView1 = new DevExpress.XtraGrid.Views.Grid.GridView();
             this.colaccount_no = new DevExpress.XtraGrid.Columns.GridColumn();
             this.colaccount_name = new DevExpress.XtraGrid.Columns.GridColumn();
@@ -166,7 +166,7 @@ namespace evvedor.Forms
             gridColumn3 = new DevExpress.XtraGrid.Columns.GridColumn();
             ((System.ComponentModel.ISupportInitialize)(this.splitContainer)).BeginInit();
             this.splitContainer.SuspendLayout();
-            ((System.ComponentModel.ISupportInitialize)(this.sbmDataSet)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.sybevanDataSet)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.panelParent)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.panelChild)).BeginInit();
             this.panelChild.SuspendLayout();
@@ -2160,7 +2160,7 @@ namespace evvedor.Forms
             this.Shown += new System.EventHandler(this._frm_Shown);
             ((System.ComponentModel.ISupportInitialize)(this.splitContainer)).EndInit();
             this.splitContainer.ResumeLayout(false);
-            ((System.ComponentModel.ISupportInitialize)(this.sbmDataSet)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.sybevanDataSet)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.panelParent)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.panelChild)).EndInit();
             this.panelChild.ResumeLayout(false);

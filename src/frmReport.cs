@@ -29,8 +29,8 @@ namespace evvedor.Forms
         {
             // Judul Menu Report
             DataTable l_rt = new DataTable();
-            sbm._system.ExecuteSql("select title from sy_user_module where mod_id='FA' and use_id='" +
-                 MySqlHelper.EscapeString(Convert.ToString(sbm._system.UserId)) + "'", l_rt);
+            sybevan._system.ExecuteSql("select title from sy_user_module where mod_id='FA' and use_id='" +
+                 MySqlHelper.EscapeString(Convert.ToString(sybevan._system.UserId)) + "'", l_rt);
             // If the user has no FA module row, the menu tree is not filled.
             if (l_rt.Rows.Count > 0)
             {
@@ -52,7 +52,7 @@ namespace evvedor.Forms
             listMsUnitTableAdapter.Fill(faDataSet.ListMsUnit);
 
             // Filter Unit yang aktif
-            listMsUnitBindingSource.Filter = "[cor_id] = '" + sbm._system.cCor_id + "'";
+            listMsUnitBindingSource.Filter = "[cor_id] = '" + sybevan._system.cCor_id + "'";
         }
 
         private void treeList1_FocusedNodeChanged(object sender, FocusedNodeChangedEventArgs e)
@@ -73,11 +73,11 @@ namespace evvedor.Forms
                 // Dashes are stripped to build the report class name, so an rpt_id of "01-02"
                 // loads the type evvedor.Reports.rpt0102.
                 string lc_rpt_id = lrv_node["rpt_id"].ToString().Replace("-", string.Empty);
-                MySqlCommand mc = new MySqlCommand("SELECT GetRptFilter(@rpt_id,'',1)", sbm._system.MyCon);
+                MySqlCommand mc = new MySqlCommand("SELECT GetRptFilter(@rpt_id,'',1)", sybevan._system.MyCon);
                 mc.Parameters.AddWithValue("@rpt_id", lrv_node["rpt_id"].ToString());
-                sbm._system.MyCon.Open();
+                sybevan._system.MyCon.Open();
                 var xrp_filter = (string)mc.ExecuteScalar();
-                sbm._system.MyCon.Close();
+                sybevan._system.MyCon.Close();
 
                 string rpt_name = lrv_node["rpt_name"].ToString();
 
@@ -94,9 +94,9 @@ namespace evvedor.Forms
                     XtraReport r_Report = (XtraReport)Activator.CreateInstance(Type.GetType(rep_item));
                     // The title parameter has three lines: company and unit, then the report name,
                     // then the current period as month and year.
-                    r_Report.Parameters["title"].Value = sbm._system.cCorporateName + " - " + sbm._system.cUnitName +
+                    r_Report.Parameters["title"].Value = sybevan._system.cCorporateName + " - " + sybevan._system.cUnitName +
                                                          " \r\n" + rpt_name +
-                                                         " \r\n" + sbm._system.dPeriodCurrent.ToString("MMMM yyyy");
+                                                         " \r\n" + sybevan._system.dPeriodCurrent.ToString("MMMM yyyy");
                     r_Report.Parameters["filter"].Value = xrp_filter;
                     r_Report.ShowPreview();
                 }

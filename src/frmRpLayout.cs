@@ -8,7 +8,7 @@ namespace evvedor.Forms
     private DevExpress.XtraGrid.Columns.GridColumn colrpt_name;
     private DevExpress.XtraGrid.Columns.GridColumn colrpt_type;
     private System.ComponentModel.IContainer components;
-    private sbm.BaseClasses.MWgridD gridChild;
+    private sybevan.BaseClasses.MWgridD gridChild;
     private DevExpress.XtraGrid.Views.Grid.GridView gridViewChild;
     private evvedor.DataSets.faDataSet faDataSet;
     private System.Windows.Forms.BindingSource rpLayoutBindingSource;
@@ -64,7 +64,7 @@ namespace evvedor.Forms
     private void InitializeComponent()
     {
       this.components = new System.ComponentModel.Container();
-      this.gridChild = new sbm.BaseClasses.MWgridD();
+      this.gridChild = new sybevan.BaseClasses.MWgridD();
       this.gridViewChild = new DevExpress.XtraGrid.Views.Grid.GridView();
       this.colrpt_id = new DevExpress.XtraGrid.Columns.GridColumn();
       this.colrpt_name = new DevExpress.XtraGrid.Columns.GridColumn();

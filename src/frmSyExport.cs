@@ -54,9 +54,9 @@ namespace evvedor.Forms
             gridViewList.OptionsBehavior.Editable = false;
             try
 			{
-                sbm._system.MyCon.Open();
+                sybevan._system.MyCon.Open();
                 MySqlCommand procedExportData = new MySqlCommand();
-                procedExportData.Connection = sbm._system.MyCon;
+                procedExportData.Connection = sybevan._system.MyCon;
                 procedExportData.CommandType = CommandType.StoredProcedure;
                 procedExportData.CommandText = "ExportData";
                 procedExportData.Parameters.Add("pcor_id", MySqlDbType.String, 2);
@@ -71,7 +71,7 @@ namespace evvedor.Forms
                 procedExportData.Parameters["ptimestamp"].Direction = ParameterDirection.Output;
                 procedExportData.Parameters["pperiod"].Direction = ParameterDirection.Output;
                 procedExportData.ExecuteNonQuery();
-                sbm._system.MyCon.Close();
+                sybevan._system.MyCon.Close();
 
                 string pcor_id = procedExportData.Parameters["pcor_id"].Value.ToString();
                 string puni_id = procedExportData.Parameters["puni_id"].Value.ToString();
@@ -100,22 +100,22 @@ namespace evvedor.Forms
                 // cfa_arn/cfa_apn staging tables are then left as they are.
                 if (puni_id != "00")
                 {
-                    sbm._system.ExecuteSql(string.Format("Update fa_jou set cor_id='{0}', uni_id='{1}'", MySqlHelper.EscapeString(pcor_id), MySqlHelper.EscapeString(puni_id)));
-                    sbm._system.ExecuteSql(string.Format("Update fa_jou_c set cor_id='{0}', uni_id='{1}'", MySqlHelper.EscapeString(pcor_id), MySqlHelper.EscapeString(puni_id)));
+                    sybevan._system.ExecuteSql(string.Format("Update fa_jou set cor_id='{0}', uni_id='{1}'", MySqlHelper.EscapeString(pcor_id), MySqlHelper.EscapeString(puni_id)));
+                    sybevan._system.ExecuteSql(string.Format("Update fa_jou_c set cor_id='{0}', uni_id='{1}'", MySqlHelper.EscapeString(pcor_id), MySqlHelper.EscapeString(puni_id)));
                     // The staging table is emptied first, so it holds only the receivables that
                     // are still open: amount minus paid-all is not zero and the row is not
                     // cancelled.
-                    sbm._system.ExecuteSql("Truncate cfa_arn");
-                    sbm._system.ExecuteSql("Insert into cfa_arn(cor_id,uni_id,dep_id,dep_name,arn_type,arn_id,ref_id,cus_id,cus_name,date,day_due,amt,amt_pay,amt_paid,amt_pay_all,amt_voucher,amt_giro,remark,is_cancel) " +
+                    sybevan._system.ExecuteSql("Truncate cfa_arn");
+                    sybevan._system.ExecuteSql("Insert into cfa_arn(cor_id,uni_id,dep_id,dep_name,arn_type,arn_id,ref_id,cus_id,cus_name,date,day_due,amt,amt_pay,amt_paid,amt_pay_all,amt_voucher,amt_giro,remark,is_cancel) " +
                                             " Select '" + MySqlHelper.EscapeString(pcor_id) + "', '" + MySqlHelper.EscapeString(puni_id) + "', arn.dep_id,dep.dep_name, arn.arn_type, arn.arn_id, arn.ref_id, arn.cus_id, cus.cus_name_acc,arn.date,arn.day_due,arn.amt,arn.amt_pay,arn.amt_paid,arn.amt_pay_all,arn.amt_voucher,arn.amt_giro,arn.remark,arn.is_cancel " +
                                             " from fa_arn arn left join ms_cus cus on arn.cus_id=cus.cus_id " +
                                             " left join ms_dept dep on arn.dep_id=dep.dep_id where (arn.amt-arn.amt_pay_all) <> 0 and arn.is_cancel=0");
 
                     // Payables are staged only when the current period is on or after this
                     // cut-off. Before it, cfa_apn is neither truncated nor refilled.
-                    if (sbm._system.dPeriodCurrent.CompareTo(new DateTime(2021, 10, 1)) >= 0) {
-                        sbm._system.ExecuteSql("Truncate cfa_apn");
-                        sbm._system.ExecuteSql("Insert into cfa_apn(cor_id,uni_id,mod_id,apn_id,dep_id,dep_name,sub_id,apn_type,ref_id,sup_id,sup_name,date,day_due,remark,amt,amt_pay,amt_pay_mon,amt_paid,amt_voucher,is_cancel) " +
+                    if (sybevan._system.dPeriodCurrent.CompareTo(new DateTime(2021, 10, 1)) >= 0) {
+                        sybevan._system.ExecuteSql("Truncate cfa_apn");
+                        sybevan._system.ExecuteSql("Insert into cfa_apn(cor_id,uni_id,mod_id,apn_id,dep_id,dep_name,sub_id,apn_type,ref_id,sup_id,sup_name,date,day_due,remark,amt,amt_pay,amt_pay_mon,amt_paid,amt_voucher,is_cancel) " +
                                                 " Select '" + MySqlHelper.EscapeString(pcor_id) + "', '" + MySqlHelper.EscapeString(puni_id) + "', apn.mod_id, apn.apn_id, apn.dep_id, dep.dep_name, apn.sub_id, apn.apn_type, apn.ref_id, apn.sup_id, concat(IFNULL(sup.sup_name,''),IFNULL(mkt.mkt_name,'')) AS sup_name, apn.date, apn.day_due, apn.remark, " +
                                                 " apn.amt, apn.amt_pay, apn.amt_pay_mon, apn.amt_paid, apn.amt_voucher, apn.is_cancel " +
                                                 " from fa_apn apn left join ms_sup sup ON apn.sup_id=sup.sup_id " +
@@ -157,7 +157,7 @@ namespace evvedor.Forms
 
                 string lFileName = folderBrowserExport.SelectedPath + @"\" + lExportFileName;
                 proc.StartInfo.Arguments = string.Format("--host {0} --database {1} --result-file=\"{2}\" --user={3} --password={4} --port={5} --skip-lock-tables",
-                        sbm._system.serverIP, "sbm_tmp", lFileName, sbm._system.cDbUser, sbm._system.cDbPwd, "3308");
+                        sybevan._system.serverIP, "sbm_tmp", lFileName, sybevan._system.cDbUser, sybevan._system.cDbPwd, "3308");
 
                 proc.Start();
                 // The process must exit before the dump file is renamed and read. Otherwise the
@@ -194,8 +194,8 @@ namespace evvedor.Forms
 
                 // Compression runs after the header is in place, so the archive holds the final
                 // file.
-                sbm._system.Zip(lFileName, 1024);
-                sbm._system.ExecuteSql("CALL sbm_sys.UpdateSyLogConsol ('" + MySqlHelper.EscapeString(Convert.ToString(sbm._system.cDbName)) + "','EXPORT', '" + MySqlHelper.EscapeString(Convert.ToString(sbm._system.UserId)) + "')");
+                sybevan._system.Zip(lFileName, 1024);
+                sybevan._system.ExecuteSql("CALL sbm_sys.UpdateSyLogConsol ('" + MySqlHelper.EscapeString(Convert.ToString(sybevan._system.cDbName)) + "','EXPORT', '" + MySqlHelper.EscapeString(Convert.ToString(sybevan._system.UserId)) + "')");
 
                 MessageBox.Show("Data telah berhasil diekspor ke: " + lFileName,
                 "Informasi", MessageBoxButtons.OK, MessageBoxIcon.Information);
@@ -205,9 +205,9 @@ namespace evvedor.Forms
 			{
                 // The connection is closed only if it is still open. A failure after the procedure
                 // call finds it already closed.
-                if (sbm._system.MyCon.State == System.Data.ConnectionState.Open)
+                if (sybevan._system.MyCon.State == System.Data.ConnectionState.Open)
                 {
-                    sbm._system.MyCon.Close();
+                    sybevan._system.MyCon.Close();
                 }
                 MessageBox.Show(exc.ToString());
 			}

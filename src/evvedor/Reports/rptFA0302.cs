@@ -63,7 +63,7 @@ namespace evvedor.Reports {
         private void xrLabel2_BeforePrint(object sender, System.Drawing.Printing.PrintEventArgs e) {
             XRLabel lb = (XRLabel)sender;
             // The "hh" format is a 12-hour clock with no AM/PM marker, so 14:05 prints as 02:05.
-            lb.Text = "Print by : " + sbm._system.UserName + " [" + DateTime.Now.ToString("dd/MM/yy hh:mm:ss") + "]";
+            lb.Text = "Print by : " + sybevan._system.UserName + " [" + DateTime.Now.ToString("dd/MM/yy hh:mm:ss") + "]";
         }
 
         /// <summary>

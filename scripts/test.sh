@@ -1,0 +1,22 @@
+#!/bin/sh
+# The test command: installs what is missing, starts the database (fresh), builds and runs the tests.
+set -e
+cd "$(dirname "$0")/.."
+export PATH="$PATH:/usr/sbin"
+sh scripts/setup.sh
+FA_RESET=1 sh db/start
+sh scripts/build.sh
+export MONO_IOMAP=all
+out=tests/bin/Debug/net48
+runner=$(ls ~/.nuget/packages/xunit.runner.console/2.9.3/tools/net472/xunit.console.exe)
+set +e
+xvfb-run -a -s "-screen 0 1280x1024x24" mono "$runner" "$out/evvedor.Tests.dll" -noshadow -parallel none -noappdomain 2>&1 | tee /tmp/fa-tests.log
+rc=$?
+set -e
+total=$(grep -oE "Total: [0-9]+" /tmp/fa-tests.log | tail -1 | grep -oE "[0-9]+")
+failed=$(grep -oE "Failed: [0-9]+" /tmp/fa-tests.log | tail -1 | grep -oE "[0-9]+")
+errors=$(grep -oE "Errors: [0-9]+" /tmp/fa-tests.log | tail -1 | grep -oE "[0-9]+")
+skipped=$(grep -oE "Skipped: [0-9]+" /tmp/fa-tests.log | tail -1 | grep -oE "[0-9]+")
+[ -n "$total" ] || { echo "0 passed, 1 failed"; exit 1; }
+echo "$((total - failed - skipped)) passed, $((failed + errors)) failed, $skipped skipped"
+[ "$rc" = 0 ] && [ "$failed" = 0 ] && [ "$errors" = 0 ]
