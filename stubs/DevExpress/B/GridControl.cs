@@ -1,0 +1,254 @@
+// Stand-in for DevExpress: the grid control (DevExpress.XtraGrid), its summaries and format conditions.
+using System;
+using System.ComponentModel;
+using System.Drawing;
+using System.Globalization;
+using System.Windows.Forms;
+using DevExpress.Data;
+using DevExpress.Utils;
+using DevExpress.XtraEditors;
+using DevExpress.XtraEditors.Controls;
+using DevExpress.XtraEditors.Repository;
+using DevExpress.XtraGrid.Columns;
+using DevExpress.XtraGrid.Views.Base;
+using DevExpress.XtraGrid.Views.Grid;
+
+namespace DevExpress.XtraGrid.Menu
+{
+    /// <summary>Placeholder so the namespace exists (no grid menu is used).</summary>
+    public static class GridMenuPlaceholder { }
+}
+
+namespace DevExpress.XtraGrid.Views.Layout
+{
+    /// <summary>Placeholder so the namespace exists (no layout view is used).</summary>
+    public static class LayoutViewPlaceholder { }
+}
+
+namespace DevExpress.XtraGrid
+{
+    public enum ColumnFilterMode { Value, DisplayText }
+    public enum FormatConditionEnum { None, Equal, Expression }
+
+    /// <summary>A summary (only Sum is computed) shown with DisplayFormat ("{0:n2}" or "n2").</summary>
+    public class GridSummaryItem
+    {
+        public GridSummaryItem() { FieldName = ""; DisplayFormat = ""; }
+        public SummaryItemType SummaryType { get; set; }
+        public string FieldName { get; set; }
+        public string DisplayFormat { get; set; }
+
+        internal string Format(object value)
+        {
+            if (value == null) return "";
+            try
+            {
+                if (DisplayFormat.Contains("{")) return string.Format(CultureInfo.CurrentCulture, DisplayFormat, value);
+                IFormattable f = value as IFormattable;
+                if (f != null && DisplayFormat.Length > 0) return f.ToString(DisplayFormat, CultureInfo.CurrentCulture);
+            }
+            catch (FormatException) { }
+            return Convert.ToString(value, CultureInfo.CurrentCulture);
+        }
+    }
+
+    public class GridColumnSummaryItem : GridSummaryItem
+    {
+        public GridColumnSummaryItem(SummaryItemType summaryType, string fieldName, string displayFormat)
+        {
+            SummaryType = summaryType; FieldName = fieldName ?? ""; DisplayFormat = displayFormat ?? "";
+        }
+    }
+
+    /// <summary>A group summary (kept; the stand-in grid does not group).</summary>
+    public class GridGroupSummaryItem : GridSummaryItem
+    {
+        public GridGroupSummaryItem(SummaryItemType summaryType, string fieldName, GridColumn showInGroupColumnFooter, string displayFormat)
+        {
+            SummaryType = summaryType; FieldName = fieldName ?? ""; DisplayFormat = displayFormat ?? "";
+            ShowInGroupColumnFooter = showInGroupColumnFooter;
+        }
+        public GridColumn ShowInGroupColumnFooter { get; set; }
+    }
+
+    public class GridGroupSummaryItemCollection : DevExpress.StandIn.ItemCollection<GridSummaryItem> { }
+
+    /// <summary>A style for the rows (ApplyToRow) or cells of Column whose value equals Value1.</summary>
+    public class StyleFormatCondition
+    {
+        public StyleFormatCondition() { Appearance = new AppearanceObject(); }
+        public AppearanceObject Appearance { get; private set; }
+        public bool ApplyToRow { get; set; }
+        public GridColumn Column { get; set; }
+        public FormatConditionEnum Condition { get; set; }
+        public object Value1 { get; set; }
+
+        internal bool Matches(object value)
+        {
+            if (Condition != FormatConditionEnum.Equal) return false;
+            if (value == null || value == DBNull.Value) return Value1 == null || Value1 == DBNull.Value;
+            if (Value1 == null) return false;
+            return Convert.ToString(value, CultureInfo.InvariantCulture) == Convert.ToString(Value1, CultureInfo.InvariantCulture);
+        }
+    }
+
+    public class StyleFormatConditionCollection : DevExpress.StandIn.ItemCollection<StyleFormatCondition> { }
+
+    public class ViewRepositoryCollection : DevExpress.StandIn.ItemCollection<BaseView> { }
+
+    /// <summary>Shows the rows of DataSource (BindingSource, DataTable, DataView) through its MainView (a GridView), in a
+    /// DataGridView with a footer (summaries) and an embedded navigator. The focused row is the BindingSource's
+    /// Current. Subclasses hook row commits through OnRowCommitted / OnRowCanceled.</summary>
+    public class GridControl : Control, ISupportInitialize, INavigatableControl
+    {
+        internal readonly GridDataGridView Grid;
+        internal readonly GridFooterPanel Footer;
+        readonly ControlNavigator navigator;
+        object dataSource;
+        BaseView mainView;
+        int initCount;
+
+        public GridControl()
+        {
+            RepositoryItems = new RepositoryItemCollection();
+            ViewCollection = new ViewRepositoryCollection();
+            Grid = new GridDataGridView();
+            Footer = new GridFooterPanel(this);
+            navigator = new ControlNavigator();
+            navigator.Dock = DockStyle.Bottom;
+            navigator.Height = 24;
+            navigator.Visible = false;
+            navigator.NavigatableControl = this;
+            Controls.Add(Grid);
+            Controls.Add(Footer);
+            Controls.Add(navigator);
+            Grid.Click += delegate(object s, EventArgs e) { OnClick(e); };
+        }
+
+        internal bool Initializing { get { return initCount > 0; } }
+        internal GridView View { get { return mainView as GridView; } }
+
+        public object DataSource
+        {
+            get { return dataSource; }
+            set { dataSource = value; if (View != null) View.DataChanged(); }
+        }
+
+        public BaseView MainView
+        {
+            get { return mainView; }
+            set
+            {
+                if (mainView == value) return;
+                GridView old = View;
+                mainView = value;
+                if (old != null) old.Detach();
+                if (View != null) View.Attach(this);
+            }
+        }
+
+        public ControlNavigator EmbeddedNavigator { get { return navigator; } }
+        public bool UseEmbeddedNavigator { get { return navigator.Visible; } set { navigator.Visible = value; } }
+        public object MenuManager { get; set; }
+        public RepositoryItemCollection RepositoryItems { get; private set; }
+        public ViewRepositoryCollection ViewCollection { get; private set; }
+
+        protected override Size DefaultSize { get { return new Size(400, 200); } }
+
+        public void BeginInit() { initCount++; }
+        public void EndInit()
+        {
+            if (initCount > 0) initCount--;
+            if (initCount == 0 && View != null) View.DataChanged();
+        }
+
+        /// <summary>Re-reads the data source (rows, columns) and repaints.</summary>
+        public void RefreshDataSource() { if (View != null) View.DataChanged(); }
+
+        public override void Refresh()
+        {
+            Grid.Invalidate();
+            Footer.Invalidate();
+            base.Refresh();
+        }
+
+        public void ShowPrintPreview() { if (View != null) View.ShowPrintPreview(); }
+        public void ExportToXls(string filePath) { if (View != null) GridOutput.ExportXls(View, filePath); }
+        public void ExportToXlsx(string filePath) { if (View != null) GridOutput.ExportXlsx(View, filePath); }
+
+        /// <summary>Navigator commands: First, Prev, Next, Last, PrevPage, NextPage, Append, Remove, Edit, EndEdit, CancelEdit.</summary>
+        public void Navigate(string where) { if (View != null) View.Navigate(where); }
+
+        /// <summary>Called after a modified row was committed to the data source: focus left a row that was edited,
+        /// added or changed by SetFocusedRowCellValue (once the message loop runs; several changes give one call),
+        /// the grid lost focus, the navigator's EndEdit, or a row removed with the navigator.</summary>
+        protected virtual void OnRowCommitted() { }
+
+        /// <summary>Called after the row edit was cancelled (navigator CancelEdit, or Esc on an edited row).</summary>
+        protected virtual void OnRowCanceled() { }
+
+        internal void RaiseRowCommitted()
+        {
+            try { OnRowCommitted(); }
+            catch (Exception ex) { MessageBox.Show(ex.Message, "Error", MessageBoxButtons.OK, MessageBoxIcon.Warning); }
+        }
+
+        internal void RaiseRowCanceled()
+        {
+            try { OnRowCanceled(); }
+            catch (Exception ex) { MessageBox.Show(ex.Message, "Error", MessageBoxButtons.OK, MessageBoxIcon.Warning); }
+        }
+    }
+
+    /// <summary>The DataGridView inside a GridControl (read-only: the view edits through its own editors).</summary>
+    internal class GridDataGridView : DataGridView
+    {
+        public GridDataGridView()
+        {
+            Dock = DockStyle.Fill;
+            AutoGenerateColumns = false;
+            AllowUserToAddRows = false;
+            AllowUserToDeleteRows = false;
+            AllowUserToResizeRows = false;
+            ReadOnly = true;
+            MultiSelect = false;
+            SelectionMode = DataGridViewSelectionMode.FullRowSelect;
+            RowHeadersWidth = 24;
+            BackgroundColor = SystemColors.Window;
+            BorderStyle = BorderStyle.None;
+            ColumnHeadersHeightSizeMode = DataGridViewColumnHeadersHeightSizeMode.DisableResizing;
+            ColumnHeadersHeight = 22;
+            DoubleBuffered = true;
+        }
+
+        /// <summary>Lets the view take dialog keys (Enter, Tab, Esc) before the DataGridView does.</summary>
+        internal Func<Keys, bool> KeyHook;
+
+        protected override bool ProcessDialogKey(Keys keyData)
+        {
+            if (KeyHook != null && KeyHook(keyData)) return true;
+            return base.ProcessDialogKey(keyData);
+        }
+    }
+
+    /// <summary>The footer strip under the rows: the column summaries, drawn by the view (CustomDrawFooterCell).</summary>
+    internal class GridFooterPanel : Control
+    {
+        readonly GridControl owner;
+        public GridFooterPanel(GridControl owner)
+        {
+            this.owner = owner;
+            Dock = DockStyle.Bottom;
+            Height = 22;
+            Visible = false;
+            SetStyle(ControlStyles.AllPaintingInWmPaint | ControlStyles.OptimizedDoubleBuffer | ControlStyles.UserPaint | ControlStyles.ResizeRedraw, true);
+        }
+
+        protected override void OnPaint(PaintEventArgs e)
+        {
+            base.OnPaint(e);
+            e.Graphics.Clear(SystemColors.Control);
+            if (owner.View != null) owner.View.PaintFooter(e.Graphics, ClientRectangle);
+        }
+    }
+}
