@@ -629,8 +629,8 @@ namespace evvedor.Forms
             // 
             // faBdvFaBdvCBindingSource
             // 
-            this.faBdvFaBdvCBindingSource.DataMember = "FaBdv_FaBdvC";
             this.faBdvFaBdvCBindingSource.DataSource = this.faBdvBindingSource;
+            this.faBdvFaBdvCBindingSource.DataMember = "FaBdv_FaBdvC";
             // 
             // faBdvCTableAdapter
             // 

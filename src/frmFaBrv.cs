@@ -160,7 +160,7 @@ namespace evvedor.Forms
             {
                 // Each validated code makes a separate database query rather than using the cached
                 // account list.
-                faDataSet.GetMsAccountDataTable dt = new faDataSetTableAdapters.GetMsAccountTableAdapter().GetData(e.Value.ToString());
+                faDataSet.GetMsAccountDataTable dt = new DataSets.faDataSetTableAdapters.GetMsAccountTableAdapter().GetData(e.Value.ToString());
                 if (dt.Count > 0)
                 {
                     gridView.SetFocusedRowCellValue(gridView.Columns.ColumnByFieldName("acc_id"), dt[0].acc_id);
@@ -212,7 +212,7 @@ namespace evvedor.Forms
             if (bindingSourceParent.Current == null) { return; }
             string id = ((DataRowView)bindingSourceParent.Current).Row["brv_id"].ToString();
             faDataSet.PrintFaBrvDataTable data = new faDataSet.PrintFaBrvDataTable();
-            faDataSetTableAdapters.PrintFaBrvTableAdapter adapter = new faDataSetTableAdapters.PrintFaBrvTableAdapter();
+            DataSets.faDataSetTableAdapters.PrintFaBrvTableAdapter adapter = new DataSets.faDataSetTableAdapters.PrintFaBrvTableAdapter();
             try
             {
                 // Fill runs before the preview, so a database error aborts the whole print and no
@@ -808,8 +808,8 @@ namespace evvedor.Forms
             // 
             // faBrvFaBrvCBindingSource
             // 
-            this.faBrvFaBrvCBindingSource.DataMember = "FaBrv_FaBrvC";
             this.faBrvFaBrvCBindingSource.DataSource = this.faBrvBindingSource;
+            this.faBrvFaBrvCBindingSource.DataMember = "FaBrv_FaBrvC";
             // 
             // faBrvCTableAdapter
             // 

@@ -421,8 +421,8 @@ namespace evvedor.Forms
             // 
             // faCrvFaCrvCBindingSource
             //
-            this.faCrvFaCrvCBindingSource.DataMember = "FaCrv_FaCrvC";
             this.faCrvFaCrvCBindingSource.DataSource = this.faCrvBindingSource;
+            this.faCrvFaCrvCBindingSource.DataMember = "FaCrv_FaCrvC";
             // 
             // faCrvCTableAdapter
             // 

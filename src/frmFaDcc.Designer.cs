@@ -836,8 +836,8 @@ namespace evvedor.Forms
             // 
             // trDccFaDccCBindingSource
             // 
-            this.trDccFaDccCBindingSource.DataMember = "FaDcc_FaDccC";
             this.trDccFaDccCBindingSource.DataSource = this.trDccBindingSource;
+            this.trDccFaDccCBindingSource.DataMember = "FaDcc_FaDccC";
             // 
             // trDccCTableAdapter
             // 

@@ -810,8 +810,8 @@ namespace evvedor.Forms
             // 
             // trDcsFaDcsCBindingSource
             // 
-            this.trDcsFaDcsCBindingSource.DataMember = "FaDcs_FaDcsC";
             this.trDcsFaDcsCBindingSource.DataSource = this.trDcsBindingSource;
+            this.trDcsFaDcsCBindingSource.DataMember = "FaDcs_FaDcsC";
             // 
             // trDcsCTableAdapter
             // 

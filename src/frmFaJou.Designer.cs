@@ -601,8 +601,8 @@ namespace evvedor.Forms
             // 
             // faJouFaJouCBindingSource
             // 
-            this.faJouFaJouCBindingSource.DataMember = "FaJou_FaJouC";
             this.faJouFaJouCBindingSource.DataSource = this.faJouBindingSource;
+            this.faJouFaJouCBindingSource.DataMember = "FaJou_FaJouC";
             // 
             // faJouCBindingSource
             // 

@@ -724,8 +724,8 @@ namespace evvedor.Forms
             // 
             // faPyiFaPyiCBindingSource
             // 
-            this.faPyiFaPyiCBindingSource.DataMember = "FaPyi_FaPyiC";
             this.faPyiFaPyiCBindingSource.DataSource = this.faPyiBindingSource;
+            this.faPyiFaPyiCBindingSource.DataMember = "FaPyi_FaPyiC";
             // 
             // pys_idTextEdit
             // 
@@ -1335,8 +1335,8 @@ namespace evvedor.Forms
             // 
             // faPyiFaPyiABindingSource
             // 
-            this.faPyiFaPyiABindingSource.DataMember = "FaPyi_FaPyiA";
             this.faPyiFaPyiABindingSource.DataSource = this.faPyiBindingSource;
+            this.faPyiFaPyiABindingSource.DataMember = "FaPyi_FaPyiA";
             // 
             // listMsAccountTableAdapter
             // 

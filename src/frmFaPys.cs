@@ -1196,8 +1196,8 @@ namespace evvedor.Forms
             // 
             // trPysFaPysCBindingSource
             // 
-            this.trPysFaPysCBindingSource.DataMember = "FaPys_FaPysC";
             this.trPysFaPysCBindingSource.DataSource = this.trPysBindingSource;
+            this.trPysFaPysCBindingSource.DataMember = "FaPys_FaPysC";
             // 
             // trPysCTableAdapter
             // 
@@ -1913,8 +1913,8 @@ namespace evvedor.Forms
             // 
             // trPysFaPysABindingSource
             // 
-            this.trPysFaPysABindingSource.DataMember = "FaPys_FaPysA";
             this.trPysFaPysABindingSource.DataSource = this.trPysBindingSource;
+            this.trPysFaPysABindingSource.DataMember = "FaPys_FaPysA";
             // 
             // trPysATableAdapter
             // 

@@ -878,8 +878,8 @@ namespace evvedor.Forms
             // 
             // msSupFaMsSupAccBindingSource
             // 
-            this.msSupFaMsSupAccBindingSource.DataMember = "MsSupFa_MsSupAcc";
             this.msSupFaMsSupAccBindingSource.DataSource = this.msSupFaBindingSource;
+            this.msSupFaMsSupAccBindingSource.DataMember = "MsSupFa_MsSupAcc";
             // 
             // acc_id_apLookUpEdit
             // 

@@ -303,8 +303,8 @@ namespace evvedor.Forms
             // 
             // postTrxPostTrxFailBindingSource
             // 
-            this.postTrxPostTrxFailBindingSource.DataMember = "PostTrx_PostTrxFail";
             this.postTrxPostTrxFailBindingSource.DataSource = this.postTrxBindingSource;
+            this.postTrxPostTrxFailBindingSource.DataMember = "PostTrx_PostTrxFail";
             // 
             // repImgCboStatus
             // 
@@ -328,8 +328,8 @@ namespace evvedor.Forms
             // 
             // postTrxPostTrxCBindingSource
             // 
-            this.postTrxPostTrxCBindingSource.DataMember = "PostTrx_PostTrxC";
             this.postTrxPostTrxCBindingSource.DataSource = this.postTrxBindingSource;
+            this.postTrxPostTrxCBindingSource.DataMember = "PostTrx_PostTrxC";
             // 
             // panelTop
             // 
