@@ -121,12 +121,12 @@ namespace evvedor.Forms
 
         protected override void MyRejectChanges()
         {
-            this.faDataSet.FaPys.RejectChanges();
+            this.slDataSet.FaPyi.RejectChanges();
         }
 
         private void gridControlDetail_MyRejectEvent(object sender, EventArgs e)
         {
-            this.faDataSet.FaPysC.RejectChanges();
+            this.slDataSet.FaPyiC.RejectChanges();
         }
 
         private void gridControlDetail_MyUpdateEvent(object sender, EventArgs e)
@@ -168,7 +168,7 @@ namespace evvedor.Forms
 
         private void gridControlAdjust_MyRejectEvent(object sender, EventArgs e)
         {
-            this.faDataSet.FaPysA.RejectChanges();
+            this.slDataSet.FaPyiA.RejectChanges();
         }
 
         private void gridControlAdjust_MyUpdateEvent(object sender, EventArgs e)
