@@ -2800,6 +2800,8 @@ DROP PROCEDURE IF EXISTS `DeleteMsAccGrp` $$
 CREATE PROCEDURE `DeleteMsAccGrp`(
   IN pOrigrp_id VARCHAR(20))
 BEGIN
+  DELETE FROM ms_acc_grp_uni WHERE grp_id = pOrigrp_id;
+  DELETE FROM ms_acc_grp_dep WHERE grp_id = pOrigrp_id;
   DELETE FROM ms_acc_grp WHERE `grp_id` = pOrigrp_id;
 END $$
 
@@ -2961,6 +2963,7 @@ DROP PROCEDURE IF EXISTS `DeleteMsAccMaster` $$
 CREATE PROCEDURE `DeleteMsAccMaster`(
   IN pOriacc_code VARCHAR(100))
 BEGIN
+  DELETE FROM ms_acc_master_unit WHERE acc_code = pOriacc_code;
   DELETE FROM ms_acc_master WHERE `acc_code` = pOriacc_code;
 END $$
 
@@ -5009,14 +5012,18 @@ BEGIN
 END $$
 
 -- open payables of a supplier for a payment (frmFaPysApn); lines already on that payment are left out
+-- (amt_due counts every line on a payment not cancelled: fa_apn.amt_pay is only refreshed by RecalAp)
 DROP PROCEDURE IF EXISTS `SelectListFaApn` $$
 CREATE PROCEDURE `SelectListFaApn`(IN psup_id VARCHAR(20), IN ppys_id VARCHAR(20))
 BEGIN
-  SELECT n.apn_id, n.apn_type, n.mod_id, n.sub_id, n.ref_id, n.sup_id, n.dep_id, n.date,
+  SELECT n.apn_id, n.apn_type, n.mod_id, n.sub_id, n.ref_id, n.sup_id, s.sup_name, n.dep_id, n.date,
     DATE_ADD(n.date, INTERVAL n.day_due DAY) AS date_due, n.remark, n.amt AS amt_inv,
-    n.amt - n.amt_paid - n.amt_pay AS amt_due, CAST(0 AS DECIMAL(18,2)) AS amt, CAST(0 AS UNSIGNED) AS is_select
+    n.amt - n.amt_paid - IFNULL(x.amt, 0) AS amt_due, CAST(0 AS DECIMAL(18,2)) AS amt, CAST(0 AS UNSIGNED) AS is_select
     FROM fa_apn n
-    WHERE n.is_cancel = 0 AND n.amt - n.amt_paid - n.amt_pay <> 0
+    LEFT JOIN ms_sup s ON s.sup_id = n.sup_id
+    LEFT JOIN (SELECT c.apn_id, SUM(c.amt) amt FROM fa_pys_c c JOIN fa_pys p ON p.pys_id = c.pys_id
+      WHERE p.is_cancel = 0 GROUP BY c.apn_id) x ON x.apn_id = n.apn_id
+    WHERE n.is_cancel = 0 AND n.amt - n.amt_paid - IFNULL(x.amt, 0) <> 0
       AND (IFNULL(psup_id, '') = '' OR n.sup_id = psup_id)
       AND NOT EXISTS (SELECT 1 FROM fa_pys_c c WHERE c.apn_id = n.apn_id AND c.pys_id = ppys_id)
     ORDER BY n.date, n.apn_id;

@@ -7,6 +7,7 @@ command -v xvfb-run >/dev/null 2>&1 || need="$need xvfb"
 command -v xauth >/dev/null 2>&1 || need="$need xauth"
 command -v mysqld >/dev/null 2>&1 || [ -x /usr/sbin/mysqld ] || need="$need mariadb-server"
 command -v mysqldump >/dev/null 2>&1 || need="$need mariadb-client"
+command -v curl >/dev/null 2>&1 || need="$need curl"
 if [ -n "$need" ]; then
   export DEBIAN_FRONTEND=noninteractive
   apt-get update -qq

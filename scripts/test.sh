@@ -5,10 +5,12 @@ cd "$(dirname "$0")/.."
 export PATH="$PATH:/usr/sbin"
 sh scripts/setup.sh
 FA_RESET=1 sh db/start
+sh stubs/closeacc-api/start
 sh scripts/build.sh
 export MONO_IOMAP=all
 out=tests/bin/Debug/net48
-runner=$(ls ~/.nuget/packages/xunit.runner.console/2.9.3/tools/net472/xunit.console.exe)
+pkgs=$(dotnet nuget locals global-packages --list | sed "s/^global-packages: *//")
+runner=${pkgs%/}/xunit.runner.console/2.9.3/tools/net472/xunit.console.exe
 set +e
 xvfb-run -a -s "-screen 0 1280x1024x24" mono "$runner" "$out/evvedor.Tests.dll" -noshadow -parallel none -noappdomain 2>&1 | tee /tmp/fa-tests.log
 rc=$?

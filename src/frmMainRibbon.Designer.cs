@@ -39,6 +39,8 @@ namespace evvedor.Forms
             this.barButtonBdv = new DevExpress.XtraBars.BarButtonItem();
             this.barButtonBcm = new DevExpress.XtraBars.BarButtonItem();
             this.barButtonCoa = new DevExpress.XtraBars.BarButtonItem();
+            this.barButtonAccCom = new DevExpress.XtraBars.BarButtonItem();
+            this.barButtonAccountCom = new DevExpress.XtraBars.BarButtonItem();
             this.barButtonJou = new DevExpress.XtraBars.BarButtonItem();
             this.barButtonJouTrx = new DevExpress.XtraBars.BarButtonItem();
             this.barButtonJouPost = new DevExpress.XtraBars.BarButtonItem();
@@ -188,6 +190,8 @@ namespace evvedor.Forms
             this.barButtonBdv,
             this.barButtonBcm,
             this.barButtonCoa,
+            this.barButtonAccCom,
+            this.barButtonAccountCom,
             this.barButtonJou,
             this.barButtonJouTrx,
             this.barButtonJouPost,
@@ -260,7 +264,7 @@ namespace evvedor.Forms
             this.barButtonCloseGroup});
             this.ribbon.Location = new System.Drawing.Point(0, 0);
             this.ribbon.Margin = new System.Windows.Forms.Padding(3, 4, 3, 4);
-            this.ribbon.MaxItemId = 107;
+            this.ribbon.MaxItemId = 109;
             this.ribbon.Name = "ribbon";
             this.ribbon.Pages.AddRange(new DevExpress.XtraBars.Ribbon.RibbonPage[] {
             this.ribbonPage7,
@@ -486,6 +490,26 @@ namespace evvedor.Forms
             this.barButtonCoa.Name = "barButtonCoa";
             this.barButtonCoa.Tag = "COA";
             this.barButtonCoa.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.barButtonCoa_ItemClick);
+            // 
+            // barButtonAccCom
+            // 
+            this.barButtonAccCom.Caption = "Kode Perkiraan Umum";
+            this.barButtonAccCom.Id = 107;
+            this.barButtonAccCom.LargeGlyph = global::evvedor.Properties.Resources.coa_32;
+            this.barButtonAccCom.LargeWidth = 70;
+            this.barButtonAccCom.Name = "barButtonAccCom";
+            this.barButtonAccCom.Tag = "ACC-COM";
+            this.barButtonAccCom.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.barButtonAccCom_ItemClick);
+            // 
+            // barButtonAccountCom
+            // 
+            this.barButtonAccountCom.Caption = "Kode Perkiraan Konsolidasi";
+            this.barButtonAccountCom.Id = 108;
+            this.barButtonAccountCom.LargeGlyph = global::evvedor.Properties.Resources.coa_32;
+            this.barButtonAccountCom.LargeWidth = 70;
+            this.barButtonAccountCom.Name = "barButtonAccountCom";
+            this.barButtonAccountCom.Tag = "COA-COM";
+            this.barButtonAccountCom.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.barButtonAccountCom_ItemClick);
             // 
             // barButtonJou
             // 
@@ -1238,6 +1262,8 @@ namespace evvedor.Forms
             this.ribbonPageAccMst.ItemLinks.Add(this.barButtonAccMaster);
             this.ribbonPageAccMst.ItemLinks.Add(this.barButtonAccOld);
             this.ribbonPageAccMst.ItemLinks.Add(this.barButtonCoa);
+            this.ribbonPageAccMst.ItemLinks.Add(this.barButtonAccCom);
+            this.ribbonPageAccMst.ItemLinks.Add(this.barButtonAccountCom);
             this.ribbonPageAccMst.Name = "ribbonPageAccMst";
             this.ribbonPageAccMst.Text = "Master";
             // 
@@ -1544,6 +1570,8 @@ namespace evvedor.Forms
         private DevExpress.XtraBars.Ribbon.RibbonPageGroup ribbonPageBanMst;
         private DevExpress.XtraBars.Ribbon.RibbonPageGroup ribbonPageBanTrx;
         private DevExpress.XtraBars.BarButtonItem barButtonCoa;
+        private DevExpress.XtraBars.BarButtonItem barButtonAccCom;
+        private DevExpress.XtraBars.BarButtonItem barButtonAccountCom;
         private DevExpress.XtraBars.BarButtonItem barButtonJou;
         private DevExpress.XtraBars.Ribbon.RibbonPageGroup ribbonPageAccMst;
         private DevExpress.XtraBars.Ribbon.RibbonPageGroup ribbonPageAccTrx;

@@ -425,6 +425,20 @@ namespace evvedor.Forms
             #endregion
         }
 
+        private void barButtonAccountCom_ItemClick(object sender, ItemClickEventArgs e)
+        {
+            #region Account Consolidation
+            {
+                if (!is_activeform("frmMsAccountCom"))
+                {
+                    Form frm1 = new frmMsAccountCom();
+                    frm1.MdiParent = this;
+                    frm1.Show();
+                }
+            }
+            #endregion
+        }
+
         #endregion
 
         #region Journal Voucher

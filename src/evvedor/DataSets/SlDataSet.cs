@@ -5,7 +5,9 @@ namespace evvedor.DataSets
     {
         public SlDataSet() : base("SlDataSet",
             new FaIncDataTable(), new FaPyiDataTable(), new FaPyiADataTable(), new FaPyiCDataTable(),
-            new ListFaIncRecDataTable(), new ListMsSlMktDataTable(), new PrintFaPyiDataTable())
+            new ListFaIncRecDataTable(), new ListMsSlMktDataTable(), new PrintFaPyiDataTable(), new MsSlIncDataTable(),
+            new ListFaAinDataTable(), new ListFaAinPyiDataTable(),
+            new SlPycDataTable(), new SlPyrDataTable(), new SlPydDataTable(), new MsOutletDataTable())
         {
             Relate("FaPyi_FaPyiC", "FaPyi", "FaPyiC", "pyi_id");
             Relate("FaPyi_FaPyiA", "FaPyi", "FaPyiA", "pyi_id");
@@ -18,6 +20,14 @@ namespace evvedor.DataSets
         public class ListFaIncRecDataTable : DsTable { public ListFaIncRecDataTable() : base("ListFaIncRec", "mkt_id mkt_name mkt_id_name") { } }
         public class ListMsSlMktDataTable : DsTable { public ListMsSlMktDataTable() : base("ListMsSlMkt", "") { } }
         public class PrintFaPyiDataTable : DsTable { public PrintFaPyiDataTable() : base("PrintFaPyi", "") { } }
+        public class ListFaAinDataTable : DsTable { public ListFaAinDataTable() : base("ListFaAin", "sel_id cus cha_id date:d date_due:d amt_inv:m amt_due:m amt:m is_select:b") { } }
+        public class ListFaAinPyiDataTable : DsTable { public ListFaAinPyiDataTable() : base("ListFaAinPyi", "pyi_id date:d method ref_no remark amt:m out_use_id out_dt:d") { } }
+        public class MsSlIncDataTable : DsTable { public MsSlIncDataTable() : base("MsSlInc", "typ_name inc_sls:m0 inc_spv:m0 remark update_use_id update_dt:d") { } }
+
+        public class SlPycDataTable : DsTable { public SlPycDataTable() : base("SlPyc", "pyc_id date:d kwt_id do cus_name amt:m0 remark update_use_id update_dt:d") { } }
+        public class SlPyrDataTable : DsTable { public SlPyrDataTable() : base("SlPyr", "pyr_id date:d kwt_id do cus_name amt:m0 remark update_use_id update_dt:d") { } }
+        public class SlPydDataTable : DsTable { public SlPydDataTable() : base("SlPyd", "pyd_id date:d do cus_name pay_from amt:m0 remark update_use_id update_dt:d") { } }
+        public class MsOutletDataTable : DsTable { public MsOutletDataTable() : base("MsOutlet", "out_id out_name address city phone is_inactive:b0 update_use_id update_dt:d") { } }
 
         public FaIncDataTable FaInc { get { return Table<FaIncDataTable>("FaInc"); } }
         public FaPyiDataTable FaPyi { get { return Table<FaPyiDataTable>("FaPyi"); } }
@@ -25,7 +35,14 @@ namespace evvedor.DataSets
         public FaPyiCDataTable FaPyiC { get { return Table<FaPyiCDataTable>("FaPyiC"); } }
         public ListFaIncRecDataTable ListFaIncRec { get { return Table<ListFaIncRecDataTable>("ListFaIncRec"); } }
         public ListMsSlMktDataTable ListMsSlMkt { get { return Table<ListMsSlMktDataTable>("ListMsSlMkt"); } }
+        public SlPycDataTable SlPyc { get { return Table<SlPycDataTable>("SlPyc"); } }
+        public SlPyrDataTable SlPyr { get { return Table<SlPyrDataTable>("SlPyr"); } }
+        public SlPydDataTable SlPyd { get { return Table<SlPydDataTable>("SlPyd"); } }
+        public MsOutletDataTable MsOutlet { get { return Table<MsOutletDataTable>("MsOutlet"); } }
         public PrintFaPyiDataTable PrintFaPyi { get { return Table<PrintFaPyiDataTable>("PrintFaPyi"); } }
+        public ListFaAinDataTable ListFaAin { get { return Table<ListFaAinDataTable>("ListFaAin"); } }
+        public ListFaAinPyiDataTable ListFaAinPyi { get { return Table<ListFaAinPyiDataTable>("ListFaAinPyi"); } }
+        public MsSlIncDataTable MsSlInc { get { return Table<MsSlIncDataTable>("MsSlInc"); } }
     }
 }
 
@@ -37,9 +54,24 @@ namespace evvedor.DataSets.SlDataSetTableAdapters
     public class FaPyiCTableAdapter : DsTableAdapter<SlDataSet.FaPyiCDataTable> { }
     public class ListFaIncRecTableAdapter : DsTableAdapter<SlDataSet.ListFaIncRecDataTable> { }
     public class ListMsSlMktTableAdapter : DsTableAdapter<SlDataSet.ListMsSlMktDataTable> { }
+    public class SlPycTableAdapter : DsTableAdapter<SlDataSet.SlPycDataTable> { }
+    public class SlPyrTableAdapter : DsTableAdapter<SlDataSet.SlPyrDataTable> { }
+    public class SlPydTableAdapter : DsTableAdapter<SlDataSet.SlPydDataTable> { }
+    public class MsOutletTableAdapter : DsTableAdapter<SlDataSet.MsOutletDataTable> { }
+    public class MsSlIncTableAdapter : DsTableAdapter<SlDataSet.MsSlIncDataTable> { }
 
     public class PrintFaPyiTableAdapter : DsTableAdapter<SlDataSet.PrintFaPyiDataTable>
     {
         public int Fill(SlDataSet.PrintFaPyiDataTable dataTable, string pyi_id, string use_id) { return FillWith(dataTable, new object[] { pyi_id, use_id }); }
+    }
+
+    public class ListFaAinTableAdapter : DsTableAdapter<SlDataSet.ListFaAinDataTable>
+    {
+        public int Fill(SlDataSet.ListFaAinDataTable dataTable, string mkt_id, string pyi_id) { return FillWith(dataTable, new object[] { mkt_id, pyi_id }); }
+    }
+
+    public class ListFaAinPyiTableAdapter : DsTableAdapter<SlDataSet.ListFaAinPyiDataTable>
+    {
+        public int Fill(SlDataSet.ListFaAinPyiDataTable dataTable, string doNo, string mode) { return FillWith(dataTable, new object[] { doNo, mode }); }
     }
 }

@@ -21,7 +21,7 @@ namespace evvedor.DataSets
             new ListMsUnitDataTable(), new ListRpLayoutDataTable(), new ListsybankDataTable(),
             new MsAccountComDataTable(), new MsCodeDataTable(), new MsCusFaDataTable(), new MsSupAccDataTable(),
             new MsSupFaDataTable(), new PostTrxDataTable(), new PostTrxCDataTable(), new PostTrxFailDataTable(),
-            new PrintFaBdvDataTable(), new PrintFaBrvDataTable(), new PrintFaDccDataTable(),
+            new PrintFaBdvDataTable(), new PrintFaBrvDataTable(), new PrintFaBcmDataTable(), new PrintFaCdvDataTable(), new PrintFaDccDataTable(),
             new PrintFaDcsDataTable(), new PrintFaJouDataTable(), new PrintFaPysDataTable(),
             new RpLayoutDataTable(), new SyExportDataTable(), new SyImportDataTable(),
             new AccOldDataTable(), new FaBcmCDataTable(), new FaBdvOutDataTable(), new FaCdvDataTable(),
@@ -30,19 +30,27 @@ namespace evvedor.DataSets
             new MsAccGrpDepDataTable(), new MsAccGrpUniDataTable(), new MsAccMasterDataTable(),
             new MsAccMasterUnitDataTable(), new MsAccountDataTable(), new MsBankDataTable(), new MsDeptDataTable(),
             new MsUnitDataTable(), new RpPlDataTable(), new RpPlBaseDataTable(), new RpSubDataTable(),
-            new SlDoBbnDataTable(), new SyConstDataTable())
+            new SlDoBbnDataTable(), new SyConstDataTable(),
+            new FaPycDataTable(), new FaPycCDataTable(), new SpBuyDataTable())
         {
             Relate("FaBdv_FaBdvC", "FaBdv", "FaBdvC", "bdv_id");
             Relate("FaBrv_FaBrvC", "FaBrv", "FaBrvC", "brv_id");
             Relate("FaCrv_FaCrvC", "FaCrv", "FaCrvC", "crv_id");
+            Relate("FaBcm_FaBcmC", "FaBcm", "FaBcmC", "bcm_id");
+            Relate("FaCdv_FaCdvC", "FaCdv", "FaCdvC", "cdv_id");
             Relate("FaDcc_FaDccC", "FaDcc", "FaDccC", "dcc_id");
             Relate("FaDcs_FaDcsC", "FaDcs", "FaDcsC", "dcs_id");
             Relate("FaJou_FaJouC", "FaJou", "FaJouC", "jou_id");
             Relate("FaPys_FaPysC", "FaPys", "FaPysC", "pys_id");
             Relate("FaPys_FaPysA", "FaPys", "FaPysA", "pys_id");
+            Relate("FaPyc_FaPycC", "FaPyc", "FaPycC", "pyc_id");
             Relate("MsSupFa_MsSupAcc", "MsSupFa", "MsSupAcc", "sup_id");
             Relate("PostTrx_PostTrxFail", "PostTrx", "PostTrxFail", "trx_type");
             Relate("PostTrx_PostTrxC", "PostTrx", "PostTrxC", "trx_type");
+            Relate("RpPl_RpPlBase", "RpPl", "RpPlBase", "sub_id");
+            Relate("MsAccGrp_MsAccGrpUni", "MsAccGrp", "MsAccGrpUni", "grp_id");
+            Relate("MsAccGrp_MsAccGrpDep", "MsAccGrp", "MsAccGrpDep", "grp_id");
+            Relate("MsAccMaster_MsAccMasterUnit", "MsAccMaster", "MsAccMasterUnit", "acc_code");
         }
 
         // ---- tables the forms use ----
@@ -87,10 +95,13 @@ namespace evvedor.DataSets
         public class PostTrxFailDataTable : DsTable { public PostTrxFailDataTable() : base("PostTrxFail", "trx_type id remark") { } }
         public class PrintFaBdvDataTable : DsTable { public PrintFaBdvDataTable() : base("PrintFaBdv", "") { } }
         public class PrintFaBrvDataTable : DsTable { public PrintFaBrvDataTable() : base("PrintFaBrv", "") { } }
+        public class PrintFaBcmDataTable : DsTable { public PrintFaBcmDataTable() : base("PrintFaBcm", "") { } }
+        public class PrintFaCdvDataTable : DsTable { public PrintFaCdvDataTable() : base("PrintFaCdv", "") { } }
         public class PrintFaDccDataTable : DsTable { public PrintFaDccDataTable() : base("PrintFaDcc", "") { } }
         public class PrintFaDcsDataTable : DsTable { public PrintFaDcsDataTable() : base("PrintFaDcs", "") { } }
         public class PrintFaJouDataTable : DsTable { public PrintFaJouDataTable() : base("PrintFaJou", "") { } }
         public class PrintFaPysDataTable : DsTable { public PrintFaPysDataTable() : base("PrintFaPys", "") { } }
+        public class PrintFaCrvDataTable : DsTable { public PrintFaCrvDataTable() : base("PrintFaCrv", "") { } }
         public class RpLayoutDataTable : DsTable { public RpLayoutDataTable() : base("RpLayout", "rpt_id rpt_name rpt_type") { } }
         public class SyExportDataTable : DsTable { public SyExportDataTable() : base("SyExport", "tbl_id tbl_name row_cnt:i to_export:b is_trigger:b") { } }
         public class SyImportDataTable : DsTable { public SyImportDataTable() : base("SyImport", "tbl_id tbl_name row_cnt:i to_import:b is_trigger:b") { } }
@@ -112,31 +123,34 @@ namespace evvedor.DataSets
         }
 
         // ---- tables only the TableAdapterManager names (no screen uses them yet) ----
-        public class AccOldDataTable : DsTable { public AccOldDataTable() : base("AccOld", "") { } }
-        public class FaBcmCDataTable : DsTable { public FaBcmCDataTable() : base("FaBcmC", "") { } }
+        public class AccOldDataTable : DsTable { public AccOldDataTable() : base("AccOld", "acc_id_old acc_name_old acc_id acc_name") { } }
+        public class FaBcmCDataTable : DsTable { public FaBcmCDataTable() : base("FaBcmC", "bcm_id *ai_id:a ban_id ban_name acc_id acc_name amt:m remark") { } }
         public class FaBdvOutDataTable : DsTable { public FaBdvOutDataTable() : base("FaBdvOut", "") { } }
-        public class FaCdvDataTable : DsTable { public FaCdvDataTable() : base("FaCdv", "") { } }
-        public class FaCdvCDataTable : DsTable { public FaCdvCDataTable() : base("FaCdvC", "") { } }
-        public class FaFpDataTable : DsTable { public FaFpDataTable() : base("FaFp", "") { } }
+        public class FaCdvDataTable : DsTable { public FaCdvDataTable() : base("FaCdv", "cdv_id date:d date_due:d ban_id ban_name gro_id pay_to remark amt:m") { } }
+        public class FaCdvCDataTable : DsTable { public FaCdvCDataTable() : base("FaCdvC", "cdv_id *ai_id:a acc_id acc_name amt:m remark") { } }
+        public class FaFpDataTable : DsTable { public FaFpDataTable() : base("FaFp", "fp_id date:d ref_type ref_id is_used:b0 remark update_use_id update_dt:d") { } }
         public class FaPysOutDataTable : DsTable { public FaPysOutDataTable() : base("FaPysOut", "") { } }
-        public class FaValidatePycDataTable : DsTable { public FaValidatePycDataTable() : base("FaValidatePyc", "") { } }
-        public class ListFaApnDataTable : DsTable { public ListFaApnDataTable() : base("ListFaApn", "") { } }
-        public class ListFaArnDataTable : DsTable { public ListFaArnDataTable() : base("ListFaArn", "") { } }
-        public class MsAccClsDataTable : DsTable { public MsAccClsDataTable() : base("MsAccCls", "") { } }
-        public class MsAccGrpDataTable : DsTable { public MsAccGrpDataTable() : base("MsAccGrp", "") { } }
-        public class MsAccGrpDepDataTable : DsTable { public MsAccGrpDepDataTable() : base("MsAccGrpDep", "") { } }
-        public class MsAccGrpUniDataTable : DsTable { public MsAccGrpUniDataTable() : base("MsAccGrpUni", "") { } }
-        public class MsAccMasterDataTable : DsTable { public MsAccMasterDataTable() : base("MsAccMaster", "") { } }
-        public class MsAccMasterUnitDataTable : DsTable { public MsAccMasterUnitDataTable() : base("MsAccMasterUnit", "") { } }
-        public class MsAccountDataTable : DsTable { public MsAccountDataTable() : base("MsAccount", "") { } }
-        public class MsBankDataTable : DsTable { public MsBankDataTable() : base("MsBank", "") { } }
-        public class MsDeptDataTable : DsTable { public MsDeptDataTable() : base("MsDept", "") { } }
-        public class MsUnitDataTable : DsTable { public MsUnitDataTable() : base("MsUnit", "") { } }
-        public class RpPlDataTable : DsTable { public RpPlDataTable() : base("RpPl", "") { } }
-        public class RpPlBaseDataTable : DsTable { public RpPlBaseDataTable() : base("RpPlBase", "") { } }
-        public class RpSubDataTable : DsTable { public RpSubDataTable() : base("RpSub", "") { } }
-        public class SlDoBbnDataTable : DsTable { public SlDoBbnDataTable() : base("SlDoBbn", "") { } }
-        public class SyConstDataTable : DsTable { public SyConstDataTable() : base("SyConst", "") { } }
+        public class FaValidatePycDataTable : DsTable { public FaValidatePycDataTable() : base("FaValidatePyc", "pyc_id date:d cus_id cus_name dep_id dep_name ban_id ban_name method ref_id remark amt:m is_valid:b0 valid_use_id valid_dt:d trigger_valid:b0") { } }
+        public class ListFaApnDataTable : DsTable { public ListFaApnDataTable() : base("ListFaApn", "apn_id apn_type mod_id sub_id ref_id sup_id sup_name dep_id date:d date_due:d remark amt_inv:m amt_due:m amt:m is_select:b") { } }
+        public class FaPycDataTable : DsTable { public FaPycDataTable() : base("FaPyc", "pyc_id mod_id date:d cus_id cus_name dep_id ban_id ban_name method ref_id remark amt:m0 is_post:b0 is_valid:b0 is_cancel:b0 cancel_use_id cancel_dt:d cancel_remark update_use_id update_dt:d trigger_cancel:b0 child_trigger:b0") { } }
+        public class FaPycCDataTable : DsTable { public FaPycCDataTable() : base("FaPycC", "pyc_id *ai_id:a arn_id ref_id date:d date_due:d amt_inv:m amt_due:m amt:m0 remark") { } }
+        public class SpBuyDataTable : DsTable { public SpBuyDataTable() : base("SpBuy", "buy_id date:d sup_id sup_name ref_id day_due:i remark amt:m is_select:b0") { } }
+        public class ListFaArnDataTable : DsTable { public ListFaArnDataTable() : base("ListFaArn", "arn_id arn_type mod_id ref_id cus_id cus_name dep_id date:d date_due:d remark amt_inv:m amt_due:m amt_voucher:m amt_giro:m") { } }
+        public class MsAccClsDataTable : DsTable { public MsAccClsDataTable() : base("MsAccCls", "cls_id cls_name dc rpt_type update_use_id update_dt:d") { } }
+        public class MsAccGrpDataTable : DsTable { public MsAccGrpDataTable() : base("MsAccGrp", "grp_id grp_name cls_id cls_name update_use_id update_dt:d") { } }
+        public class MsAccGrpDepDataTable : DsTable { public MsAccGrpDepDataTable() : base("MsAccGrpDep", "grp_id dep_id dep_name") { } }
+        public class MsAccGrpUniDataTable : DsTable { public MsAccGrpUniDataTable() : base("MsAccGrpUni", "grp_id uni_id") { } }
+        public class MsAccMasterDataTable : DsTable { public MsAccMasterDataTable() : base("MsAccMaster", "acc_code acc_name par_code grp_id dc is_parent:b0 update_use_id update_dt:d") { } }
+        public class MsAccMasterUnitDataTable : DsTable { public MsAccMasterUnitDataTable() : base("MsAccMasterUnit", "acc_code uni_id") { } }
+        public class MsAccountDataTable : DsTable { public MsAccountDataTable() : base("MsAccount", "acc_id cor_id uni_id acc_code acc_name par_id grp_id dep_id dc is_parent:b0 is_inactive:b0 db_opn:m0 cr_opn:m0 db:m0 cr:m0 db_cls:m0 cr_cls:m0 update_use_id update_dt:d") { } }
+        public class MsBankDataTable : DsTable { public MsBankDataTable() : base("MsBank", "ban_id ban_name type acc_id acc_name dep_id account_no per_fee_cc:m0 per_fee_dc:m0 fee_round:m is_inactive:b0 amt_ob:m0 amt_in:m0 amt_out:m0 amt:m0 update_use_id update_dt:d") { } }
+        public class MsDeptDataTable : DsTable { public MsDeptDataTable() : base("MsDept", "dep_id dep_name is_inactive:b0 update_use_id update_dt:d") { } }
+        public class MsUnitDataTable : DsTable { public MsUnitDataTable() : base("MsUnit", "cor_id uni_id uni_name address is_inactive:b0 update_use_id update_dt:d") { } }
+        public class RpPlDataTable : DsTable { public RpPlDataTable() : base("RpPl", "rpt_id sub_id group1_id:m0 group1_name group2_id:m0 group2_name sign_amt:sb sub_name") { } }
+        public class RpPlBaseDataTable : DsTable { public RpPlBaseDataTable() : base("RpPlBase", "sub_id acc_code acc_name") { } }
+        public class RpSubDataTable : DsTable { public RpSubDataTable() : base("RpSub", "sub_id sub_name ord_no:i0") { } }
+        public class SlDoBbnDataTable : DsTable { public SlDoBbnDataTable() : base("SlDoBbn", "do date:d cus_name cha_id amt_bbn:m0 amt_ppnbm:m0 remark update_use_id update_dt:d") { } }
+        public class SyConstDataTable : DsTable { public SyConstDataTable() : base("SyConst", "cor_id cor_name uni_id uni_name dealer_name db_alias address npwp is_close_acc:b0 close_acc_dt:d close_acc_use_id") { } }
 
         public CusOldDataTable CusOld { get { return Table<CusOldDataTable>("CusOld"); } }
         public FaBcmDataTable FaBcm { get { return Table<FaBcmDataTable>("FaBcm"); } }
@@ -180,6 +194,8 @@ namespace evvedor.DataSets
         public PostTrxFailDataTable PostTrxFail { get { return Table<PostTrxFailDataTable>("PostTrxFail"); } }
         public PrintFaBdvDataTable PrintFaBdv { get { return Table<PrintFaBdvDataTable>("PrintFaBdv"); } }
         public PrintFaBrvDataTable PrintFaBrv { get { return Table<PrintFaBrvDataTable>("PrintFaBrv"); } }
+        public PrintFaBcmDataTable PrintFaBcm { get { return Table<PrintFaBcmDataTable>("PrintFaBcm"); } }
+        public PrintFaCdvDataTable PrintFaCdv { get { return Table<PrintFaCdvDataTable>("PrintFaCdv"); } }
         public PrintFaDccDataTable PrintFaDcc { get { return Table<PrintFaDccDataTable>("PrintFaDcc"); } }
         public PrintFaDcsDataTable PrintFaDcs { get { return Table<PrintFaDcsDataTable>("PrintFaDcs"); } }
         public PrintFaJouDataTable PrintFaJou { get { return Table<PrintFaJouDataTable>("PrintFaJou"); } }
@@ -196,6 +212,9 @@ namespace evvedor.DataSets
         public FaPysOutDataTable FaPysOut { get { return Table<FaPysOutDataTable>("FaPysOut"); } }
         public FaValidatePycDataTable FaValidatePyc { get { return Table<FaValidatePycDataTable>("FaValidatePyc"); } }
         public ListFaApnDataTable ListFaApn { get { return Table<ListFaApnDataTable>("ListFaApn"); } }
+        public FaPycDataTable FaPyc { get { return Table<FaPycDataTable>("FaPyc"); } }
+        public FaPycCDataTable FaPycC { get { return Table<FaPycCDataTable>("FaPycC"); } }
+        public SpBuyDataTable SpBuy { get { return Table<SpBuyDataTable>("SpBuy"); } }
         public ListFaArnDataTable ListFaArn { get { return Table<ListFaArnDataTable>("ListFaArn"); } }
         public MsAccClsDataTable MsAccCls { get { return Table<MsAccClsDataTable>("MsAccCls"); } }
         public MsAccGrpDataTable MsAccGrp { get { return Table<MsAccGrpDataTable>("MsAccGrp"); } }

@@ -98,6 +98,16 @@ namespace evvedor.DataSets.faDataSetTableAdapters
         public int Fill(faDataSet.PrintFaBrvDataTable dataTable, string brv_id, string use_id) { return FillWith(dataTable, new object[] { brv_id, use_id }); }
     }
 
+    public class PrintFaBcmTableAdapter : DsTableAdapter<faDataSet.PrintFaBcmDataTable>
+    {
+        public int Fill(faDataSet.PrintFaBcmDataTable dataTable, string bcm_id, string use_id) { return FillWith(dataTable, new object[] { bcm_id, use_id }); }
+    }
+
+    public class PrintFaCdvTableAdapter : DsTableAdapter<faDataSet.PrintFaCdvDataTable>
+    {
+        public int Fill(faDataSet.PrintFaCdvDataTable dataTable, string cdv_id, string use_id) { return FillWith(dataTable, new object[] { cdv_id, use_id }); }
+    }
+
     public class PrintFaDccTableAdapter : DsTableAdapter<faDataSet.PrintFaDccDataTable>
     {
         public int Fill(faDataSet.PrintFaDccDataTable dataTable, string dcc_id, string use_id) { return FillWith(dataTable, new object[] { dcc_id, use_id }); }
@@ -118,6 +128,11 @@ namespace evvedor.DataSets.faDataSetTableAdapters
         public int Fill(faDataSet.PrintFaPysDataTable dataTable, string pys_id, string use_id) { return FillWith(dataTable, new object[] { pys_id, use_id }); }
     }
 
+    public class PrintFaCrvTableAdapter : DsTableAdapter<faDataSet.PrintFaCrvDataTable>
+    {
+        public int Fill(faDataSet.PrintFaCrvDataTable dataTable, string crv_id, string use_id) { return FillWith(dataTable, new object[] { crv_id, use_id }); }
+    }
+
     // Adapters only the TableAdapterManager names.
     public class AccOldTableAdapter : DsTableAdapter<faDataSet.AccOldDataTable> { }
     public class FaBcmCTableAdapter : DsTableAdapter<faDataSet.FaBcmCDataTable> { }
@@ -127,8 +142,22 @@ namespace evvedor.DataSets.faDataSetTableAdapters
     public class FaFpTableAdapter : DsTableAdapter<faDataSet.FaFpDataTable> { }
     public class FaPysOutTableAdapter : DsTableAdapter<faDataSet.FaPysOutDataTable> { }
     public class FaValidatePycTableAdapter : DsTableAdapter<faDataSet.FaValidatePycDataTable> { }
-    public class ListFaApnTableAdapter : DsTableAdapter<faDataSet.ListFaApnDataTable> { }
-    public class ListFaArnTableAdapter : DsTableAdapter<faDataSet.ListFaArnDataTable> { }
+    public class ListFaApnTableAdapter : DsTableAdapter<faDataSet.ListFaApnDataTable>
+    {
+        public int Fill(faDataSet.ListFaApnDataTable dataTable, string sup_id, string pys_id) { return FillWith(dataTable, new object[] { sup_id, pys_id }); }
+    }
+    public class ListFaArnTableAdapter : DsTableAdapter<faDataSet.ListFaArnDataTable>
+    {
+        public int Fill(faDataSet.ListFaArnDataTable dataTable, string cus_id) { return FillWith(dataTable, new object[] { cus_id }); }
+    }
+
+    public class FaPycCTableAdapter : DsTableAdapter<faDataSet.FaPycCDataTable> { }
+    public class SpBuyTableAdapter : DsTableAdapter<faDataSet.SpBuyDataTable> { }
+
+    public class FaPycTableAdapter : DsTableAdapter<faDataSet.FaPycDataTable>
+    {
+        public int Fill(faDataSet.FaPycDataTable dataTable, string mod_id) { return FillWith(dataTable, new object[] { mod_id }); }
+    }
     public class MsAccClsTableAdapter : DsTableAdapter<faDataSet.MsAccClsDataTable> { }
     public class MsAccGrpTableAdapter : DsTableAdapter<faDataSet.MsAccGrpDataTable> { }
     public class MsAccGrpDepTableAdapter : DsTableAdapter<faDataSet.MsAccGrpDepDataTable> { }

@@ -1,0 +1,108 @@
+using System;
+using System.Linq;
+using evvedor.Forms;
+using Xunit;
+
+namespace evvedor.Tests
+{
+    /// <summary>The ribbon's system tasks: posting, unposting, recalculation, balance transfer and closing.</summary>
+    [Collection("app")]
+    public class RoutinesTests
+    {
+        /// <summary>A GENERAL journal of 75 from T-BIAYA (debit) to T-KAS (credit); returns its id.</summary>
+        static string Journal()
+        {
+            App.Exec("INSERT IGNORE INTO ms_account (acc_id, acc_code, acc_name, dc) VALUES ('T-KAS', 'T-KAS', 'Kas Uji', 'D'), ('T-BIAYA', 'T-BIAYA', 'Biaya Uji', 'D')");
+            string id = "T-JU" + DateTime.Now.Ticks % 100000000;
+            App.Exec("INSERT INTO fa_jou (jou_id, cor_id, uni_id, jou_type, date, remark) VALUES (@p0, '01', '01', 'GENERAL', '2026-12-05', 'uji')", id);
+            App.Exec("INSERT INTO fa_jou_c (jou_id, cor_id, uni_id, acc_id, db, cr) VALUES (@p0, '01', '01', 'T-BIAYA', 75, 0), (@p0, '01', '01', 'T-KAS', 0, 75)", id);
+            return id;
+        }
+
+        static decimal Debit(string acc) { return Convert.ToDecimal(App.Scalar("SELECT db FROM ms_account WHERE acc_id = @p0", acc)); }
+
+        static void Click(string tag, params string[] answers)
+        {
+            frmMainRibbon main = StartTests.OpenMain();
+            try
+            {
+                App.Clear();
+                App.Answer(answers);
+                StartTests.Item(main, tag).PerformClick();
+                App.Pump();
+            }
+            finally { main.Close(); }
+        }
+
+        [Fact]
+        public void PostingPostsTheJournalsAndRecalculatesTheBalances()
+        {
+            string id = Journal();
+            decimal before = Debit("T-BIAYA");
+            Click("POST-JOU", "OK");
+            Assert.Equal(1, Convert.ToInt32(App.Scalar("SELECT is_post FROM fa_jou WHERE jou_id = @p0", id)));
+            Assert.Equal(before + 75, Debit("T-BIAYA"));
+            Assert.StartsWith("Posting", App.Messages.Single());
+            Assert.Equal(0L, App.Scalar("SELECT COUNT(*) FROM sy_post_log WHERE dt_end IS NULL"));
+        }
+
+        [Fact]
+        public void UnpostingTakesTheJournalsOutOfTheBalances()
+        {
+            string id = Journal();
+            App.Exec("CALL PostJou('GENERAL')");
+            App.Exec("CALL RecalAcc()");
+            decimal posted = Debit("T-BIAYA");
+            Click("UNPOST-JOU", "Yes", "OK");
+            Assert.Equal(0, Convert.ToInt32(App.Scalar("SELECT is_post FROM fa_jou WHERE jou_id = @p0", id)));
+            Assert.Equal(0m, Debit("T-BIAYA"));
+            Assert.True(posted >= 75);
+        }
+
+        [Fact]
+        public void RecalculationRestoresTheBalancesFromThePostedLines()
+        {
+            Journal();
+            App.Exec("CALL PostJou('GENERAL')");
+            App.Exec("CALL RecalAcc()");
+            decimal right = Debit("T-BIAYA");
+            App.Exec("UPDATE ms_account SET db = 1 WHERE acc_id = 'T-BIAYA'");
+            Click("RECAL-ACC", "OK");
+            Assert.Equal(right, Debit("T-BIAYA"));
+        }
+
+        [Fact]
+        public void TransferCarriesThePreviousPeriodsClosingBalances()
+        {
+            App.Start();
+            App.Exec("INSERT IGNORE INTO ms_account (acc_id, acc_code, acc_name, dc) VALUES ('T-KAS', 'T-KAS', 'Kas Uji', 'D')");
+            App.Exec("CREATE DATABASE IF NOT EXISTS fa_202611");
+            try
+            {
+                App.Exec("CREATE TABLE fa_202611.ms_account LIKE ms_account");
+                App.Exec("CREATE TABLE fa_202611.ms_bank LIKE ms_bank");
+                App.Exec("INSERT INTO fa_202611.ms_account (acc_id, acc_code, acc_name, db_cls) VALUES ('T-KAS', 'T-KAS', 'Kas Uji', 1234)");
+                Click("TRANSFER-ACC", "OK");
+                Assert.Equal(1234m, Convert.ToDecimal(App.Scalar("SELECT db_opn FROM ms_account WHERE acc_id = 'T-KAS'")));
+            }
+            finally
+            {
+                App.Exec("DROP DATABASE fa_202611");
+                App.Exec("UPDATE ms_account SET db_opn = 0, cr_opn = 0 WHERE acc_id = 'T-KAS'");
+                App.Exec("CALL RecalAcc()");
+            }
+        }
+
+        [Fact]
+        public void ClosingTheAccountingClosesThePeriod()
+        {
+            try
+            {
+                Click("CLOSE-ACC", "Yes", "OK");
+                Assert.Equal(1, Convert.ToInt32(App.Scalar("SELECT is_close_acc FROM sy_const")));
+                Assert.Contains("ditutup", App.Messages.Last());
+            }
+            finally { App.Exec("CALL ReviseAcc('ADMIN')"); }
+        }
+    }
+}
