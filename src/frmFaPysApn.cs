@@ -1,103 +1,33 @@
-using System;
 using System.Data;
-using System.Windows.Forms;
-using MySql.Data.MySqlClient;
-using sybevan;
 using evvedor.DataSets;
 using evvedor.DataSets.faDataSetTableAdapters;
 
 namespace evvedor.Forms
 {
-    /// <summary>
-    /// Picks open payables of a supplier (ListFaApn) for a payment that is already saved: the user
-    /// ticks them and the amounts to pay; OK writes them as the payment's FaPysC lines and returns OK (the caller
-    /// reloads the lines).
-    /// </summary>
-    public partial class frmFaPysApn : Form
+    /// <summary>Picks open payables of a supplier (ListFaApn) for a saved payment; OK writes them as its FaPysC lines.</summary>
+    public class frmFaPysApn : frmDocPick
     {
-        readonly string pys_id;
-        readonly decimal amt;
+        readonly faDataSet faDataSet = new faDataSet();
 
         public frmFaPysApn(string sup_id, string pys_id, decimal amt)
+            : base("Pilih Hutang", "Supplier", sup_id, amt, "hutang")
         {
-            InitializeComponent();
-            this.pys_id = pys_id;
-            this.amt = amt;
-
-            textEditWho.Text = sup_id;
-            textEditAmt.EditValue = amt;
-            listFaApnTableAdapter.Fill(faDataSet.ListFaApn, sup_id, pys_id);
-            faDataSet.ListFaApn.ColumnChanged += List_ColumnChanged;
-            ShowSelected();
+            AddColumn("apn_id", "No. Hutang", 100);
+            AddColumn("apn_type", "Tipe", 50);
+            AddColumn("ref_id", "No. Ref", 100);
+            AddColumn("date", "Tanggal", 75);
+            AddColumn("date_due", "Jatuh Tempo", 75);
+            AddColumn("remark", "Keterangan", 160);
+            AddColumn("amt_inv", "Nilai", 95);
+            AddColumn("amt_due", "Sisa", 95);
+            AddColumn("amt", "Bayar", 95);
+            new ListFaApnTableAdapter().Fill(faDataSet.ListFaApn, sup_id, pys_id);
+            Open(faDataSet.ListFaApn, "apn_id", new faDataSet.FaPysCDataTable(), "pys_id", pys_id);
         }
 
-        static bool IsSelected(DataRow r) { return r["is_select"] != DBNull.Value && Convert.ToInt32(r["is_select"]) == 1; }
-
-        static decimal Dec(object v) { return v == DBNull.Value ? 0 : Convert.ToDecimal(v); }
-
-        decimal SelectedTotal()
+        protected override void Save(DataTable lines)
         {
-            decimal total = 0;
-            foreach (DataRow r in faDataSet.ListFaApn.Rows)
-                if (IsSelected(r)) total += Dec(r["amt"]);
-            return total;
-        }
-
-        void ShowSelected() { textEditSelected.EditValue = SelectedTotal(); }
-
-        private void List_ColumnChanged(object sender, DataColumnChangeEventArgs e)
-        {
-            if (e.Column.ColumnName == "is_select")
-            {
-                // A ticked line pays what is due, at most what is left of the payment's amount; unticking clears it.
-                decimal due = Dec(e.Row["amt_due"]);
-                decimal left = amt - SelectedTotal();
-                e.Row["amt"] = !IsSelected(e.Row) ? 0 : left > 0 && left < due ? left : due;
-            }
-            if (e.Column.ColumnName == "is_select" || e.Column.ColumnName == "amt") ShowSelected();
-        }
-
-        private void buttonOK_Click(object sender, EventArgs e)
-        {
-            listBindingSource.EndEdit();
-            faDataSet.FaPysCDataTable lines = new faDataSet.FaPysCDataTable();
-            foreach (DataRow r in faDataSet.ListFaApn.Rows)
-            {
-                if (!IsSelected(r)) continue;
-                decimal pay = Dec(r["amt"]), due = Dec(r["amt_due"]);
-                if (pay == 0 || Math.Sign(pay) != Math.Sign(due) || Math.Abs(pay) > Math.Abs(due))
-                {
-                    MessageBox.Show("Jumlah bayar " + r["apn_id"] + " harus lebih dari 0 dan tidak melebihi sisa hutang!", "Informasi", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
-                    return;
-                }
-                DataRow line = lines.NewRow();
-                line["pys_id"] = pys_id;
-                line["apn_id"] = r["apn_id"];
-                line["amt"] = pay;
-                line["date"] = r["date"];
-                line["date_due"] = r["date_due"];
-                line["amt_inv"] = r["amt_inv"];
-                line["amt_due"] = due;
-                lines.Rows.Add(line);
-            }
-            if (lines.Rows.Count == 0)
-            {
-                MessageBox.Show("Belum ada hutang yang dipilih!", "Informasi", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
-                return;
-            }
-
-            try
-            {
-                new FaPysCTableAdapter().Update(lines);
-                DialogResult = DialogResult.OK;
-            }
-            catch (MySqlException mysql_err)
-            {
-                MessageBox.Show(_system.GetMySqlErrMsg(mysql_err), "Update Gagal", MessageBoxButtons.OK, MessageBoxIcon.Information);
-                // Lines saved before the error stay, so the caller must reload them.
-                foreach (DataRow line in lines.Rows)
-                    if (line.RowState == DataRowState.Unchanged) DialogResult = DialogResult.OK;
-            }
+            new FaPysCTableAdapter().Update((faDataSet.FaPysCDataTable)lines);
         }
     }
 }

@@ -1,26 +1,24 @@
-using System;
+using evvedor.DataSets.SlDataSetTableAdapters;
 
 namespace sybevan_sl.Forms
 {
-    /// <summary>Pelunasan Kwitansi: the receipts (kwitansi) of the DOs that are paid, one editable grid over sl_pyc (an empty number is generated, an empty customer is taken from the DO).</summary>
-    public partial class frmSlPyc : DevExpress.XtraEditors.XtraForm
+    /// <summary>Pelunasan Kwitansi: the receipts (kwitansi) of the DOs that are paid, over sl_pyc.</summary>
+    public class frmSlPyc : frmSlPay
     {
-        public frmSlPyc()
+        readonly SlPycTableAdapter slPycTableAdapter = new SlPycTableAdapter();
+
+        public frmSlPyc() : base("Pelunasan Kwitansi", "pyc_id", "No. Pelunasan")
         {
-            InitializeComponent();
+            gridViewDetail.Columns.Remove(colpay_from);
+            Bind(slDataSet.SlPyc);
         }
 
-        private void frmSlPyc_Load(object sender, EventArgs e)
+        protected override void FillTable()
         {
             slPycTableAdapter.Fill(slDataSet.SlPyc);
         }
 
-        private void gridControlDetail_MyRejectEvent(object sender, EventArgs e)
-        {
-            slDataSet.SlPyc.RejectChanges();
-        }
-
-        private void gridControlDetail_MyUpdateEvent(object sender, EventArgs e)
+        protected override void UpdateTable()
         {
             slPycTableAdapter.Update(slDataSet.SlPyc);
         }

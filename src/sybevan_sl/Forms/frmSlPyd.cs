@@ -1,26 +1,24 @@
-using System;
+using evvedor.DataSets.SlDataSetTableAdapters;
 
 namespace sybevan_sl.Forms
 {
-    /// <summary>Pelunasan DO: the payments that settle the DOs, one editable grid over sl_pyd (an empty number is generated, an empty customer is taken from the DO).</summary>
-    public partial class frmSlPyd : DevExpress.XtraEditors.XtraForm
+    /// <summary>Pelunasan DO: the payments that settle the DOs, over sl_pyd.</summary>
+    public class frmSlPyd : frmSlPay
     {
-        public frmSlPyd()
+        readonly SlPydTableAdapter slPydTableAdapter = new SlPydTableAdapter();
+
+        public frmSlPyd() : base("Pelunasan DO", "pyd_id", "No. Pelunasan")
         {
-            InitializeComponent();
+            gridViewDetail.Columns.Remove(colkwt_id);
+            Bind(slDataSet.SlPyd);
         }
 
-        private void frmSlPyd_Load(object sender, EventArgs e)
+        protected override void FillTable()
         {
             slPydTableAdapter.Fill(slDataSet.SlPyd);
         }
 
-        private void gridControlDetail_MyRejectEvent(object sender, EventArgs e)
-        {
-            slDataSet.SlPyd.RejectChanges();
-        }
-
-        private void gridControlDetail_MyUpdateEvent(object sender, EventArgs e)
+        protected override void UpdateTable()
         {
             slPydTableAdapter.Update(slDataSet.SlPyd);
         }

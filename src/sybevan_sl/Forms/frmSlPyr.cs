@@ -1,26 +1,24 @@
-using System;
+using evvedor.DataSets.SlDataSetTableAdapters;
 
 namespace sybevan_sl.Forms
 {
-    /// <summary>Retur Kwitansi: the receipts (kwitansi) handed back, one editable grid over sl_pyr (an empty number is generated, an empty customer is taken from the DO).</summary>
-    public partial class frmSlPyr : DevExpress.XtraEditors.XtraForm
+    /// <summary>Retur Kwitansi: the receipts (kwitansi) handed back, over sl_pyr.</summary>
+    public class frmSlPyr : frmSlPay
     {
-        public frmSlPyr()
+        readonly SlPyrTableAdapter slPyrTableAdapter = new SlPyrTableAdapter();
+
+        public frmSlPyr() : base("Retur Kwitansi", "pyr_id", "No. Retur")
         {
-            InitializeComponent();
+            gridViewDetail.Columns.Remove(colpay_from);
+            Bind(slDataSet.SlPyr);
         }
 
-        private void frmSlPyr_Load(object sender, EventArgs e)
+        protected override void FillTable()
         {
             slPyrTableAdapter.Fill(slDataSet.SlPyr);
         }
 
-        private void gridControlDetail_MyRejectEvent(object sender, EventArgs e)
-        {
-            slDataSet.SlPyr.RejectChanges();
-        }
-
-        private void gridControlDetail_MyUpdateEvent(object sender, EventArgs e)
+        protected override void UpdateTable()
         {
             slPyrTableAdapter.Update(slDataSet.SlPyr);
         }

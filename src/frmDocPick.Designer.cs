@@ -2,7 +2,7 @@ using System.Windows.Forms;
 
 namespace evvedor.Forms
 {
-    partial class frmFaPyiAin
+    partial class frmDocPick
     {
         private System.ComponentModel.IContainer components = null;
 
@@ -18,21 +18,11 @@ namespace evvedor.Forms
         private void InitializeComponent()
         {
             components = new System.ComponentModel.Container();
-            slDataSet = new evvedor.DataSets.SlDataSet();
             listBindingSource = new BindingSource(components);
-            listFaAinTableAdapter = new evvedor.DataSets.SlDataSetTableAdapters.ListFaAinTableAdapter();
             gridControlList = new DevExpress.XtraGrid.GridControl();
             gridViewList = new DevExpress.XtraGrid.Views.Grid.GridView();
             colis_select = new DevExpress.XtraGrid.Columns.GridColumn();
             riCheckEditSelect = new DevExpress.XtraEditors.Repository.RepositoryItemCheckEdit();
-            colsel_id = new DevExpress.XtraGrid.Columns.GridColumn();
-            colcus = new DevExpress.XtraGrid.Columns.GridColumn();
-            colcha_id = new DevExpress.XtraGrid.Columns.GridColumn();
-            coldate = new DevExpress.XtraGrid.Columns.GridColumn();
-            coldate_due = new DevExpress.XtraGrid.Columns.GridColumn();
-            colamt_inv = new DevExpress.XtraGrid.Columns.GridColumn();
-            colamt_due = new DevExpress.XtraGrid.Columns.GridColumn();
-            colamt = new DevExpress.XtraGrid.Columns.GridColumn();
             labelWho = new Label();
             labelAmt = new Label();
             labelSelected = new Label();
@@ -41,7 +31,6 @@ namespace evvedor.Forms
             textEditSelected = new DevExpress.XtraEditors.TextEdit();
             buttonOK = new Button();
             buttonCancel = new Button();
-            ((System.ComponentModel.ISupportInitialize)(slDataSet)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(listBindingSource)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(gridControlList)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(gridViewList)).BeginInit();
@@ -53,14 +42,12 @@ namespace evvedor.Forms
             // 
             // listBindingSource
             // 
-            listBindingSource.DataMember = "ListFaAin";
-            listBindingSource.DataSource = slDataSet;
             // 
             // labels and header fields
             // 
             labelWho.Location = new System.Drawing.Point(10, 13);
             labelWho.Size = new System.Drawing.Size(80, 13);
-            labelWho.Text = "Sales";
+            labelWho.Text = "Supplier";
             textEditWho.Location = new System.Drawing.Point(95, 10);
             textEditWho.Name = "textEditWho";
             textEditWho.Properties.ReadOnly = true;
@@ -105,7 +92,7 @@ namespace evvedor.Forms
             // 
             // gridViewList
             // 
-            gridViewList.Columns.AddRange(new DevExpress.XtraGrid.Columns.GridColumn[] { colis_select, colsel_id, colcus, colcha_id, coldate, coldate_due, colamt_inv, colamt_due, colamt });
+            gridViewList.Columns.AddRange(new DevExpress.XtraGrid.Columns.GridColumn[] { colis_select });
             gridViewList.GridControl = gridControlList;
             gridViewList.Name = "gridViewList";
             gridViewList.OptionsBehavior.AllowAddRows = DevExpress.Utils.DefaultBoolean.False;
@@ -131,74 +118,6 @@ namespace evvedor.Forms
             riCheckEditSelect.ValueChecked = (byte)1;
             riCheckEditSelect.ValueUnchecked = (byte)0;
             // 
-            // columns
-            // 
-            colsel_id.Caption = "No. Faktur";
-            colsel_id.FieldName = "sel_id";
-            colsel_id.Name = "colsel_id";
-            colsel_id.OptionsColumn.AllowEdit = false;
-            colsel_id.Visible = true;
-            colsel_id.VisibleIndex = 1;
-            colsel_id.Width = 100;
-            colcus.Caption = "Nama Customer";
-            colcus.FieldName = "cus";
-            colcus.Name = "colcus";
-            colcus.OptionsColumn.AllowEdit = false;
-            colcus.Visible = true;
-            colcus.VisibleIndex = 2;
-            colcus.Width = 150;
-            colcha_id.Caption = "No Rangka";
-            colcha_id.FieldName = "cha_id";
-            colcha_id.Name = "colcha_id";
-            colcha_id.OptionsColumn.AllowEdit = false;
-            colcha_id.Visible = true;
-            colcha_id.VisibleIndex = 3;
-            colcha_id.Width = 110;
-            coldate.Caption = "Tgl. Faktur";
-            coldate.DisplayFormat.FormatString = "dd/MM/yyyy";
-            coldate.DisplayFormat.FormatType = DevExpress.Utils.FormatType.DateTime;
-            coldate.FieldName = "date";
-            coldate.Name = "coldate";
-            coldate.OptionsColumn.AllowEdit = false;
-            coldate.Visible = true;
-            coldate.VisibleIndex = 4;
-            coldate.Width = 75;
-            coldate_due.Caption = "Tgl. Insentif";
-            coldate_due.DisplayFormat.FormatString = "dd/MM/yyyy";
-            coldate_due.DisplayFormat.FormatType = DevExpress.Utils.FormatType.DateTime;
-            coldate_due.FieldName = "date_due";
-            coldate_due.Name = "coldate_due";
-            coldate_due.OptionsColumn.AllowEdit = false;
-            coldate_due.Visible = true;
-            coldate_due.VisibleIndex = 5;
-            coldate_due.Width = 75;
-            colamt_inv.Caption = "Nilai Insentif";
-            colamt_inv.DisplayFormat.FormatString = "n2";
-            colamt_inv.DisplayFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
-            colamt_inv.FieldName = "amt_inv";
-            colamt_inv.Name = "colamt_inv";
-            colamt_inv.OptionsColumn.AllowEdit = false;
-            colamt_inv.Visible = true;
-            colamt_inv.VisibleIndex = 6;
-            colamt_inv.Width = 95;
-            colamt_due.Caption = "Sisa";
-            colamt_due.DisplayFormat.FormatString = "n2";
-            colamt_due.DisplayFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
-            colamt_due.FieldName = "amt_due";
-            colamt_due.Name = "colamt_due";
-            colamt_due.OptionsColumn.AllowEdit = false;
-            colamt_due.Visible = true;
-            colamt_due.VisibleIndex = 7;
-            colamt_due.Width = 95;
-            colamt.Caption = "Bayar";
-            colamt.DisplayFormat.FormatString = "n2";
-            colamt.DisplayFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
-            colamt.FieldName = "amt";
-            colamt.Name = "colamt";
-            colamt.Visible = true;
-            colamt.VisibleIndex = 8;
-            colamt.Width = 95;
-            // 
             // buttonOK
             // 
             buttonOK.Anchor = AnchorStyles.Bottom | AnchorStyles.Right;
@@ -221,7 +140,7 @@ namespace evvedor.Forms
             buttonCancel.Text = "&Batal";
             buttonCancel.UseVisualStyleBackColor = true;
             // 
-            // frmFaPyiAin
+            // frmDocPick
             // 
             AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
             AutoScaleMode = AutoScaleMode.Font;
@@ -237,11 +156,9 @@ namespace evvedor.Forms
             Controls.Add(buttonCancel);
             Controls.Add(gridControlList);
             MinimizeBox = false;
-            Name = "frmFaPyiAin";
+            Name = "frmDocPick";
             ShowInTaskbar = false;
             StartPosition = FormStartPosition.CenterParent;
-            Text = "Pilih Insentif";
-            ((System.ComponentModel.ISupportInitialize)(slDataSet)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(listBindingSource)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(gridControlList)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(gridViewList)).EndInit();
@@ -254,21 +171,11 @@ namespace evvedor.Forms
 
         #endregion
 
-        private evvedor.DataSets.SlDataSet slDataSet;
         private BindingSource listBindingSource;
-        private evvedor.DataSets.SlDataSetTableAdapters.ListFaAinTableAdapter listFaAinTableAdapter;
         private DevExpress.XtraGrid.GridControl gridControlList;
         private DevExpress.XtraGrid.Views.Grid.GridView gridViewList;
         private DevExpress.XtraGrid.Columns.GridColumn colis_select;
         private DevExpress.XtraEditors.Repository.RepositoryItemCheckEdit riCheckEditSelect;
-        private DevExpress.XtraGrid.Columns.GridColumn colsel_id;
-        private DevExpress.XtraGrid.Columns.GridColumn colcus;
-        private DevExpress.XtraGrid.Columns.GridColumn colcha_id;
-        private DevExpress.XtraGrid.Columns.GridColumn coldate;
-        private DevExpress.XtraGrid.Columns.GridColumn coldate_due;
-        private DevExpress.XtraGrid.Columns.GridColumn colamt_inv;
-        private DevExpress.XtraGrid.Columns.GridColumn colamt_due;
-        private DevExpress.XtraGrid.Columns.GridColumn colamt;
         private Label labelWho;
         private Label labelAmt;
         private Label labelSelected;

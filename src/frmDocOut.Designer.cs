@@ -2,7 +2,7 @@ using System.Windows.Forms;
 
 namespace evvedor.Forms
 {
-    partial class frmFaTrxOut
+    partial class frmDocOut
     {
         private System.ComponentModel.IContainer components = null;
 
@@ -71,7 +71,7 @@ namespace evvedor.Forms
             // 
             labelName.Location = new System.Drawing.Point(10, 65);
             labelName.Size = new System.Drawing.Size(90, 13);
-            labelName.Text = "Sales";
+            labelName.Text = "Nama";
             textEditName.Location = new System.Drawing.Point(105, 62);
             textEditName.Name = "textEditName";
             textEditName.Properties.ReadOnly = true;
@@ -157,7 +157,7 @@ namespace evvedor.Forms
             buttonCancel.Text = "&Batal";
             buttonCancel.UseVisualStyleBackColor = true;
             // 
-            // frmFaTrxOut
+            // frmDocOut
             // 
             AcceptButton = buttonOK;
             AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
@@ -183,9 +183,8 @@ namespace evvedor.Forms
             Controls.Add(buttonOK);
             Controls.Add(buttonCancel);
             FormBorderStyle = FormBorderStyle.FixedToolWindow;
-            Name = "frmFaTrxOut";
+            Name = "frmDocOut";
             StartPosition = FormStartPosition.CenterParent;
-            Text = "Keluar Pembayaran Insentif";
             ((System.ComponentModel.ISupportInitialize)(textEditId.Properties)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(textEditDate.Properties)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(textEditName.Properties)).EndInit();

@@ -1,6 +1,6 @@
 namespace sybevan_sl.Forms
 {
-    partial class frmSlPyc
+    partial class frmSlPay
     {
         private System.ComponentModel.IContainer components = null;
 
@@ -18,29 +18,29 @@ namespace sybevan_sl.Forms
             this.components = new System.ComponentModel.Container();
             this.gridControlDetail = new sybevan.BaseClasses.MWgridD();
             this.gridViewDetail = new DevExpress.XtraGrid.Views.Grid.GridView();
-            this.colpyc_id = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.colid = new DevExpress.XtraGrid.Columns.GridColumn();
             this.coldate = new DevExpress.XtraGrid.Columns.GridColumn();
             this.colkwt_id = new DevExpress.XtraGrid.Columns.GridColumn();
             this.coldo = new DevExpress.XtraGrid.Columns.GridColumn();
             this.colcus_name = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.colpay_from = new DevExpress.XtraGrid.Columns.GridColumn();
             this.colamt = new DevExpress.XtraGrid.Columns.GridColumn();
             this.colremark = new DevExpress.XtraGrid.Columns.GridColumn();
             this.colupdate_use_id = new DevExpress.XtraGrid.Columns.GridColumn();
             this.colupdate_dt = new DevExpress.XtraGrid.Columns.GridColumn();
             this.slDataSet = new evvedor.DataSets.SlDataSet();
-            this.slPycBindingSource = new System.Windows.Forms.BindingSource(this.components);
-            this.slPycTableAdapter = new evvedor.DataSets.SlDataSetTableAdapters.SlPycTableAdapter();
+            this.slBindingSource = new System.Windows.Forms.BindingSource(this.components);
             ((System.ComponentModel.ISupportInitialize)(this.gridControlDetail)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.gridViewDetail)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.slDataSet)).BeginInit();
-            ((System.ComponentModel.ISupportInitialize)(this.slPycBindingSource)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.slBindingSource)).BeginInit();
             this.SuspendLayout();
             // 
             // gridControlDetail
             // 
             this.gridControlDetail._GridViewD = this.gridViewDetail;
             this.gridControlDetail._GridViewP = null;
-            this.gridControlDetail.DataSource = this.slPycBindingSource;
+            this.gridControlDetail.DataSource = this.slBindingSource;
             this.gridControlDetail.Dock = System.Windows.Forms.DockStyle.Fill;
             this.gridControlDetail.EmbeddedNavigator.Buttons.Edit.Visible = false;
             this.gridControlDetail.Location = new System.Drawing.Point(0, 0);
@@ -58,11 +58,12 @@ namespace sybevan_sl.Forms
             // 
             this.gridViewDetail.BorderStyle = DevExpress.XtraEditors.Controls.BorderStyles.NoBorder;
             this.gridViewDetail.Columns.AddRange(new DevExpress.XtraGrid.Columns.GridColumn[] {
-            this.colpyc_id,
+            this.colid,
             this.coldate,
             this.colkwt_id,
             this.coldo,
             this.colcus_name,
+            this.colpay_from,
             this.colamt,
             this.colremark,
             this.colupdate_use_id,
@@ -75,15 +76,12 @@ namespace sybevan_sl.Forms
             this.gridViewDetail.OptionsView.ShowFooter = true;
             this.gridViewDetail.OptionsView.ShowGroupPanel = false;
             // 
-            // colpyc_id
+            // colid
             // 
-            this.colpyc_id.Caption = "No. Pelunasan";
-            this.colpyc_id.FieldName = "pyc_id";
-            this.colpyc_id.Name = "colpyc_id";
-            this.colpyc_id.OptionsColumn.AllowEdit = false;
-            this.colpyc_id.Visible = true;
-            this.colpyc_id.VisibleIndex = 0;
-            this.colpyc_id.Width = 100;
+            this.colid.OptionsColumn.AllowEdit = false;
+            this.colid.Visible = true;
+            this.colid.VisibleIndex = 0;
+            this.colid.Width = 100;
             // 
             // coldate
             // 
@@ -123,6 +121,15 @@ namespace sybevan_sl.Forms
             this.colcus_name.VisibleIndex = 4;
             this.colcus_name.Width = 180;
             // 
+            // colpay_from
+            // 
+            this.colpay_from.Caption = "Dibayar Oleh";
+            this.colpay_from.FieldName = "pay_from";
+            this.colpay_from.Name = "colpay_from";
+            this.colpay_from.Visible = true;
+            this.colpay_from.VisibleIndex = 5;
+            this.colpay_from.Width = 180;
+            // 
             // colamt
             // 
             this.colamt.AppearanceHeader.Options.UseTextOptions = true;
@@ -135,7 +142,7 @@ namespace sybevan_sl.Forms
             this.colamt.Summary.AddRange(new DevExpress.XtraGrid.GridSummaryItem[] {
             new DevExpress.XtraGrid.GridColumnSummaryItem(DevExpress.Data.SummaryItemType.Sum, "amt", "{0:n}")});
             this.colamt.Visible = true;
-            this.colamt.VisibleIndex = 5;
+            this.colamt.VisibleIndex = 6;
             this.colamt.Width = 100;
             // 
             // colremark
@@ -144,7 +151,7 @@ namespace sybevan_sl.Forms
             this.colremark.FieldName = "remark";
             this.colremark.Name = "colremark";
             this.colremark.Visible = true;
-            this.colremark.VisibleIndex = 6;
+            this.colremark.VisibleIndex = 7;
             this.colremark.Width = 180;
             // 
             // colupdate_use_id
@@ -154,7 +161,7 @@ namespace sybevan_sl.Forms
             this.colupdate_use_id.Name = "colupdate_use_id";
             this.colupdate_use_id.OptionsColumn.AllowEdit = false;
             this.colupdate_use_id.Visible = true;
-            this.colupdate_use_id.VisibleIndex = 7;
+            this.colupdate_use_id.VisibleIndex = 8;
             this.colupdate_use_id.Width = 100;
             // 
             // colupdate_dt
@@ -166,51 +173,41 @@ namespace sybevan_sl.Forms
             this.colupdate_dt.Name = "colupdate_dt";
             this.colupdate_dt.OptionsColumn.AllowEdit = false;
             this.colupdate_dt.Visible = true;
-            this.colupdate_dt.VisibleIndex = 8;
+            this.colupdate_dt.VisibleIndex = 9;
             this.colupdate_dt.Width = 75;
             // 
             // slDataSet
             // 
             this.slDataSet.DataSetName = "SlDataSet";
             // 
-            // slPycBindingSource
-            // 
-            this.slPycBindingSource.DataMember = "SlPyc";
-            this.slPycBindingSource.DataSource = this.slDataSet;
-            // 
-            // slPycTableAdapter
-            // 
-            this.slPycTableAdapter.ClearBeforeFill = true;
-            // 
-            // frmSlPyc
+            // frmSlPay
             // 
             this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
             this.ClientSize = new System.Drawing.Size(784, 362);
             this.Controls.Add(this.gridControlDetail);
-            this.Name = "frmSlPyc";
-            this.Text = "Pelunasan Kwitansi";
-            this.Load += new System.EventHandler(this.frmSlPyc_Load);
+            this.Name = "frmSlPay";
+            this.Load += new System.EventHandler(this.frmSlPay_Load);
             ((System.ComponentModel.ISupportInitialize)(this.gridControlDetail)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.gridViewDetail)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.slDataSet)).EndInit();
-            ((System.ComponentModel.ISupportInitialize)(this.slPycBindingSource)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.slBindingSource)).EndInit();
             this.ResumeLayout(false);
         }
 
         private sybevan.BaseClasses.MWgridD gridControlDetail;
-        private DevExpress.XtraGrid.Views.Grid.GridView gridViewDetail;
-        private DevExpress.XtraGrid.Columns.GridColumn colpyc_id;
+        protected DevExpress.XtraGrid.Views.Grid.GridView gridViewDetail;
+        private DevExpress.XtraGrid.Columns.GridColumn colid;
         private DevExpress.XtraGrid.Columns.GridColumn coldate;
-        private DevExpress.XtraGrid.Columns.GridColumn colkwt_id;
+        protected DevExpress.XtraGrid.Columns.GridColumn colkwt_id;
         private DevExpress.XtraGrid.Columns.GridColumn coldo;
         private DevExpress.XtraGrid.Columns.GridColumn colcus_name;
+        protected DevExpress.XtraGrid.Columns.GridColumn colpay_from;
         private DevExpress.XtraGrid.Columns.GridColumn colamt;
         private DevExpress.XtraGrid.Columns.GridColumn colremark;
         private DevExpress.XtraGrid.Columns.GridColumn colupdate_use_id;
         private DevExpress.XtraGrid.Columns.GridColumn colupdate_dt;
-        private evvedor.DataSets.SlDataSet slDataSet;
-        private System.Windows.Forms.BindingSource slPycBindingSource;
-        private evvedor.DataSets.SlDataSetTableAdapters.SlPycTableAdapter slPycTableAdapter;
+        protected evvedor.DataSets.SlDataSet slDataSet;
+        private System.Windows.Forms.BindingSource slBindingSource;
     }
 }
