@@ -21,6 +21,12 @@ namespace evvedor.Tests
 
         static decimal Debit(string acc) { return Convert.ToDecimal(App.Scalar("SELECT db FROM ms_account WHERE acc_id = @p0", acc)); }
 
+        static decimal PostedDebit(string acc)
+        {
+            return Convert.ToDecimal(App.Scalar("SELECT SUM(c.db) FROM fa_jou_c c JOIN fa_jou j ON j.jou_id = c.jou_id AND j.cor_id = c.cor_id"
+                + " AND j.uni_id = c.uni_id WHERE j.is_post = 1 AND c.acc_id = @p0", acc));
+        }
+
         static void Click(string tag, params string[] answers)
         {
             frmMainRibbon main = StartTests.OpenMain();
@@ -38,10 +44,10 @@ namespace evvedor.Tests
         public void PostingPostsTheJournalsAndRecalculatesTheBalances()
         {
             string id = Journal();
-            decimal before = Debit("T-BIAYA");
             Click("POST-JOU", "OK");
             Assert.Equal(1, Convert.ToInt32(App.Scalar("SELECT is_post FROM fa_jou WHERE jou_id = @p0", id)));
-            Assert.Equal(before + 75, Debit("T-BIAYA"));
+            Assert.Equal(PostedDebit("T-BIAYA"), Debit("T-BIAYA"));
+            Assert.True(Debit("T-BIAYA") >= 75);
             Assert.StartsWith("Posting", App.Messages.Single());
             Assert.Equal(0L, App.Scalar("SELECT COUNT(*) FROM sy_post_log WHERE dt_end IS NULL"));
         }

@@ -1,0 +1,206 @@
+using System;
+using System.Data;
+using System.Linq;
+using DevExpress.XtraEditors;
+using DevExpress.XtraGrid.Views.Grid;
+using evvedor.DataSets;
+using evvedor.Forms;
+using Xunit;
+
+namespace evvedor.Tests
+{
+    /// <summary>Posting documents into journals, the AP / AR / SL tasks and the year-end closing journal.</summary>
+    [Collection("app")]
+    public class PostingTests
+    {
+        static string Id(string prefix) { return prefix + DateTime.Now.Ticks % 100000000; }
+
+        static void Click(string tag, params string[] answers)
+        {
+            frmMainRibbon main = StartTests.OpenMain();
+            try
+            {
+                App.Clear();
+                App.Answer(answers);
+                StartTests.Item(main, tag).PerformClick();
+                App.Pump();
+            }
+            finally { main.Close(); }
+        }
+
+        [Fact]
+        public void PostingTurnsVouchersIntoJournalsAndListsTheFailures()
+        {
+            App.Start();
+            App.Exec("INSERT IGNORE INTO ms_account (acc_id, acc_code, acc_name, dc) VALUES ('T-KAS', 'T-KAS', 'Kas Uji', 'D'), ('T-BIAYA', 'T-BIAYA', 'Biaya Uji', 'D')");
+            App.Exec("INSERT IGNORE INTO ms_bank (ban_id, ban_name, type, acc_id) VALUES ('T-BNK', 'Bank Uji', 'BANK', 'T-KAS')");
+            string ok = Id("T-BDV"), zero = ok + "Z";
+            App.Exec("INSERT INTO fa_bdv (bdv_id, date, ban_id, remark, amt) VALUES (@p0, '2026-12-06', 'T-BNK', 'uji posting', 50), (@p1, '2026-12-06', 'T-BNK', 'uji nol', 0)", ok, zero);
+            App.Exec("INSERT INTO fa_bdv_c (bdv_id, acc_id, amt) VALUES (@p0, 'T-BIAYA', 50)", ok);
+            DataTable active = App.Query("SELECT trx_type, is_active FROM post_trx");
+            frmPostTrx f = new frmPostTrx();
+            f.Show();
+            App.Pump();
+            try
+            {
+                App.Clear();
+                GridView grid = App.Field<GridView>(f, "gridViewParent");
+                faDataSet ds = App.Field<faDataSet>(f, "faDataSet");
+                foreach (DataRow r in ds.PostTrx.Rows) r["is_active"] = (byte)(r["trx_type"].ToString() == "BDV" ? 1 : 0);
+                App.Field<SimpleButton>(f, "butStart").PerformClick();
+                App.Pump();
+
+                DataTable lines = App.Query("SELECT acc_id, db, cr FROM fa_jou_c WHERE jou_id = @p0 ORDER BY acc_id", ok);
+                Assert.Equal("TRANSACTION", App.Scalar("SELECT jou_type FROM fa_jou WHERE jou_id = @p0", ok));
+                Assert.Equal(new[] { "T-BIAYA:50.00:0.00", "T-KAS:0.00:50.00" }, lines.Rows.Cast<DataRow>().Select(r => r[0] + ":" + r[1] + ":" + r[2]));
+                Assert.Equal(1, Convert.ToInt32(App.Scalar("SELECT is_post FROM fa_bdv WHERE bdv_id = @p0", ok)));
+                int row = Enumerable.Range(0, grid.RowCount).Single(i => grid.GetRowCellValue(i, "trx_type").ToString() == "BDV");
+                Assert.True(Convert.ToInt32(grid.GetRowCellValue(row, "count_success")) >= 1 && Convert.ToInt32(grid.GetRowCellValue(row, "count_fail")) >= 1);
+                grid.FocusedRowHandle = row;
+                App.Pump();
+                GridView fails = App.Field<GridView>(f, "gridViewChild");
+                int failRow = Enumerable.Range(0, fails.RowCount).Single(i => fails.GetRowCellValue(i, "id").ToString() == zero);
+                Assert.Equal("Nilai transaksi nol", fails.GetRowCellValue(failRow, "remark"));
+                Assert.Empty(App.Errors);
+
+                App.Answer("Yes", "OK");
+                App.Field<SimpleButton>(f, "simpleButtonUnpost").PerformClick();
+                App.Pump();
+                Assert.Equal(0, Convert.ToInt32(App.Scalar("SELECT is_post FROM fa_jou WHERE jou_id = @p0", ok)));
+                Assert.StartsWith("Unposting Jurnal Transaksi", App.Messages.Last());
+                Assert.Equal(0L, App.Scalar("SELECT COUNT(*) FROM sy_post_log WHERE dt_end IS NULL"));
+                Assert.Empty(App.Errors);
+            }
+            finally
+            {
+                f.Close();
+                App.Exec("DELETE FROM fa_bdv_c WHERE bdv_id IN (@p0, @p1)", ok, zero);
+                App.Exec("DELETE FROM fa_bdv WHERE bdv_id IN (@p0, @p1)", ok, zero);
+                App.Exec("DELETE FROM fa_jou_c WHERE jou_id = @p0", ok);
+                App.Exec("DELETE FROM fa_jou WHERE jou_id = @p0", ok);
+                App.Exec("DELETE FROM post_trx_fail WHERE id IN (@p0, @p1)", ok, zero);
+                App.Exec("UPDATE sy_post_log SET dt_end = NOW() WHERE dt_end IS NULL");
+                foreach (DataRow r in active.Rows) App.Exec("UPDATE post_trx SET is_active = @p1 WHERE trx_type = @p0", r[0], r[1]);
+            }
+        }
+
+        [Fact]
+        public void PostingApWritesTheSupplierNotesIntoThePayables()
+        {
+            App.Start();
+            string sup = Id("T-S"), dcs = Id("T-DCS");
+            App.Exec("INSERT INTO ms_sup (sup_id, sup_name) VALUES (@p0, 'Supplier Uji')", sup);
+            App.Exec("INSERT INTO fa_dcs (dcs_id, date, sup_id, remark, amt) VALUES (@p0, '2026-12-07', @p1, 'nota uji', 40)", dcs, sup);
+            try
+            {
+                Click("REPOST-AP", "OK");
+                DataRow apn = App.Query("SELECT apn_type, sup_id, amt FROM fa_apn WHERE apn_id = @p0", dcs).Rows[0];
+                Assert.Equal("DCS", apn["apn_type"]);
+                Assert.Equal(-40m, apn["amt"]);
+                Assert.Equal(-40m, App.Scalar("SELECT amt FROM ms_sup WHERE sup_id = @p0", sup));
+                Assert.StartsWith("Posting AP", App.Messages.Single());
+            }
+            finally { App.Exec("DELETE FROM fa_apn WHERE apn_id = @p0; DELETE FROM fa_dcs WHERE dcs_id = @p0; DELETE FROM ms_sup WHERE sup_id = @p1", dcs, sup); }
+        }
+
+        [Fact]
+        public void PostingArWritesTheCustomerNotesIntoTheReceivables()
+        {
+            App.Start();
+            string cus = Id("T-C"), dcc = Id("T-DCC");
+            App.Exec("INSERT INTO ms_cus (cus_id, cus_name) VALUES (@p0, 'Customer Uji')", cus);
+            App.Exec("INSERT INTO fa_dcc (dcc_id, date, cus_id, remark, amt) VALUES (@p0, '2026-12-07', @p1, 'nota uji', 60)", dcc, cus);
+            try
+            {
+                Click("REPOST", "OK");
+                Assert.Equal(60m, App.Scalar("SELECT amt FROM fa_arn WHERE arn_id = @p0 AND cus_id = @p1", dcc, cus));
+                Assert.Equal(60m, App.Scalar("SELECT amt FROM ms_cus WHERE cus_id = @p0", cus));
+                Assert.StartsWith("Posting AR", App.Messages.Single());
+            }
+            finally { App.Exec("DELETE FROM fa_arn WHERE arn_id = @p0; DELETE FROM fa_dcc WHERE dcc_id = @p0; DELETE FROM ms_cus WHERE cus_id = @p1", dcc, cus); }
+        }
+
+        [Fact]
+        public void RecalculationApRecomputesTheSuppliersBalance()
+        {
+            App.Start();
+            string sup = Id("T-S"), apn = Id("T-APN"), pys = Id("T-PYS");
+            App.Exec("INSERT INTO ms_sup (sup_id, sup_name, amt) VALUES (@p0, 'Supplier Uji', 1)", sup);
+            App.Exec("INSERT INTO fa_apn (apn_id, apn_type, sup_id, date, amt) VALUES (@p0, 'BUY', @p1, '2026-12-02', 100)", apn, sup);
+            App.Exec("INSERT INTO fa_pys (pys_id, date, sup_id, amt) VALUES (@p0, '2026-12-09', @p1, 30)", pys, sup);
+            App.Exec("INSERT INTO fa_pys_c (pys_id, apn_id, amt) VALUES (@p0, @p1, 30)", pys, apn);
+            try
+            {
+                Click("RECAL-AP", "OK");
+                Assert.Equal(70m, App.Scalar("SELECT amt FROM ms_sup WHERE sup_id = @p0", sup));
+                Assert.Equal(30m, App.Scalar("SELECT amt_pay FROM fa_apn WHERE apn_id = @p0", apn));
+                Assert.StartsWith("Rekalkulasi AP", App.Messages.Single());
+            }
+            finally { App.Exec("DELETE FROM fa_pys_c WHERE pys_id = @p0; DELETE FROM fa_pys WHERE pys_id = @p0; DELETE FROM fa_apn WHERE apn_id = @p1; DELETE FROM ms_sup WHERE sup_id = @p2", pys, apn, sup); }
+        }
+
+        [Fact]
+        public void TransferApCarriesThePreviousPeriodsOpenPayables()
+        {
+            App.Start();
+            string sup = Id("T-S"), apn = Id("T-APN");
+            App.Exec("INSERT INTO ms_sup (sup_id, sup_name) VALUES (@p0, 'Supplier Uji')", sup);
+            App.Exec("CREATE DATABASE IF NOT EXISTS fa_202611");
+            try
+            {
+                App.Exec("CREATE TABLE fa_202611.fa_apn LIKE fa_apn");
+                App.Exec("CREATE TABLE fa_202611.ms_sup LIKE ms_sup");
+                App.Exec("INSERT INTO fa_202611.fa_apn (apn_id, apn_type, sup_id, date, amt, amt_pay, amt_paid) VALUES (@p0, 'BUY', @p1, '2026-11-10', 500, 50, 100)", apn, sup);
+                App.Exec("INSERT INTO fa_202611.ms_sup (sup_id, sup_name, amt) VALUES (@p0, 'Supplier Uji', 350)", sup);
+                Click("TRANSFER-AP", "OK");
+                DataRow row = App.Query("SELECT amt, amt_paid FROM fa_apn WHERE apn_id = @p0", apn).Rows[0];
+                Assert.Equal(500m, row["amt"]);
+                Assert.Equal(150m, row["amt_paid"]);
+                Assert.Equal(350m, App.Scalar("SELECT amt_ob FROM ms_sup WHERE sup_id = @p0", sup));
+                Assert.Equal(350m, App.Scalar("SELECT amt FROM ms_sup WHERE sup_id = @p0", sup));
+                Assert.StartsWith("Transfer saldo AP", App.Messages.Single());
+            }
+            finally
+            {
+                App.Exec("DROP DATABASE fa_202611");
+                App.Exec("DELETE FROM fa_apn WHERE apn_id = @p0; DELETE FROM ms_sup WHERE sup_id = @p1", apn, sup);
+            }
+        }
+
+        [Fact]
+        public void GenerateClosesTheIncomeIntoRetainedEarningsAndTheScreenListsIt()
+        {
+            App.Start();
+            App.Exec("INSERT IGNORE INTO ms_account (acc_id, acc_code, acc_name, dc) VALUES ('T-KAS', 'T-KAS', 'Kas Uji', 'D'), ('T-PDPT', '4T-PDPT', 'Pendapatan Uji', 'C'), ('T-LDT', '3T-LDT', 'Laba Ditahan Uji', 'C')");
+            App.Exec("INSERT INTO sy_setting (id, val_chr) VALUES ('ACC-RE', 'T-LDT') ON DUPLICATE KEY UPDATE val_chr = 'T-LDT'");
+            string jou = Id("T-JU");
+            App.Exec("INSERT INTO fa_jou (jou_id, cor_id, uni_id, jou_type, date, remark, is_post) SELECT @p0, cor_id, uni_id, 'GENERAL', '2026-12-05', 'uji', 1 FROM sy_const", jou);
+            App.Exec("INSERT INTO fa_jou_c (jou_id, cor_id, uni_id, acc_id, db, cr) SELECT @p0, cor_id, uni_id, 'T-KAS', 200, 0 FROM sy_const UNION ALL SELECT @p0, cor_id, uni_id, 'T-PDPT', 0, 200 FROM sy_const", jou);
+            frmFaJou f = null;
+            try
+            {
+                Click("JC-GEN", "OK");
+                Assert.StartsWith("Jurnal penutup JC2612-0001", App.Messages.Single());
+                Assert.Equal(200m, App.Scalar("SELECT db FROM fa_jou_c WHERE jou_id = 'JC2612-0001' AND acc_id = 'T-PDPT'"));
+                Assert.Equal(1, Convert.ToInt32(App.Scalar("SELECT SUM(db) = SUM(cr) FROM fa_jou_c WHERE jou_id = 'JC2612-0001'")));
+                Assert.Equal(0m, App.Scalar("SELECT db_cls + cr_cls FROM ms_account WHERE acc_id = 'T-PDPT'"));
+
+                f = new frmFaJou("CLOSE");
+                f.Show();
+                App.Pump();
+                f.bindingSourceParent.Position = f.bindingSourceParent.Find("jou_id", "JC2612-0001");
+                App.Pump();
+                var lines = App.Field<System.Windows.Forms.BindingSource>(f, "faJouFaJouCBindingSource").List.Cast<DataRowView>();
+                Assert.Contains(lines, r => r["acc_id"].ToString() == "T-PDPT" && Convert.ToDecimal(r["db"]) == 200m);
+            }
+            finally
+            {
+                if (f != null) f.Close();
+                App.Exec("DELETE FROM fa_jou_c WHERE jou_id IN (@p0, 'JC2612-0001')", jou);
+                App.Exec("DELETE FROM fa_jou WHERE jou_id IN (@p0, 'JC2612-0001')", jou);
+                App.Exec("DELETE FROM sy_setting WHERE id = 'ACC-RE'");
+                App.Exec("CALL RecalAcc()");
+            }
+        }
+    }
+}
