@@ -257,12 +257,12 @@ namespace evvedor.Forms
             // clone2 is shared by both account lookups. This works because only one popup is open
             // at a time, and the matching close-up handler disposes the view and clears the field.
             clone2 = new DataView(table);
-            clone2.RowFilter = "[acc_id] like '%201%' or [acc_id] like '%003.01' or [acc_id] like '%213.%' or [acc_id] like '%205%'";
 
             // The popup is bound to the filtered view only while it is open. The close-up handler
             // switches back to the full list, so the editor can still show the text of a stored
             // account that falls outside the filter.
             edit.Properties.DataSource = new BindingSource(clone2, string.Empty);
+            clone2.RowFilter = "[acc_id] like '%201%' or [acc_id] like '%003.01' or [acc_id] like '%213.%' or [acc_id] like '%205%'";
         }
 
         private void acc_id_apLookUpEdit_QueryCloseUp(object sender, CancelEventArgs e)
@@ -289,13 +289,13 @@ namespace evvedor.Forms
 
             DataTable table = this.mainDataSet.ListMsAccount;
             clone2 = new DataView(table);
-            // Expense accounts: a code passes if it contains 402 anywhere, or ends with 003.01.
-            // The 003.01 accounts are offered in both lookups.
-            clone2.RowFilter = "[acc_id] like '%402%' or [acc_id] like '%003.01'";
 
             // This is the temporary filtered source. The close-up handler below puts the full list
             // back.
             edit.Properties.DataSource = new BindingSource(clone2, string.Empty);
+            // Expense accounts: a code passes if it contains 402 anywhere, or ends with 003.01.
+            // The 003.01 accounts are offered in both lookups.
+            clone2.RowFilter = "[acc_id] like '%402%' or [acc_id] like '%003.01'";
         }
 
         private void acc_idLookUpEdit_QueryCloseUp(object sender, CancelEventArgs e)

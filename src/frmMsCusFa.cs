@@ -73,14 +73,14 @@ namespace evvedor.Forms
             var ds = (BindingSource)lk.Properties.DataSource;
             var di = mainDataSet.ListMsAccount;
             clone2 = new DataView(di);
-            // Only accounts whose acc_id contains 012, 014 or 003 anywhere are listed; LIKE with
-            // surrounding % matches the code at any position, not just as a prefix.
-            clone2.RowFilter = "[acc_id] like '%012%' or [acc_id] like '%014%' or [acc_id] like '%003%'";
 
             // The editor is pointed at a filtered view only while the popup is open; QueryCloseUp
             // restores the shared binding source so the selected value still resolves against the
             // full list.
             lk.Properties.DataSource = new BindingSource(clone2, String.Empty);
+            // Only accounts whose acc_id contains 012, 014 or 003 anywhere are listed; LIKE with
+            // surrounding % matches the code at any position, not just as a prefix.
+            clone2.RowFilter = "[acc_id] like '%012%' or [acc_id] like '%014%' or [acc_id] like '%003%'";
 
         }
 
@@ -105,11 +105,11 @@ namespace evvedor.Forms
             var ds = (BindingSource)lk.Properties.DataSource;
             var di = mainDataSet.ListMsAccount;
             clone2 = new DataView(di);
+
+            lk.Properties.DataSource = new BindingSource(clone2, String.Empty);
             // Same approach as the receivable account picker, but limited to codes containing 451,
             // 402 or 003.
             clone2.RowFilter = "[acc_id] like '%451%' or [acc_id] like '%402%' or [acc_id] like '%003%'";
-
-            lk.Properties.DataSource = new BindingSource(clone2, String.Empty);
         }
 
         private void acc_idLookUpEdit_QueryCloseUp(object sender, System.ComponentModel.CancelEventArgs e)
