@@ -306,11 +306,14 @@ namespace DevExpress.XtraGrid.Views.Grid
             SetSource(bs);
             if (src != null) ApplySort();
             PopulateColumns();
-            ApplyFilter();
+            // A filter the program set on a shared BindingSource stays: only the view's own filter is applied here.
+            if (activeFilter.Length > 0) ApplyFilter();
             control.Grid.DataSource = src;
             columnSignature = null;
             LayoutChanged();
         }
+
+        bool addingRow;
 
         void SetSource(BindingSource bs)
         {
@@ -322,6 +325,13 @@ namespace DevExpress.XtraGrid.Views.Grid
 
         void Source_ListChanged(object sender, ListChangedEventArgs e)
         {
+            // A new row its source adds (BindingSource.AddNew in code) is initialised as a row added in the grid.
+            if (e.ListChangedType == ListChangedType.ItemAdded && !addingRow && InitNewRow != null && e.NewIndex >= 0 && e.NewIndex < src.Count
+                && src[e.NewIndex] is DataRowView && ((DataRowView)src[e.NewIndex]).IsNew)
+            {
+                if (src.Position != e.NewIndex) src.Position = e.NewIndex;
+                InitNewRow(this, new InitNewRowEventArgs(e.NewIndex));
+            }
             if (e.ListChangedType == ListChangedType.Reset || e.ListChangedType == ListChangedType.PropertyDescriptorChanged)
             {
                 if (editor != null) CloseEditor(false);
@@ -964,8 +974,10 @@ namespace DevExpress.XtraGrid.Views.Grid
             if (!CanAdd || !CloseEditor(true)) return;
             CommitRow();
             object item;
+            addingRow = true;
             try { item = src.AddNew(); }
             catch (Exception ex) { MessageBox.Show(ex.Message, "Error", MessageBoxButtons.OK, MessageBoxIcon.Warning); return; }
+            finally { addingRow = false; }
             int at = src.IndexOf(item);
             if (at >= 0 && src.Position != at) src.Position = at;
             dirtyItem = item;
@@ -1113,10 +1125,12 @@ namespace DevExpress.XtraGrid.Views.Grid
             if (ed is BaseEdit) ((BaseEdit)ed).EditValueChanged -= Editor_ValueChanged;
             bool focused = ed.ContainsFocus;
             ed.Leave -= Editor_Leave;
+            // the grid takes the focus before the editor goes: Mono would otherwise select the next control and
+            // raise Enter on the grid control again
+            if (focused && control != null) control.Grid.Focus();
             if (ed.Parent != null) ed.Parent.Controls.Remove(ed);
             if (control != null)
             {
-                if (focused) control.Grid.Focus();
                 Later(ed.Dispose);
                 if (commit && !focused && !control.Grid.ContainsFocus) QueueCommit();
             }
