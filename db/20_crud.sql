@@ -3973,9 +3973,6 @@ BEGIN
       update_use_id = IFNULL(pupdate_use_id, SUBSTRING_INDEX(USER(), '@', 1)),
       last_updated = NOW()
     WHERE `sup_id` = pOrisup_id;
-  IF IFNULL(ptrigger_valid, 0) = 1 THEN
-    UPDATE ms_sup SET is_validated = 1, valid_use_id = IFNULL(pupdate_use_id, SUBSTRING_INDEX(USER(), '@', 1)), valid_dt = NOW() WHERE sup_id = psup_id;
-  END IF;
   SELECT is_validated, valid_use_id, valid_dt INTO pis_validated, pvalid_use_id, pvalid_dt FROM ms_sup WHERE sup_id = psup_id;
   SELECT t.`sup_id`, t.`mod_id`, t.`reg_id`, t.`reg_name`, t.`sup_name`, t.`contact`, t.`address`, t.`city`, t.`state`, t.`postcode`, t.`country`, t.`phone`, t.`phone2`, t.`fax`, t.`email`, t.`website`, t.`remark`, t.`date_reg`, t.`cr_max_day`, t.`cr_max_amt`, t.`taxholder_no`, t.`taxholder_name`, t.`taxholder_address`, t.`acc_id`, t.`acc_id_ap`, t.`is_inactive`, t.`update_use_id`, t.`last_updated`
     INTO psup_id, pmod_id, preg_id, preg_name, psup_name, pcontact, paddress, pcity, pstate, ppostcode, pcountry, pphone, pphone2, pfax, pemail, pwebsite, premark, pdate_reg, pcr_max_day, pcr_max_amt, ptaxholder_no, ptaxholder_name, ptaxholder_address, pacc_id, pacc_id_ap, pis_inactive, pupdate_use_id, plast_updated
@@ -4811,7 +4808,8 @@ BEGIN
   UPDATE fa_pys SET tax_no = ptax_no WHERE pys_id = pOripys_id;
 END $$
 
--- validation of a master record (frmMsSupFa "Validasi"): refuses records that do not exist or are validated
+-- validation of a master record (frmMsSupFa "Validasi"): refuses records that do not exist or are validated, else marks it valid
+-- (the screen then saves the row with trigger_valid = 1: UpdateMsSupFa only reads the validation back)
 DROP PROCEDURE IF EXISTS `validateTrx` $$
 CREATE PROCEDURE `validateTrx`(
   IN ptbl_id VARCHAR(50),
@@ -4830,6 +4828,7 @@ BEGIN
     IF EXISTS (SELECT 1 FROM ms_sup WHERE sup_id = pid AND (IFNULL(sup_name, '') = '' OR IFNULL(acc_id_ap, '') = '')) THEN
       CALL RaiseErr('Nama dan kode perkiraan hutang supplier harus diisi');
     END IF;
+    UPDATE ms_sup SET is_validated = 1, valid_use_id = puse_id, valid_dt = NOW() WHERE sup_id = pid;
   END IF;
   SELECT 'OK' AS msg;
 END $$
@@ -5077,7 +5076,7 @@ CREATE PROCEDURE `SelectRpName`(IN pmod_id VARCHAR(5), IN ptitle VARCHAR(30))
 BEGIN
   SELECT rpt_id, parentid, rpt_name, alias
     FROM rp_name
-    WHERE mod_id = pmod_id
+    WHERE mod_id = pmod_id AND rpt_id IN (SELECT mnu_id FROM sy_title_menu WHERE mod_id = pmod_id AND title = ptitle AND can_execute = 1)
     ORDER BY ord_no, rpt_id;
 END $$
 

@@ -150,3 +150,8 @@ INSERT IGNORE INTO sy_import (tbl_id, tbl_name, ord_no, to_import) VALUES
 INSERT IGNORE INTO rp_name (mod_id, rpt_id, rpt_name, parentid, alias, ord_no) VALUES
   ('FA', 'FA-03', 'Laba Rugi', NULL, NULL, 3),
   ('FA', 'FA-03-02', 'Laba Rugi per Kelompok', 'FA-03', NULL, 32);
+
+-- a title sees the reports it may run (SelectRpName): every report is a menu id, the administrator's title runs them all
+INSERT IGNORE INTO sy_menu (mod_id, mnu_id, mnu_name) SELECT mod_id, rpt_id, rpt_name FROM rp_name;
+INSERT IGNORE INTO sy_title_menu (mod_id, title, mnu_id, can_execute, can_write)
+  SELECT mod_id, 'ADMINISTRATOR', rpt_id, 1, 1 FROM rp_name WHERE mod_id = 'FA';
