@@ -1,0 +1,500 @@
+using System;
+using System.Data;
+using System.Linq;
+using System.Windows.Forms;
+using DevExpress.XtraBars;
+using DevExpress.XtraEditors;
+using DevExpress.XtraEditors.Controls;
+using DevExpress.XtraGrid;
+using DevExpress.XtraGrid.Views.Grid;
+using evvedor.Forms;
+using sybevan.BaseForms;
+using Xunit;
+
+namespace evvedor.Tests
+{
+    /// <summary>The first commit's AP/AR screens (issues 3-5): notes, customers, suppliers, payments and incentives.</summary>
+    [Collection("app")]
+    public class ApArScreensTests
+    {
+        static readonly string Stamp = DateTime.Now.ToString("HHmmssfff");
+
+        static T Field<T>(object o, string name) { return App.Field<T>(o, name); }
+
+        static DataRow Current(_FrmBase f) { return ((DataRowView)f.bindingSourceParent.Current).Row; }
+
+        /// <summary>Sets an editor's value and leaves it (its binding writes the value).</summary>
+        static void Enter(BaseEdit editor, object value)
+        {
+            editor.Focus();
+            editor.EditValue = value;
+            foreach (Binding b in editor.DataBindings) b.WriteValue();
+            App.Pump(50);
+        }
+
+        /// <summary>Opens the lookup's drop-down, focuses the row whose value is value and picks it.</summary>
+        static void Pick(GridLookUpEdit edit, object value)
+        {
+            edit.Focus();
+            edit.ShowPopup();
+            App.Pump(100);
+            GridView v = edit.Properties.View;
+            for (int h = 0; h < v.RowCount; h++)
+            {
+                if (!Equals(v.GetRowCellValue(h, edit.Properties.ValueMember), value)) continue;
+                v.FocusedRowHandle = h;
+                break;
+            }
+            edit.ClosePopup();
+            App.Pump(50);
+        }
+
+        /// <summary>Appends a line to an editable grid, fills it and commits it (the grid saves itself).</summary>
+        static void AddLine(Form f, string grid, string view, Action<GridView> fill)
+        {
+            GridControl g = Field<GridControl>(f, grid);
+            g.Focus();
+            App.Pump();
+            g.Navigate("Append");
+            fill(Field<GridView>(f, view));
+            g.Navigate("EndEdit");
+            App.Pump(500);
+        }
+
+        /// <summary>Shows a page of the master form's tabbed layout (as a click on its tab).</summary>
+        static void Tab(Form f, string page)
+        {
+            Field<DevExpress.XtraLayout.TabbedControlGroup>(f, "tabbedControlGroup1").SelectedTabPage = Field<DevExpress.XtraLayout.LayoutControlGroup>(f, page);
+            App.Pump(100);
+        }
+
+        static void Click(_FrmBase f, string button)
+        {
+            StartTests.Button(f, button).PerformClick();
+            App.Pump();
+        }
+
+        [Fact]
+        public void Dcs_SupplierNoteWithAccountLineAndSupplierView()
+        {
+            App.Start();
+            App.Clear();
+            string sup = "X3S" + Stamp, raw = "X3U" + Stamp, acc = "9.X3S." + Stamp, dep = "X3A", id = null;
+            App.Exec("INSERT INTO ms_sup (sup_id, sup_name, address, is_validated) VALUES (@p0, 'Supplier Nota', 'Jl. Nota 1', 1), (@p1, 'Supplier Baru', 'Jl. Lain', 0)", sup, raw);
+            App.Exec("INSERT INTO ms_account (acc_id, acc_name) VALUES (@p0, 'Biaya Nota')", acc);
+            App.Exec("INSERT IGNORE INTO ms_dept (dep_id, dep_name) VALUES (@p0, 'Dept Uji')", dep);
+            frmFaDcs f = new frmFaDcs();
+            f.Show();
+            App.Pump();
+            try
+            {
+                Click(f, "barButtonInsert");
+                GridLookUpEdit lookup = Field<GridLookUpEdit>(f, "sup_idGridLookUpEdit");
+                Pick(lookup, raw);
+                Assert.Contains("Supplier harus divalidasi oleh Accounting sebelum bisa dipakai", App.Messages);
+                Field<BaseEdit>(f, "memoEdit1").Focus();
+                App.Pump(300);
+                Assert.Equal("", Convert.ToString(Current(f)["sup_id"]));
+                Pick(lookup, sup);
+                Assert.Equal("Jl. Nota 1", Field<BaseEdit>(f, "addressMemoEdit").EditValue);
+                Enter(Field<BaseEdit>(f, "lookUpEdit1"), dep);
+                Enter(Field<BaseEdit>(f, "memoEdit1"), "nota x3a");
+                Click(f, "barButtonSave");
+                id = Convert.ToString(Current(f)["dcs_id"]);
+                Assert.StartsWith("DCS", id);
+
+                AddLine(f, "gridControlDetail", "gridViewDetail", v =>
+                {
+                    v.SetFocusedRowCellValue("acc_id", acc);
+                    v.SetFocusedRowCellValue("amt", 125000m);
+                });
+                DataTable h = App.Query("SELECT sup_id, dep_id, remark, amt FROM fa_dcs WHERE dcs_id = @p0", id);
+                Assert.Equal(sup, h.Rows[0]["sup_id"]);
+                Assert.Equal(dep, h.Rows[0]["dep_id"]);
+                Assert.Equal(125000m, h.Rows[0]["amt"]);
+                Assert.Equal(acc, App.Scalar("SELECT acc_id FROM fa_dcs_c WHERE dcs_id = @p0", id));
+                Assert.Equal(125000m, Convert.ToDecimal(Current(f)["amt"]));
+
+                string viewed = null;
+                App.OnModal(d =>
+                {
+                    frmMsSupFa s = d as frmMsSupFa;
+                    if (s != null && s.bindingSourceParent.Count == 1) viewed = Current(s)["sup_id"] + "|" + s.callState;
+                    d.DialogResult = DialogResult.Cancel;
+                    return true;
+                });
+                lookup.PerformClick(lookup.Properties.Buttons.Cast<EditorButton>().First(b => Convert.ToString(b.Tag) == "VIEW"));
+                App.Pump();
+                Assert.Equal(sup + "|VIEW", viewed);
+                Assert.Empty(App.Errors);
+            }
+            finally
+            {
+                f.Close();
+                App.Exec("DELETE FROM fa_dcs_c WHERE dcs_id = @p0", id);
+                App.Exec("DELETE FROM fa_dcs WHERE dcs_id = @p0", id);
+                App.Exec("DELETE FROM ms_account WHERE acc_id = @p0", acc);
+                App.Exec("DELETE FROM ms_dept WHERE dep_id = @p0", dep);
+                App.Exec("DELETE FROM ms_sup WHERE sup_id IN (@p0, @p1)", sup, raw);
+            }
+        }
+
+        [Fact]
+        public void Dcc_CustomerNoteWithAccountLineAndCustomerView()
+        {
+            App.Start();
+            App.Clear();
+            string cus = "X3C" + Stamp, acc = "9.X3C." + Stamp, dep = "X3A", id = null;
+            App.Exec("INSERT INTO ms_cus (cus_id, cus_name, address) VALUES (@p0, 'Customer Nota', 'Jl. Nota 2')", cus);
+            App.Exec("INSERT INTO ms_account (acc_id, acc_name) VALUES (@p0, 'Pendapatan Nota')", acc);
+            App.Exec("INSERT IGNORE INTO ms_dept (dep_id, dep_name) VALUES (@p0, 'Dept Uji')", dep);
+            frmFaDcc f = new frmFaDcc();
+            f.Show();
+            App.Pump();
+            try
+            {
+                Click(f, "barButtonInsert");
+                Pick(Field<GridLookUpEdit>(f, "cus_idGridLookUpEdit"), cus);
+                Assert.Equal("Jl. Nota 2", Field<BaseEdit>(f, "addressMemoEdit").EditValue);
+                Enter(Field<BaseEdit>(f, "lookUpEdit1"), dep);
+                Enter(Field<BaseEdit>(f, "memoEdit1"), "nota x3a");
+                Click(f, "barButtonSave");
+                id = Convert.ToString(Current(f)["dcc_id"]);
+                Assert.StartsWith("DCC", id);
+
+                AddLine(f, "gridControlDetail", "gridViewDetail", v =>
+                {
+                    v.SetFocusedRowCellValue("acc_id", acc);
+                    v.SetFocusedRowCellValue("amt", 64000m);
+                });
+                DataTable h = App.Query("SELECT cus_id, dep_id, remark, amt FROM fa_dcc WHERE dcc_id = @p0", id);
+                Assert.Equal(cus, h.Rows[0]["cus_id"]);
+                Assert.Equal(dep, h.Rows[0]["dep_id"]);
+                Assert.Equal("nota x3a", h.Rows[0]["remark"]);
+                Assert.Equal(64000m, h.Rows[0]["amt"]);
+                Assert.Equal(acc, App.Scalar("SELECT acc_id FROM fa_dcc_c WHERE dcc_id = @p0", id));
+                Assert.Equal(64000m, Convert.ToDecimal(Current(f)["amt"]));
+
+                string viewed = null;
+                App.OnModal(d =>
+                {
+                    frmMsCusFa c = d as frmMsCusFa;
+                    if (c != null && c.bindingSourceParent.Count == 1) viewed = Current(c)["cus_id"] + "|" + c.callState;
+                    d.DialogResult = DialogResult.Cancel;
+                    return true;
+                });
+                ButtonEdit lookup = Field<ButtonEdit>(f, "cus_idGridLookUpEdit");
+                lookup.PerformClick(lookup.Properties.Buttons.Cast<EditorButton>().First(b => Convert.ToString(b.Tag) == "VIEW"));
+                App.Pump();
+                Assert.Equal(cus + "|VIEW", viewed);
+                Assert.Empty(App.Errors);
+            }
+            finally
+            {
+                f.Close();
+                App.Exec("DELETE FROM fa_dcc_c WHERE dcc_id = @p0", id);
+                App.Exec("DELETE FROM fa_dcc WHERE dcc_id = @p0", id);
+                App.Exec("DELETE FROM ms_account WHERE acc_id = @p0", acc);
+                App.Exec("DELETE FROM ms_dept WHERE dep_id = @p0", dep);
+                App.Exec("DELETE FROM ms_cus WHERE cus_id = @p0", cus);
+            }
+        }
+
+        /// <summary>
+        /// Opens an account lookup whose popup lists only the accounts of its filter: picks inside, checks outside is
+        /// left out, and that the editor is back on its full list once the popup has closed.
+        /// </summary>
+        static void PickFilteredAccount(LookUpEdit edit, string inside, string outside)
+        {
+            object full = edit.Properties.DataSource;
+            edit.Focus();
+            edit.ShowPopup();
+            App.Pump(100);
+            DataView shown = (DataView)((BindingSource)edit.Properties.DataSource).List;
+            Assert.Contains(shown.Cast<DataRowView>(), r => r["acc_id"].ToString() == inside);
+            Assert.DoesNotContain(shown.Cast<DataRowView>(), r => r["acc_id"].ToString() == outside);
+            ListView list = Field<ListView>(edit, "view");
+            list.Items.Cast<ListViewItem>().First(x => ((DataRowView)x.Tag)["acc_id"].ToString() == inside).Selected = true;
+            edit.ClosePopup();
+            App.Pump(50);
+            Assert.Same(full, edit.Properties.DataSource);
+            Assert.Equal(inside, edit.EditValue);
+        }
+
+        /// <summary>The stamp in letters: an account code that matches none of the lookups' digit filters.</summary>
+        static string Letters { get { return string.Concat(Stamp.Select(c => (char)('A' + c - '0'))); } }
+
+        [Fact]
+        public void Cus_CustomerAddedThroughTheLayoutWithFilteredAccounts()
+        {
+            App.Start();
+            App.Clear();
+            string cus = "X3K" + Stamp, old = "X3L" + Stamp, ar = "9.012.X3" + Letters, exp = "9.402.X3" + Letters, other = "9.X3" + Letters;
+            App.Exec("INSERT INTO ms_account (acc_id, acc_name) VALUES (@p0, 'Piutang Uji'), (@p1, 'Biaya Uji'), (@p2, 'Lain Uji')", ar, exp, other);
+            App.Exec("INSERT INTO ms_cus (cus_id, cus_name) VALUES (@p0, 'Customer Lama')", old);
+            frmMsCusFa f = new frmMsCusFa();
+            f.Show();
+            App.Pump();
+            try
+            {
+                Assert.Contains(f.bindingSourceParent.Cast<DataRowView>(), r => r["cus_id"].ToString() == old);
+                Click(f, "barButtonInsert");
+                Enter(Field<BaseEdit>(f, "cus_idTextEdit"), cus);
+                Enter(Field<BaseEdit>(f, "textEdit1"), "Customer Baru");
+                Enter(Field<BaseEdit>(f, "memoEdit1"), "Jl. Baru 3");
+                Tab(f, "layoutControlGroup3");
+                PickFilteredAccount(Field<LookUpEdit>(f, "acc_id_arLookUpEdit"), ar, exp);
+                PickFilteredAccount(Field<LookUpEdit>(f, "acc_idLookUpEdit"), exp, other);
+                Click(f, "barButtonSave");
+
+                DataTable c = App.Query("SELECT cus_name, address, acc_id_ar, acc_id, update_use_id FROM ms_cus WHERE cus_id = @p0", cus);
+                Assert.Equal(1, c.Rows.Count);
+                Assert.Equal("Customer Baru", c.Rows[0]["cus_name"]);
+                Assert.Equal("Jl. Baru 3", c.Rows[0]["address"]);
+                Assert.Equal(ar, c.Rows[0]["acc_id_ar"]);
+                Assert.Equal(exp, c.Rows[0]["acc_id"]);
+                Assert.Equal("ADMIN", c.Rows[0]["update_use_id"]);
+                Assert.Empty(App.Errors);
+            }
+            finally
+            {
+                f.Close();
+                App.Exec("DELETE FROM ms_cus WHERE cus_id IN (@p0, @p1)", cus, old);
+                App.Exec("DELETE FROM ms_account WHERE acc_id IN (@p0, @p1, @p2)", ar, exp, other);
+            }
+        }
+
+        [Fact]
+        public void Sup_SupplierAddedWithPayableAccountAndABankAccountLine()
+        {
+            App.Start();
+            App.Clear();
+            string sup = "X3P" + Stamp, bank = "BANK X3 " + Stamp, ap = "9.201.X3" + Letters, other = "9.402.X3" + Letters;
+            App.Exec("INSERT INTO sy_bank (ban_id, ban_name) VALUES (@p0, 'Bank Uji')", bank);
+            App.Exec("INSERT INTO ms_account (acc_id, acc_name) VALUES (@p0, 'Hutang Uji'), (@p1, 'Biaya Uji')", ap, other);
+            frmMsSupFa f = new frmMsSupFa();
+            f.Show();
+            App.Pump();
+            try
+            {
+                Click(f, "barButtonInsert");
+                Enter(Field<BaseEdit>(f, "sup_idTextEdit"), sup);
+                Enter(Field<BaseEdit>(f, "sup_nameTextEdit"), "Supplier Baru");
+                Tab(f, "autoGeneratedGroup0");
+                Enter(Field<BaseEdit>(f, "memoEdit1"), "Jl. Pemasok 4");
+                Tab(f, "layoutControlGroup3");
+                PickFilteredAccount(Field<LookUpEdit>(f, "acc_id_apLookUpEdit"), ap, other);
+                Click(f, "barButtonSave");
+                DataTable h = App.Query("SELECT sup_name, address, acc_id_ap, update_use_id FROM ms_sup WHERE sup_id = @p0", sup);
+                Assert.Equal("Supplier Baru", h.Rows[0]["sup_name"]);
+                Assert.Equal("Jl. Pemasok 4", h.Rows[0]["address"]);
+                Assert.Equal(ap, h.Rows[0]["acc_id_ap"]);
+                Assert.Equal("ADMIN", h.Rows[0]["update_use_id"]);
+
+                Tab(f, "layoutControlGroup7");
+                AddLine(f, "gridControlAcc", "gridView1", v =>
+                {
+                    v.SetFocusedRowCellValue("bank_name", bank);
+                    v.SetFocusedRowCellValue("account_no", "123-456");
+                    v.SetFocusedRowCellValue("account_name", "Supplier Baru");
+                });
+                DataTable a = App.Query("SELECT bank_name, account_no, account_name FROM ms_sup_acc WHERE sup_id = @p0", sup);
+                Assert.Equal(1, a.Rows.Count);
+                Assert.Equal(bank, a.Rows[0]["bank_name"]);
+                Assert.Equal("123-456", a.Rows[0]["account_no"]);
+                Assert.Empty(App.Errors);
+            }
+            finally
+            {
+                f.Close();
+                App.Exec("DELETE FROM ms_sup_acc WHERE sup_id = @p0", sup);
+                App.Exec("DELETE FROM ms_sup WHERE sup_id = @p0", sup);
+                App.Exec("DELETE FROM sy_bank WHERE ban_id = @p0", bank);
+                App.Exec("DELETE FROM ms_account WHERE acc_id IN (@p0, @p1)", ap, other);
+            }
+        }
+
+        /// <summary>Baru, the party, the method, the bank and the amount through the header editors, Simpan; returns the id.</summary>
+        static string InsertPayment(_FrmBase f, string partyLookup, string party, string method, string bank, decimal amt, string key)
+        {
+            Click(f, "barButtonInsert");
+            Pick(Field<GridLookUpEdit>(f, partyLookup), party);
+            Enter(Field<BaseEdit>(f, "cboMethod"), method);
+            if (bank != null) Pick(Field<GridLookUpEdit>(f, "glueBank"), bank);
+            Enter(Field<BaseEdit>(f, "amtCalcEdit"), amt);
+            Enter(Field<BaseEdit>(f, "memoEdit1"), "bayar x3a");
+            Click(f, "barButtonSave");
+            return Convert.ToString(Current(f)[key]);
+        }
+
+        [Fact]
+        public void Pys_SupplierPaymentInsertedWithMethodAndBank()
+        {
+            App.Start();
+            App.Clear();
+            string sup = "X3Q" + Stamp, bank = "X3B" + Stamp, cash = "X3K" + Stamp, id = null;
+            App.Exec("INSERT INTO ms_sup (sup_id, sup_name, is_validated) VALUES (@p0, 'Supplier Bayar', 1)", sup);
+            App.Exec("INSERT INTO ms_bank (ban_id, ban_name, type) VALUES (@p0, 'Bank Bayar', 'BANK'), (@p1, 'Kas Bayar', 'CASH')", bank, cash);
+            frmFaPys f = new frmFaPys();
+            f.Show();
+            App.Pump();
+            try
+            {
+                id = InsertPayment(f, "glueSupplier", sup, "TRANSFER", bank, 350000m, "pys_id");
+                Assert.StartsWith("PYS", id);
+                GridView banks = Field<GridLookUpEdit>(f, "glueBank").Properties.View;
+                    Assert.DoesNotContain(Enumerable.Range(0, banks.RowCount), r => Equals(banks.GetRowCellValue(r, "ban_id"), cash));
+                DataTable h = App.Query("SELECT sup_id, method, ban_id, amt, remark FROM fa_pys WHERE pys_id = @p0", id);
+                Assert.Equal(sup, h.Rows[0]["sup_id"]);
+                Assert.Equal("TRANSFER", h.Rows[0]["method"]);
+                Assert.Equal(bank, h.Rows[0]["ban_id"]);
+                Assert.Equal(350000m, h.Rows[0]["amt"]);
+                Assert.Equal("bayar x3a", h.Rows[0]["remark"]);
+                Assert.Empty(App.Errors);
+            }
+            finally
+            {
+                f.Close();
+                App.Exec("DELETE FROM fa_pys WHERE pys_id = @p0", id);
+                App.Exec("DELETE FROM ms_bank WHERE ban_id IN (@p0, @p1)", bank, cash);
+                App.Exec("DELETE FROM ms_sup WHERE sup_id = @p0", sup);
+            }
+        }
+
+        [Fact]
+        public void Pyi_IncentivePaymentInsertedWithMethodAndBank()
+        {
+            App.Start();
+            App.Clear();
+            string mkt = "X3M" + Stamp, cash = "X3T" + Stamp, id = null;
+            App.Exec("INSERT INTO ms_sl_mkt (mkt_id, mkt_name) VALUES (@p0, 'Sales Bayar')", mkt);
+            App.Exec("INSERT INTO ms_bank (ban_id, ban_name, type) VALUES (@p0, 'Kas Insentif', 'CASH')", cash);
+            frmFaPyi f = new frmFaPyi();
+            f.Show();
+            App.Pump();
+            try
+            {
+                id = InsertPayment(f, "glueMarketing", mkt, "TUNAI", cash, 90000m, "pyi_id");
+                Assert.StartsWith("PYI", id);
+                DataTable h = App.Query("SELECT mkt_id, method, ban_id, amt, remark FROM fa_pyi WHERE pyi_id = @p0", id);
+                Assert.Equal(mkt, h.Rows[0]["mkt_id"]);
+                Assert.Equal("TUNAI", h.Rows[0]["method"]);
+                Assert.Equal(cash, h.Rows[0]["ban_id"]);
+                Assert.Equal(90000m, h.Rows[0]["amt"]);
+                Assert.Empty(App.Errors);
+            }
+            finally
+            {
+                f.Close();
+                App.Exec("DELETE FROM fa_pyi WHERE pyi_id = @p0", id);
+                App.Exec("DELETE FROM ms_bank WHERE ban_id = @p0", cash);
+                App.Exec("DELETE FROM ms_sl_mkt WHERE mkt_id = @p0", mkt);
+            }
+        }
+
+        [Fact]
+        public void Pys_AdjustPaymentClosesOnlyAtZero()
+        {
+            App.Start();
+            App.Clear();
+            string sup = "X3R" + Stamp, id = null;
+            App.Exec("INSERT INTO ms_sup (sup_id, sup_name, is_validated) VALUES (@p0, 'Supplier Adjust', 1)", sup);
+            frmFaPys f = new frmFaPys();
+            f.Show();
+            App.Pump();
+            try
+            {
+                id = InsertPayment(f, "glueSupplier", sup, "ADJUST", null, 500m, "pys_id");
+                Assert.False(Field<Control>(f, "glueBank").Enabled);
+                Click(f, "barButtonClose");
+                Assert.Contains("Cara Bayar ADJUST, jumlah harus 0!", App.Messages);
+                Assert.False(f.IsDisposed);
+
+                Enter(Field<BaseEdit>(f, "amtCalcEdit"), 0m);
+                Click(f, "barButtonSave");
+                Assert.Equal(0m, App.Scalar("SELECT amt FROM fa_pys WHERE pys_id = @p0", id));
+                Click(f, "barButtonClose");
+                Assert.True(f.IsDisposed);
+                Assert.Empty(App.Errors);
+            }
+            finally
+            {
+                f.Close();
+                App.Exec("DELETE FROM fa_pys WHERE pys_id = @p0", id);
+                App.Exec("DELETE FROM ms_sup WHERE sup_id = @p0", sup);
+            }
+        }
+
+        static string[] ListedDos(Form f)
+        {
+            GridView v = Field<GridView>(f, "gridView1");
+            return Enumerable.Range(0, v.RowCount).Select(h => Convert.ToString(v.GetRowCellValue(h, "do"))).ToArray();
+        }
+
+        [Fact]
+        public void Ain_IncentiveOfTheFocusedDeliveryOrderIsSaved()
+        {
+            App.Start();
+            App.Clear();
+            string doNo = "X3DO" + Stamp;
+            App.Exec("INSERT INTO fa_inc (`do`, sel_date, cus, mkt_id, mkt, remark, inc_sls, inc_spv, amt_inc) VALUES (@p0, '2026-12-02', 'Customer Insentif', 'X3', 'MKT-001 Sales Insentif', 'SPV Uji [catatan]', 10, 5, 100)", doNo);
+            frmFaInc f = new frmFaInc();
+            f.Show();
+            App.Pump();
+            try
+            {
+                Assert.Contains(doNo, ListedDos(f));
+                BindingSource bs = Field<BindingSource>(f, "faIncBindingSource");
+                bs.Position = bs.Find("do", doNo);
+                App.OnModal(d =>
+                {
+                    if (!(d is frmFaIncAmount)) return false;
+                    Field<BaseEdit>(d, "textEditInc").EditValue = 2000m;
+                    Field<Button>(d, "buttonOK").PerformClick();
+                    return true;
+                });
+                Field<BarItem>(f, "barButtonItemInsentif").PerformClick();
+                App.Pump();
+
+                DataTable r = App.Query("SELECT amt_inc, amt_inc_sls, amt_inc_spv, inc_date FROM fa_inc WHERE `do` = @p0", doNo);
+                Assert.Equal(2000m, r.Rows[0]["amt_inc"]);
+                Assert.Equal(200m, r.Rows[0]["amt_inc_sls"]);
+                Assert.Equal(100m, r.Rows[0]["amt_inc_spv"]);
+                Assert.NotEqual(DBNull.Value, r.Rows[0]["inc_date"]);
+                Assert.Empty(App.Errors);
+            }
+            finally
+            {
+                f.Close();
+                App.Exec("DELETE FROM fa_inc WHERE `do` = @p0", doNo);
+            }
+        }
+
+        [Fact]
+        public void ArSales_ListsOnlyDeliveryOrdersWithReceivables()
+        {
+            App.Start();
+            App.Clear();
+            string open = "X3DA" + Stamp, paid = "X3DB" + Stamp;
+            App.Exec("INSERT INTO fa_inc (`do`, sel_date, cus, mkt, amt_ar, amt_lsg_ar) VALUES (@p0, '2026-12-03', 'Customer Piutang', 'MKT-001 Sales', 0, 750), (@p1, '2026-12-03', 'Customer Lunas', 'MKT-001 Sales', 0, 0)", open, paid);
+            frmMainRibbon main = StartTests.OpenMain();
+            try
+            {
+                StartTests.Item(main, "AR-SALES").PerformClick();
+                App.Pump();
+                Form f = main.MdiChildren.First(x => x.Name == "frmARSales");
+                Assert.Equal("AR Sales", f.Text);
+                string[] dos = ListedDos(f);
+                Assert.Contains(open, dos);
+                Assert.DoesNotContain(paid, dos);
+                Assert.Equal(BarItemVisibility.Never, Field<BarItem>(f, "barButtonItemInsentif").Visibility);
+                Assert.Empty(App.Errors);
+            }
+            finally
+            {
+                main.Close();
+                App.Exec("DELETE FROM fa_inc WHERE `do` IN (@p0, @p1)", open, paid);
+            }
+        }
+    }
+}

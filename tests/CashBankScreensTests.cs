@@ -1,0 +1,409 @@
+using System;
+using System.Data;
+using System.Linq;
+using System.Windows.Forms;
+using DevExpress.XtraBars;
+using DevExpress.XtraEditors;
+using DevExpress.XtraGrid;
+using DevExpress.XtraGrid.Views.Grid;
+using DevExpress.XtraTreeList;
+using evvedor.Forms;
+using sybevan.BaseClasses;
+using Xunit;
+
+namespace evvedor.Tests
+{
+    /// <summary>The first commit's cash/bank screens and lists, each opened from the ribbon, edited through its own
+    /// grid, editors and tool bar, and read back from the database.</summary>
+    [Collection("app")]
+    public class CashBankScreensTests
+    {
+        static string Tag() { return "X3" + (DateTime.Now.Ticks / 10000 % 100000000); }
+
+        /// <summary>Opens the main window, clicks the ribbon item and returns the screen it opened.</summary>
+        static T Open<T>(out frmMainRibbon main, string tag) where T : Form
+        {
+            main = StartTests.OpenMain();
+            App.Clear();
+            BarItem item = StartTests.Item(main, tag);
+            Assert.True(item.Enabled);
+            item.PerformClick();
+            App.Pump();
+            T f = main.MdiChildren.OfType<T>().Single();
+            Assert.Equal(typeof(T).Name, f.Name);
+            return f;
+        }
+
+        /// <summary>Types a value into a header editor and leaves it (the binding writes the value).</summary>
+        static void Enter(BaseEdit editor, object value)
+        {
+            editor.Focus();
+            editor.EditValue = value;
+            foreach (Binding b in editor.DataBindings) b.WriteValue();
+            App.Pump(50);
+        }
+
+        /// <summary>Opens the cell editor of field on the focused row and enters value (a lookup or date editor stores it
+        /// at once, a text cell when the row's edit ends).</summary>
+        static void Type(GridControl grid, GridView view, string field, object value)
+        {
+            view.FocusedColumn = view.Columns.ColumnByFieldName(field);
+            grid.Navigate("Edit");
+            App.Pump(50);
+            BaseEdit ed = App.All<BaseEdit>(grid).SingleOrDefault();
+            if (ed != null) ed.EditValue = value;
+            else App.All<TextBox>(grid).Single().Text = string.Format("{0:d}", value);
+            App.Pump(50);
+        }
+
+        static int RowOf(GridView v, string field, object value)
+        {
+            return Enumerable.Range(0, v.RowCount).First(r => Equals(v.GetRowCellValue(r, field), value));
+        }
+
+        /// <summary>Baru, header bank and remark, Simpan, then a click into the lines grid and a line with acc (entered
+        /// in its editor) and amt; returns the new document id.</summary>
+        static string Document(sybevan.BaseForms._FrmBase f, string idColumn, string ban, string acc, decimal amt, Action header = null)
+        {
+            StartTests.Button(f, "barButtonInsert").PerformClick();
+            App.Pump();
+            if (header != null) header();
+            Enter(App.Field<BaseEdit>(f, "mwGridLookUpEdit1"), ban);
+            Enter(App.Field<BaseEdit>(f, "memoEdit1"), "uji x3b");
+            StartTests.Button(f, "barButtonSave").PerformClick();
+            App.Pump();
+            string id = Convert.ToString(((DataRowView)f.bindingSourceParent.Current).Row[idColumn]);
+            Assert.False(string.IsNullOrEmpty(id));
+
+            GridControl grid = App.Field<GridControl>(f, "gridChild");
+            GridView view = App.Field<GridView>(f, "gridViewChild");
+            App.All<DataGridView>(grid).First().Focus();
+            App.Pump();
+            grid.Navigate("Append");
+            App.Pump(50);
+            Assert.Equal("uji x3b", view.GetFocusedRowCellValue("remark"));
+            Type(grid, view, "acc_id", acc);
+            Assert.Equal("AKUN UJI " + acc, view.GetFocusedRowCellValue("acc_name"));
+            view.SetFocusedRowCellValue("amt", amt);
+            grid.Navigate("EndEdit");
+            App.Pump(300);
+            return id;
+        }
+
+        static void Cleanup(string table, string key, string id, string ban, string acc)
+        {
+            App.Exec("DELETE FROM " + table + "_c WHERE " + key + " = @p0", id);
+            App.Exec("DELETE FROM " + table + " WHERE " + key + " = @p0", id);
+            App.Exec("DELETE FROM ms_account WHERE acc_id = @p0", acc);
+            App.Exec("DELETE FROM ms_bank WHERE ban_id = @p0", ban);
+        }
+
+        [Fact]
+        public void Brv_MethodShowsItsFieldsAndALineWithAnAccountMakesTheTotal()
+        {
+            string tag = Tag(), ban = "B" + tag, acc = "9.X3." + tag, id = null;
+            App.Start();
+            App.Exec("INSERT INTO ms_bank (ban_id, ban_name, type) VALUES (@p0, 'BANK UJI', 'BANK')", ban);
+            App.Exec("INSERT INTO ms_account (acc_id, acc_name) VALUES (@p0, @p1)", acc, "AKUN UJI " + acc);
+            frmMainRibbon main;
+            frmFaBrv f = Open<frmFaBrv>(out main, "BRV");
+            try
+            {
+                ComboBoxEdit method = App.Field<ComboBoxEdit>(f, "cboMethod");
+                Control bank = App.Field<Control>(f, "mwGridLookUpEdit1"), giro = App.Field<Control>(f, "gri_idTextEdit");
+                id = Document(f, "brv_id", ban, acc, 1500000m, () =>
+                {
+                    Enter(method, "GIRO");
+                    Assert.True(giro.Visible);
+                    Assert.False(bank.Visible);
+                    Enter(method, "TRANSFER");
+                    Assert.False(giro.Visible);
+                    Assert.True(bank.Visible);
+                    Assert.Equal("type='BANK'", App.Field<BindingSource>(f, "listMsBankCashBindingSource").Filter);
+                });
+
+                DataRow h = App.Query("SELECT ban_id, method, remark, amt FROM fa_brv WHERE brv_id = @p0", id).Rows[0];
+                Assert.Equal(ban + "|TRANSFER|uji x3b|1500000.00", h["ban_id"] + "|" + h["method"] + "|" + h["remark"] + "|" + h["amt"]);
+                Assert.Equal(acc, App.Scalar("SELECT acc_id FROM fa_brv_c WHERE brv_id = @p0", id));
+                Assert.Equal(1500000m, (decimal)((DataRowView)f.bindingSourceParent.Current).Row["amt"]);
+                Assert.Empty(App.Errors);
+            }
+            finally
+            {
+                main.Close();
+                Cleanup("fa_brv", "brv_id", id, ban, acc);
+            }
+        }
+
+        [Fact]
+        public void Crv_HiddenItemOpensTheScreenAndALineMakesTheTotal()
+        {
+            string tag = Tag(), ban = "K" + tag, acc = "9.X3." + tag, id = null;
+            App.Start();
+            App.Exec("INSERT INTO ms_bank (ban_id, ban_name, type) VALUES (@p0, 'KAS UJI', 'CASH')", ban);
+            App.Exec("INSERT INTO ms_account (acc_id, acc_name) VALUES (@p0, @p1)", acc, "AKUN UJI " + acc);
+            frmMainRibbon main;
+            frmFaCrv f = Open<frmFaCrv>(out main, "CRV");
+            try
+            {
+                id = Document(f, "crv_id", ban, acc, 75000m);
+                DataRow h = App.Query("SELECT ban_id, amt FROM fa_crv WHERE crv_id = @p0", id).Rows[0];
+                Assert.Equal(ban + "|75000.00", h["ban_id"] + "|" + h["amt"]);
+                Assert.Equal(acc, App.Scalar("SELECT acc_id FROM fa_crv_c WHERE crv_id = @p0", id));
+                Assert.Empty(App.Errors);
+            }
+            finally
+            {
+                main.Close();
+                Cleanup("fa_crv", "crv_id", id, ban, acc);
+            }
+        }
+
+        [Fact]
+        public void Bdv_LineEnteredInTheGridMakesTheTotal()
+        {
+            string tag = Tag(), ban = "B" + tag, acc = "9.X3." + tag, id = null;
+            App.Start();
+            App.Exec("INSERT INTO ms_bank (ban_id, ban_name, type) VALUES (@p0, 'BANK UJI', 'BANK')", ban);
+            App.Exec("INSERT INTO ms_account (acc_id, acc_name) VALUES (@p0, @p1)", acc, "AKUN UJI " + acc);
+            frmMainRibbon main;
+            frmFaBdv f = Open<frmFaBdv>(out main, "BDV");
+            try
+            {
+                id = Document(f, "bdv_id", ban, acc, 250000m, () => Enter(App.Field<ComboBoxEdit>(f, "cboMethod"), "TRANSFER"));
+                Assert.Equal(250000m, Convert.ToDecimal(App.Scalar("SELECT amt FROM fa_bdv WHERE bdv_id = @p0", id)));
+                Assert.Equal(acc, App.Scalar("SELECT acc_id FROM fa_bdv_c WHERE bdv_id = @p0", id));
+                Assert.Empty(App.Errors);
+            }
+            finally
+            {
+                main.Close();
+                Cleanup("fa_bdv", "bdv_id", id, ban, acc);
+            }
+        }
+
+        [Fact]
+        public void Gro_PostDateEditedInTheGridIsSaved()
+        {
+            string id = Tag();
+            App.Start();
+            App.Exec("INSERT INTO fa_gro (gro_id, ref_type, ref_id, date, date_due, amt, status) VALUES (@p0, 'BDV', 'X', '2026-12-03', '2026-12-20', 5000, 'OPEN')", id);
+            frmMainRibbon main;
+            frmFaGro f = Open<frmFaGro>(out main, "GRO");
+            try
+            {
+                MWgridD grid = App.Field<MWgridD>(f, "mwGridControlList");
+                GridView v = (GridView)grid.MainView;
+                v.FocusedRowHandle = RowOf(v, "gro_id", id);
+                Type(grid, v, "date_post", new DateTime(2026, 12, 21));
+                grid.Navigate("EndEdit");
+                App.Pump();
+                Assert.Equal(new DateTime(2026, 12, 21), App.Scalar("SELECT date_post FROM fa_gro WHERE gro_id = @p0", id));
+                Assert.Empty(App.Errors);
+            }
+            finally
+            {
+                main.Close();
+                App.Exec("DELETE FROM fa_gro WHERE gro_id = @p0", id);
+            }
+        }
+
+        /// <summary>A card payment and a receiving bank with card fees; opens Kartu Kredit on the payment's row.</summary>
+        static frmFaCc OpenCc(out frmMainRibbon main, string pyc, string ban, decimal amt, out MWgridD grid, out GridView v)
+        {
+            App.Start();
+            App.Exec("INSERT INTO ms_bank (ban_id, ban_name, type, per_fee_cc, per_fee_dc, fee_round) VALUES (@p0, 'BANK UJI', 'BANK', 2.5, 1, 100)", ban);
+            App.Exec("INSERT INTO fa_cc (pyc_id, date, method, card_no, amt, is_clear) VALUES (@p0, '2026-12-05', 'KARTU KREDIT', '4111', @p1, 0)", pyc, amt);
+            frmFaCc f = Open<frmFaCc>(out main, "CC");
+            grid = App.Field<MWgridD>(f, "gridControl1");
+            v = (GridView)grid.MainView;
+            v.FocusedRowHandle = RowOf(v, "pyc_id", pyc);
+            return f;
+        }
+
+        [Fact]
+        public void Cc_ClearStampsTheDateAndUnClearUndoesIt()
+        {
+            string pyc = Tag(), ban = "B" + pyc;
+            frmMainRibbon main;
+            MWgridD grid;
+            GridView v;
+            frmFaCc f = OpenCc(out main, pyc, ban, 1000000m, out grid, out v);
+            try
+            {
+                grid.Focus();
+                App.Field<BarItem>(f, "barButtonClear").PerformClick();
+                grid.Navigate("EndEdit");
+                App.Pump();
+                DataRow r = App.Query("SELECT is_clear, date_clear FROM fa_cc WHERE pyc_id = @p0", pyc).Rows[0];
+                Assert.Equal(1, Convert.ToInt32(r["is_clear"]));
+                Assert.True(Math.Abs((DateTime.Now - (DateTime)r["date_clear"]).TotalMinutes) < 5);
+
+                App.Answer("Yes");
+                App.Field<BarItem>(f, "barButtonItem1").PerformClick();
+                grid.Navigate("EndEdit");
+                App.Pump();
+                Assert.Contains("Batal Posting " + pyc + " ?", App.Messages);
+                r = App.Query("SELECT is_clear, date_clear FROM fa_cc WHERE pyc_id = @p0", pyc).Rows[0];
+                Assert.Equal(0, Convert.ToInt32(r["is_clear"]));
+                Assert.Equal(DBNull.Value, r["date_clear"]);
+                Assert.Empty(App.Errors);
+            }
+            finally
+            {
+                main.Close();
+                App.Exec("DELETE FROM fa_cc WHERE pyc_id = @p0", pyc);
+                App.Exec("DELETE FROM ms_bank WHERE ban_id = @p0", ban);
+            }
+        }
+
+        [Fact]
+        public void Cc_PickedBankGivesItsCardFeeAndTheNetRoundedToItsFeeRound()
+        {
+            string pyc = Tag(), ban = "B" + pyc;
+            frmMainRibbon main;
+            MWgridD grid;
+            GridView v;
+            frmFaCc f = OpenCc(out main, pyc, ban, 1000050m, out grid, out v);
+            try
+            {
+                v.FocusedColumn = v.Columns.ColumnByFieldName("ban_id");
+                grid.Navigate("Edit");
+                App.Pump(50);
+                GridLookUpEdit ed = App.All<GridLookUpEdit>(grid).Single();
+                ed.ShowPopup();
+                App.Pump(50);
+                GridView list = ed.Properties.View;
+                list.FocusedRowHandle = RowOf(list, "ban_id", ban);
+                ed.ClosePopup();
+                grid.Navigate("EndEdit");
+                App.Pump();
+                // 1,000,050 less 2.5% is 975,048.75, rounded to the bank's 100: 975,000.
+                DataRow r = App.Query("SELECT ban_id, per_fee, amt_net FROM fa_cc WHERE pyc_id = @p0", pyc).Rows[0];
+                Assert.Equal(ban + "|2.5000|975000.00", r["ban_id"] + "|" + r["per_fee"] + "|" + r["amt_net"]);
+                Assert.Empty(App.Errors);
+            }
+            finally
+            {
+                main.Close();
+                App.Exec("DELETE FROM fa_cc WHERE pyc_id = @p0", pyc);
+                App.Exec("DELETE FROM ms_bank WHERE ban_id = @p0", ban);
+            }
+        }
+
+        [Fact]
+        public void CusOld_RowAddedInTheGridIsSaved()
+        {
+            string code = Tag();
+            App.Start();
+            frmMainRibbon main;
+            frmCusOld f = Open<frmCusOld>(out main, "CUS-OLD");
+            try
+            {
+                MWgridD grid = App.Field<MWgridD>(f, "gridControlDetail");
+                GridView v = (GridView)grid.MainView;
+                grid.Navigate("Append");
+                App.Pump(50);
+                v.SetFocusedRowCellValue("dept", "X3");
+                v.SetFocusedRowCellValue("KodeLangganan", code);
+                v.SetFocusedRowCellValue("Nama", "Pelanggan Lama Uji");
+                grid.Navigate("EndEdit");
+                App.Pump();
+                Assert.Equal("Pelanggan Lama Uji", App.Scalar("SELECT Nama FROM cus_old WHERE dept = 'X3' AND KodeLangganan = @p0", code));
+                Assert.Empty(App.Errors);
+            }
+            finally
+            {
+                main.Close();
+                App.Exec("DELETE FROM cus_old WHERE dept = 'X3' AND KodeLangganan = @p0", code);
+            }
+        }
+
+        [Fact]
+        public void RpLayout_RowAddedInTheGridIsSaved()
+        {
+            string id = Tag();
+            App.Start();
+            frmMainRibbon main;
+            frmRpLayout f = Open<frmRpLayout>(out main, "RPT-LAYOUT");
+            try
+            {
+                MWgridD grid = App.Field<MWgridD>(f, "gridChild");
+                GridView v = (GridView)grid.MainView;
+                grid.Navigate("Append");
+                App.Pump(50);
+                v.SetFocusedRowCellValue("rpt_id", id);
+                v.SetFocusedRowCellValue("rpt_name", "Laporan Uji");
+                v.SetFocusedRowCellValue("rpt_type", "PL");
+                grid.Navigate("EndEdit");
+                App.Pump();
+                DataRow r = App.Query("SELECT rpt_name, rpt_type FROM rp_layout WHERE rpt_id = @p0", id).Rows[0];
+                Assert.Equal("Laporan Uji|PL", r["rpt_name"] + "|" + r["rpt_type"]);
+                Assert.Empty(App.Errors);
+            }
+            finally
+            {
+                main.Close();
+                App.Exec("DELETE FROM rp_layout WHERE rpt_id = @p0", id);
+            }
+        }
+
+        /// <summary>The key of the parent of the tree row whose key is key (as the user sees the rows).</summary>
+        static object ParentShown(TreeList tree, string keyField, string key)
+        {
+            DataGridView g = App.All<DataGridView>(tree).Single();
+            for (int i = 0; i < g.Rows.Count; i++)
+            {
+                g.CurrentCell = g.Rows[i].Cells.Cast<DataGridViewCell>().First(c => c.Visible);
+                DataRowView r = (DataRowView)tree.GetDataRecordByNode(tree.FocusedNode);
+                if (Equals(r[keyField], key))
+                {
+                    return tree.FocusedNode.ParentNode == null ? null : ((DataRowView)tree.GetDataRecordByNode(tree.FocusedNode.ParentNode))[keyField];
+                }
+            }
+            return "not shown";
+        }
+
+        [Fact]
+        public void MsCode_TreeListsCodesUnderTheirParents()
+        {
+            string p = Tag(), c = p + "1";
+            App.Start();
+            App.Exec("INSERT INTO ms_acc_master (acc_code, acc_name, is_parent) VALUES (@p0, 'INDUK UJI', 1)", p);
+            App.Exec("INSERT INTO ms_acc_master (acc_code, par_code, acc_name, is_parent) VALUES (@p0, @p1, 'ANAK UJI', 0)", c, p);
+            frmMainRibbon main;
+            frmMsCode f = Open<frmMsCode>(out main, "ACC-COM");
+            try
+            {
+                Assert.Equal(p, ParentShown(App.Field<TreeList>(f, "treeList1"), "acc_code", c));
+                Assert.Empty(App.Errors);
+            }
+            finally
+            {
+                main.Close();
+                App.Exec("DELETE FROM ms_acc_master WHERE acc_code IN (@p0, @p1)", p, c);
+            }
+        }
+
+        [Fact]
+        public void MsAccountCom_TreeListsAccountsUnderTheirParents()
+        {
+            string p = "9.X3." + Tag(), c = p + ".1";
+            App.Start();
+            App.Exec("INSERT INTO ms_account (acc_id, acc_name, is_parent) VALUES (@p0, 'INDUK UJI', 1)", p);
+            App.Exec("INSERT INTO ms_account (acc_id, par_id, acc_name, is_parent) VALUES (@p0, @p1, 'ANAK UJI', 0)", c, p);
+            frmMainRibbon main;
+            frmMsAccountCom f = Open<frmMsAccountCom>(out main, "COA-COM");
+            try
+            {
+                Assert.Equal(p, ParentShown(App.Field<TreeList>(f, "treeList1"), "acc_id_view", c));
+                Assert.Empty(App.Errors);
+            }
+            finally
+            {
+                main.Close();
+                App.Exec("DELETE FROM ms_account WHERE acc_id IN (@p0, @p1)", p, c);
+            }
+        }
+    }
+}
