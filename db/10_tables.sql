@@ -482,16 +482,6 @@ CREATE TABLE IF NOT EXISTS fa_bdv_c (
   KEY (bdv_id)
 ) ENGINE=InnoDB;
 
--- release (payout) record of a BDV
-CREATE TABLE IF NOT EXISTS fa_bdv_out (
-  bdv_id VARCHAR(20) NOT NULL PRIMARY KEY,
-  out_name VARCHAR(100) NULL,
-  out_id_no VARCHAR(50) NULL,
-  remark VARCHAR(255) NULL,
-  out_use_id VARCHAR(10) NULL,
-  out_dt DATETIME NULL
-) ENGINE=InnoDB;
-
 -- BRV Kas/Bank Masuk
 CREATE TABLE IF NOT EXISTS fa_brv (
   brv_id VARCHAR(20) NOT NULL PRIMARY KEY,
@@ -887,15 +877,6 @@ CREATE TABLE IF NOT EXISTS fa_pys_a (
   remark VARCHAR(255) NULL,
   amt DECIMAL(18,2) NOT NULL DEFAULT 0,
   KEY (pys_id)
-) ENGINE=InnoDB;
-
-CREATE TABLE IF NOT EXISTS fa_pys_out (
-  pys_id VARCHAR(20) NOT NULL PRIMARY KEY,
-  out_name VARCHAR(100) NULL,
-  out_id_no VARCHAR(50) NULL,
-  remark VARCHAR(255) NULL,
-  out_use_id VARCHAR(10) NULL,
-  out_dt DATETIME NULL
 ) ENGINE=InnoDB;
 
 -- ---------------------------------------------------------------- sales / incentives
