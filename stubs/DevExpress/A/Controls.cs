@@ -70,20 +70,6 @@ namespace DevExpress.XtraEditors
         public void EndInit() { }
     }
 
-    /// <summary>Panel with a caption (Text) drawn at the top.</summary>
-    public class GroupControl : PanelControl
-    {
-        public GroupControl() { Padding = new Padding(2, 20, 2, 2); SetStyle(ControlStyles.ResizeRedraw, true); }
-        public override string Text { get { return base.Text; } set { base.Text = value; Invalidate(); } }
-        protected override void OnPaint(PaintEventArgs e)
-        {
-            base.OnPaint(e);
-            Rectangle r = new Rectangle(0, 0, ClientSize.Width, 18);
-            using (Brush b = new SolidBrush(SystemColors.ControlLight)) e.Graphics.FillRectangle(b, r);
-            TextRenderer.DrawText(e.Graphics, Text, new Font(Font, FontStyle.Bold), new Rectangle(4, 0, r.Width - 8, r.Height), ForeColor, TextFormatFlags.VerticalCenter | TextFormatFlags.Left);
-        }
-    }
-
     /// <summary>Split container: Panel1/Panel2 side by side (Horizontal = true) or stacked; PanelVisibility collapses one.</summary>
     public class SplitContainerControl : SplitContainer, ISupportInitialize
     {
@@ -159,38 +145,14 @@ namespace DevExpress.XtraEditors
     /// <summary>Progress bar; Position within Properties.Minimum..Maximum.</summary>
     public class ProgressBarControl : BaseEdit
     {
-        readonly ProgressBar bar = new ProgressBar();
-        bool wired;
-
         public ProgressBarControl()
         {
-            bar.Dock = DockStyle.Fill;
-            Controls.Add(bar);
+            Controls.Add(new ProgressBar { Dock = DockStyle.Fill });
             SetStyle(ControlStyles.Selectable, false);
-            wired = true;
-            UpdateDisplay();
         }
 
         public new RepositoryItemProgressBar Properties { get { return (RepositoryItemProgressBar)base.Properties; } }
         protected override RepositoryItem CreateRepositoryItem() { return new RepositoryItemProgressBar(); }
-
-        public int Position
-        {
-            get { try { return EditValue == null || EditValue == DBNull.Value ? 0 : Convert.ToInt32(EditValue); } catch (Exception) { return 0; } }
-            set { EditValue = value; }
-        }
-
-        public void Increment(int step) { Position = Position + step; }
-        public void PerformStep() { Increment(1); }
-
-        protected override void UpdateDisplay()
-        {
-            if (!wired) return;
-            RepositoryItemProgressBar p = Properties;
-            bar.Minimum = Math.Min(p.Minimum, p.Maximum);
-            bar.Maximum = Math.Max(p.Minimum, p.Maximum);
-            bar.Value = Math.Max(bar.Minimum, Math.Min(bar.Maximum, Position));
-        }
 
         protected override Size DefaultSize { get { return new Size(150, 18); } }
     }

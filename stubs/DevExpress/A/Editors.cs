@@ -12,7 +12,7 @@ using DevExpress.XtraEditors.Repository;
 
 namespace DevExpress.XtraEditors
 {
-    public enum VistaCalendarViewStyle { Default, MonthView, YearView, YearsGroupView, CenturyView }
+    public enum VistaCalendarViewStyle { Default, YearView }
 
     /// <summary>Text editor: an inner TextBox shows DisplayText (EditText while focused); typing parses the text into
     /// EditValue of the bound column's type. The value is written to the data source when the editor is left/validated.</summary>
@@ -337,7 +337,6 @@ namespace DevExpress.XtraEditors
         {
             ButtonPressedEventArgs e = new ButtonPressedEventArgs(button);
             if (ButtonClick != null) ButtonClick(this, e);
-            Properties.RaiseButtonClick(this, e);
         }
     }
 
@@ -373,11 +372,6 @@ namespace DevExpress.XtraEditors
         public new RepositoryItemTimeEdit Properties { get { return (RepositoryItemTimeEdit)base.Properties; } }
         protected override RepositoryItem CreateRepositoryItem() { return new RepositoryItemTimeEdit(); }
         protected override bool ShowButtons { get { return false; } }
-        public DateTime Time
-        {
-            get { return EditValue is DateTime ? (DateTime)EditValue : DateTime.MinValue; }
-            set { EditValue = value; }
-        }
         protected override Type TargetType()
         {
             Type t = base.TargetType();
@@ -407,7 +401,7 @@ namespace DevExpress.XtraEditors
     }
 
     /// <summary>Check box editor. EditValue is ValueChecked / ValueUnchecked (their own CLR types);
-    /// CheckedChanged/CheckStateChanged are raised when the user (or code through Checked) changes the state.</summary>
+    /// CheckedChanged is raised when the user (or code through Checked) changes the state.</summary>
     public class CheckEdit : BaseEdit
     {
         readonly CheckBox check = new CheckBox();
@@ -441,24 +435,16 @@ namespace DevExpress.XtraEditors
             set { SetChecked(value); }
         }
 
-        public CheckState CheckState
-        {
-            get { return Checked ? CheckState.Checked : CheckState.Unchecked; }
-            set { Checked = value == CheckState.Checked; }
-        }
-
         void SetChecked(bool value)
         {
             if (value == Checked && EditValue != null && EditValue != DBNull.Value) return;
             EditValue = value ? Properties.ValueChecked : Properties.ValueUnchecked;
             WriteBindings();
             if (CheckedChanged != null) CheckedChanged(this, EventArgs.Empty);
-            if (CheckStateChanged != null) CheckStateChanged(this, EventArgs.Empty);
             Properties.RaiseCheckedChanged(this);
         }
 
         public event EventHandler CheckedChanged;
-        public event EventHandler CheckStateChanged;
 
         public override string Text { get { return Properties.Caption; } set { Properties.Caption = value; } }
 

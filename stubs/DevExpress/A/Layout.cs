@@ -11,7 +11,7 @@ using DevExpress.XtraLayout.Utils;
 
 namespace DevExpress.XtraLayout.Utils
 {
-    public enum LayoutVisibility { Always, Never, OnlyInCustomization, OnlyInRuntime }
+    public enum LayoutVisibility { Always, Never }
 
     public class Padding
     {
@@ -27,8 +27,8 @@ namespace DevExpress.XtraLayout.Utils
 namespace DevExpress.XtraLayout
 {
     public enum MoveFocusDirection { AcrossThenDown, DownThenAcross }
-    public enum SizeConstraintsType { Default, SupportHorzAlignment, Custom }
-    public enum TextAlignModeItem { UseParentOptions, AutoSize, CustomSize, AutoSizeInGroups }
+    public enum SizeConstraintsType { Default, Custom }
+    public enum TextAlignModeItem { UseParentOptions, AutoSize, CustomSize }
 
     public class OptionsFocus
     {
@@ -118,13 +118,6 @@ namespace DevExpress.XtraLayout
         public bool GroupBordersVisible { get { return groupBordersVisible; } set { groupBordersVisible = value; Changed(); } }
         public bool AllowDrawBackground { get; set; }
         public DefaultBoolean EnableIndentsWithoutBorders { get; set; }
-
-        public LayoutControlItem AddItem(string text, Control control)
-        {
-            LayoutControlItem i = new LayoutControlItem { Text = text, Control = control };
-            Items.Add(i);
-            return i;
-        }
     }
 
     /// <summary>Group of tab pages (LayoutControlGroups); only the selected page's items are shown.</summary>
@@ -397,6 +390,5 @@ namespace DevExpress.XtraDataLayout
     public class DataLayoutControl : DevExpress.XtraLayout.LayoutControl
     {
         public object DataSource { get; set; }
-        public string DataMember { get; set; }
     }
 }

@@ -12,7 +12,7 @@ using DevExpress.XtraEditors.Mask;
 
 namespace DevExpress.XtraEditors.Repository
 {
-    public enum CalendarView { Default, Classic, Vista, TouchUI }
+    public enum CalendarView { Default, Classic }
 
     public class RepositoryItemTextEdit : RepositoryItem
     {
@@ -59,8 +59,6 @@ namespace DevExpress.XtraEditors.Repository
         }
         public EditorButtonCollection Buttons { get; private set; }
         public TextEditStyles TextEditStyle { get { return textEditStyle; } set { textEditStyle = value; OnChanged(); } }
-        public event ButtonPressedEventHandler ButtonClick;
-        internal void RaiseButtonClick(object editor, ButtonPressedEventArgs e) { if (ButtonClick != null) ButtonClick(editor, e); }
         protected override BaseEdit CreateEditorCore() { return new ButtonEdit(); }
     }
 
@@ -84,13 +82,9 @@ namespace DevExpress.XtraEditors.Repository
     {
         public Size PopupFormMinSize { get; set; }
         public event CancelEventHandler QueryPopUp;
-        public event CancelEventHandler QueryCloseUp;
         public event CloseUpEventHandler CloseUp;
-        public event ClosedEventHandler Closed;
         internal void RaiseQueryPopUp(object editor, CancelEventArgs e) { if (QueryPopUp != null) QueryPopUp(editor, e); }
-        internal void RaiseQueryCloseUp(object editor, CancelEventArgs e) { if (QueryCloseUp != null) QueryCloseUp(editor, e); }
         internal void RaiseCloseUp(object editor, CloseUpEventArgs e) { if (CloseUp != null) CloseUp(editor, e); }
-        internal void RaiseClosed(object editor, ClosedEventArgs e) { if (Closed != null) Closed(editor, e); }
     }
 
     public class RepositoryItemDateEdit : RepositoryItemPopupBase
@@ -118,8 +112,6 @@ namespace DevExpress.XtraEditors.Repository
             Items.Changed += delegate { OnChanged(); };
         }
         public ComboBoxItemCollection Items { get; private set; }
-        public event EventHandler SelectedIndexChanged;
-        internal void RaiseSelectedIndexChanged(object editor) { if (SelectedIndexChanged != null) SelectedIndexChanged(editor, EventArgs.Empty); }
         protected override BaseEdit CreateEditorCore() { return new ComboBoxEdit(); }
     }
 
@@ -166,12 +158,8 @@ namespace DevExpress.XtraEditors.Repository
 
     public class RepositoryItemProgressBar : RepositoryItem
     {
-        public RepositoryItemProgressBar() { Maximum = 100; }
-        public Color StartColor { get; set; }
         public Color EndColor { get; set; }
         public bool ShowTitle { get; set; }
-        public int Minimum { get; set; }
-        public int Maximum { get; set; }
         protected override BaseEdit CreateEditorCore() { return new ProgressBarControl(); }
     }
 
@@ -214,17 +202,6 @@ namespace DevExpress.XtraEditors.Repository
         {
             if (list == null || string.IsNullOrEmpty(member)) return null;
             return ListBindingHelper.GetListItemProperties(list).Find(member, true);
-        }
-
-        /// <summary>The row object whose ValueMember equals value, or null.</summary>
-        internal object FindRow(object value)
-        {
-            IList list = GetList();
-            PropertyDescriptor vp = GetProperty(list, valueMember);
-            if (vp == null || value == null || value == DBNull.Value) return null;
-            foreach (object row in list)
-                if (ValueHelper.ValuesEqual(vp.GetValue(row), value)) return row;
-            return null;
         }
 
         internal object GetRowValue(object row)

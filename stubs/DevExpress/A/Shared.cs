@@ -23,14 +23,14 @@ namespace DevExpress.StandIn
 
 namespace DevExpress.Data
 {
-    public enum ColumnSortOrder { None, Ascending, Descending }
-    public enum SummaryItemType { Sum, Min, Max, Count, Average, Custom, None }
-    public enum UnboundColumnType { Bound, Integer, Decimal, DateTime, String, Boolean, Object }
+    public enum ColumnSortOrder { None, Descending }
+    public enum SummaryItemType { Sum, Count, None }
+    public enum UnboundColumnType { Bound, Integer, Decimal }
 }
 
 namespace DevExpress.XtraTab
 {
-    public enum ClosePageButtonShowMode { Default, InActiveTabPageHeader, InActiveTabPageHeaderAndOnMouseHover, InAllTabPageHeaders, InAllTabPagesAndTabControlHeader, InTabControlHeader }
+    public enum ClosePageButtonShowMode { Default, InActiveTabPageHeader }
 }
 
 namespace DevExpress.BonusSkins
@@ -61,9 +61,8 @@ namespace DevExpress.Utils
 {
     public enum FormatType { None, Numeric, DateTime, Custom }
     public enum HorzAlignment { Default, Near, Center, Far }
-    public enum VertAlignment { Default, Top, Center, Bottom }
     public enum DefaultBoolean { True, False, Default }
-    public enum Locations { Default, Top, Left, Right, Bottom }
+    public enum Locations { Default, Top }
 
     public class AppearanceOptions
     {
@@ -76,7 +75,6 @@ namespace DevExpress.Utils
     public class TextOptions
     {
         public HorzAlignment HAlignment { get; set; }
-        public VertAlignment VAlignment { get; set; }
     }
 
     /// <summary>Look settings of an element. Setting Font/ForeColor/BackColor also turns the matching Use flag on.</summary>
@@ -119,19 +117,15 @@ namespace DevExpress.Utils
         }
     }
 
+    /// <summary>Images of an image combo box (held only: the stand-in shows no item images).</summary>
     public class ImageCollection : Component
     {
-        readonly List<Image> images = new List<Image>();
-        public ImageCollection() { }
-        public void AddImage(Image image) { images.Add(image); }
-        public Image this[int index] { get { return index >= 0 && index < images.Count ? images[index] : null; } }
-        public int Count { get { return images.Count; } }
+        public void AddImage(Image image) { }
     }
 
     public class KeyShortcut
     {
-        public KeyShortcut(Keys key) { Key = key; }
-        public Keys Key { get; private set; }
+        public KeyShortcut(Keys key) { }
     }
 
     public class PointFloat
@@ -150,27 +144,25 @@ namespace DevExpress.LookAndFeel
         public static UserLookAndFeel Default { get { return def; } }
         string skinName = "DevExpress Style";
         public string SkinName { get { return skinName; } set { skinName = value ?? ""; } }
-        public void SetSkinStyle(string skin) { SkinName = skin; }
     }
 }
 
 namespace DevExpress.XtraEditors.Mask
 {
-    public enum MaskType { None, Numeric, DateTime, DateTimeAdvancingCaret, RegEx, Simple, Regular, Custom }
+    public enum MaskType { None, Numeric }
 
     public class MaskProperties
     {
         public MaskProperties() { EditMask = ""; }
         public string EditMask { get; set; }
         public MaskType MaskType { get; set; }
-        public bool UseMaskAsDisplayFormat { get; set; }
     }
 }
 
 namespace DevExpress.XtraEditors.Controls
 {
-    public enum BorderStyles { Default, NoBorder, Simple, Flat, HotFlat, UltraFlat, Style3D, Office2003 }
-    public enum ButtonPredefines { Glyph, Close, Combo, Ellipsis, Delete, OK, Plus, Minus, Redo, Undo, Down, Up, Left, Right, DropDown }
+    public enum BorderStyles { Default, NoBorder, Office2003 }
+    public enum ButtonPredefines { Glyph, Close, Combo, Ellipsis, Delete, OK, Plus, Minus, Down, Up, DropDown }
     public enum TextEditStyles { Standard, DisableTextEditor, HideTextEditor }
 
     public class EditorButton
@@ -182,18 +174,15 @@ namespace DevExpress.XtraEditors.Controls
             DevExpress.Utils.SerializableAppearanceObject appearance, string toolTip, object tag, object superTip,
             bool enableImageTransparency)
         {
-            Kind = kind; Caption = caption ?? ""; Width = width; Enabled = enabled; Visible = visible; IsLeft = isLeft;
-            Image = image; Shortcut = shortcut; ToolTip = toolTip; Tag = tag;
+            Kind = kind; Caption = caption ?? ""; Width = width; Enabled = enabled; Visible = visible;
+            Image = image; Tag = tag;
         }
         public ButtonPredefines Kind { get; set; }
         public string Caption { get; set; }
         public int Width { get; set; }
         public bool Enabled { get; set; }
         public bool Visible { get; set; }
-        public bool IsLeft { get; set; }
         public Image Image { get; set; }
-        public DevExpress.Utils.KeyShortcut Shortcut { get; set; }
-        public string ToolTip { get; set; }
         public object Tag { get; set; }
     }
 
@@ -210,30 +199,21 @@ namespace DevExpress.XtraEditors.Controls
     }
     public delegate void ButtonPressedEventHandler(object sender, ButtonPressedEventArgs e);
 
-    public enum PopupCloseMode { Normal, Cancel, Immediate, ButtonClick, CloseUpKey }
-
-    public class ClosedEventArgs : EventArgs
-    {
-        public ClosedEventArgs(PopupCloseMode mode) { CloseMode = mode; }
-        public PopupCloseMode CloseMode { get; private set; }
-    }
+    public class ClosedEventArgs : EventArgs { }
     public delegate void ClosedEventHandler(object sender, ClosedEventArgs e);
 
     public class CloseUpEventArgs : EventArgs
     {
-        public CloseUpEventArgs(object value, bool acceptValue) { Value = value; AcceptValue = acceptValue; }
+        public CloseUpEventArgs(object value) { Value = value; }
         public object Value { get; set; }
-        public bool AcceptValue { get; set; }
     }
     public delegate void CloseUpEventHandler(object sender, CloseUpEventArgs e);
 
     /// <summary>Args of the grid's ValidatingEditor: the value the editor is about to store (settable).</summary>
     public class BaseContainerValidateEditorEventArgs : CancelEventArgs
     {
-        public BaseContainerValidateEditorEventArgs(object value) { Value = value; Valid = true; }
+        public BaseContainerValidateEditorEventArgs(object value) { Value = value; }
         public object Value { get; set; }
-        public bool Valid { get { return !Cancel; } set { Cancel = !value; } }
-        public string ErrorText { get; set; }
     }
     public delegate void BaseContainerValidateEditorEventHandler(object sender, BaseContainerValidateEditorEventArgs e);
 
@@ -265,10 +245,9 @@ namespace DevExpress.XtraEditors.Controls
 
     public class ImageComboBoxItem
     {
-        public ImageComboBoxItem(string description, object value, int imageIndex) { Description = description; Value = value; ImageIndex = imageIndex; }
+        public ImageComboBoxItem(string description, object value, int imageIndex) { Description = description; Value = value; }
         public string Description { get; set; }
         public object Value { get; set; }
-        public int ImageIndex { get; set; }
         public override string ToString() { return Description; }
     }
     public class ImageComboBoxItemCollection : DevExpress.StandIn.ItemCollection<ImageComboBoxItem> { }
@@ -280,7 +259,7 @@ namespace DevExpress.XtraEditors
     using DevExpress.XtraEditors.Controls;
     using DevExpress.XtraEditors.Repository;
 
-    public enum ImageLocation { Default, TopCenter, TopLeft, TopRight, MiddleCenter, MiddleLeft, MiddleRight, BottomCenter, BottomLeft, BottomRight }
+    public enum ImageLocation { Default, MiddleCenter }
 
     /// <summary>A control that a navigator drives: where is "First", "Prev", "Next" or "Last"
     /// (a navigator may also pass "Append", "Remove", "Edit", "EndEdit", "CancelEdit"; ignore what you do not support).</summary>
@@ -338,9 +317,6 @@ namespace DevExpress.XtraEditors
             }
         }
 
-        /// <summary>Sets the value without notification (used while the control parses its own text).</summary>
-        protected void SetEditValueCore(object value) { editValue = value; }
-
         internal static bool SameValue(object a, object b)
         {
             if (a == null || b == null) return a == null && b == null;
@@ -360,7 +336,6 @@ namespace DevExpress.XtraEditors
             try
             {
                 if (EditValueChanged != null) EditValueChanged(this, EventArgs.Empty);
-                properties.RaiseEditValueChanged(this);
                 OnTextChanged(EventArgs.Empty);
             }
             finally { raising = false; }
@@ -374,7 +349,6 @@ namespace DevExpress.XtraEditors
         public object MenuManager { get; set; }
         public object StyleController { get; set; }
         public bool EnterMoveNextControl { get; set; }
-        public BorderStyles BorderStyle { get; set; }
         public bool ReadOnly { get { return properties.ReadOnly; } set { properties.ReadOnly = value; } }
 
         protected override void OnKeyDown(KeyEventArgs e)
@@ -422,7 +396,6 @@ namespace DevExpress.XtraEditors.Repository
         public FormatInfo DisplayFormat { get; private set; }
         public FormatInfo EditFormat { get; private set; }
         public bool AllowFocused { get; set; }
-        public BorderStyles BorderStyle { get; set; }
         public bool ReadOnly { get { return readOnly; } set { readOnly = value; OnChanged(); } }
         public string NullText { get { return nullText; } set { nullText = value ?? ""; OnChanged(); } }
 
@@ -450,8 +423,6 @@ namespace DevExpress.XtraEditors.Repository
             return DisplayFormat.GetDisplayText(value);
         }
 
-        public event EventHandler EditValueChanged;
-        internal void RaiseEditValueChanged(object editor) { if (EditValueChanged != null) EditValueChanged(editor, EventArgs.Empty); }
     }
 
     public class RepositoryItemCollection : DevExpress.StandIn.ItemCollection<RepositoryItem> { }
@@ -482,10 +453,8 @@ namespace DevExpress.XtraEditors
     {
         public NavigatorCustomButton(int imageIndex, int index, bool enabled, bool visible, string hint, object tag)
         {
-            ImageIndex = imageIndex; Index = index; Enabled = enabled; Visible = visible; Hint = hint; Tag = tag; Glyph = hint;
+            Enabled = enabled; Visible = visible; Hint = hint; Tag = tag; Glyph = hint;
         }
-        public int ImageIndex { get; set; }
-        public int Index { get; set; }
     }
 
     public class NavigatorCustomButtons : DevExpress.StandIn.ItemCollection<NavigatorCustomButton>
@@ -529,11 +498,10 @@ namespace DevExpress.XtraEditors
     {
         public NavigatorButtonClickEventArgs(NavigatorButtonBase button) { Button = button; }
         public NavigatorButtonBase Button { get; private set; }
-        public bool Handled { get; set; }
     }
     public delegate void NavigatorButtonClickEventHandler(object sender, NavigatorButtonClickEventArgs e);
 
-    /// <summary>A row of navigator buttons. A click raises ButtonClick; unless Handled, a standard button then calls
+    /// <summary>A row of navigator buttons. A click raises ButtonClick; a standard button then calls
     /// NavigatableControl.Navigate(name) ("First", "PrevPage", "Prev", "Next", "NextPage", "Last", "Append", "Remove", "Edit",
     /// "EndEdit", "CancelEdit"). The grid can use it as its EmbeddedNavigator (Dock = Bottom).</summary>
     public class ControlNavigator : Control
@@ -583,7 +551,7 @@ namespace DevExpress.XtraEditors
         {
             NavigatorButtonClickEventArgs e = new NavigatorButtonClickEventArgs(button);
             if (ButtonClick != null) ButtonClick(this, e);
-            if (e.Handled || button.Command == null || NavigatableControl == null) return;
+            if (button.Command == null || NavigatableControl == null) return;
             NavigatableControl.Navigate(button.Command);
         }
     }

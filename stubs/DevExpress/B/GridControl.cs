@@ -66,9 +66,7 @@ namespace DevExpress.XtraGrid
         public GridGroupSummaryItem(SummaryItemType summaryType, string fieldName, GridColumn showInGroupColumnFooter, string displayFormat)
         {
             SummaryType = summaryType; FieldName = fieldName ?? ""; DisplayFormat = displayFormat ?? "";
-            ShowInGroupColumnFooter = showInGroupColumnFooter;
         }
-        public GridColumn ShowInGroupColumnFooter { get; set; }
     }
 
     public class GridGroupSummaryItemCollection : DevExpress.StandIn.ItemCollection<GridSummaryItem> { }

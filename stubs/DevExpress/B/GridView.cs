@@ -18,7 +18,7 @@ using DevExpress.XtraGrid.Views.Grid.ViewInfo;
 
 namespace DevExpress.XtraGrid.Views.Base
 {
-    public enum ShowFilterPanelMode { Default, ShowAlways, Never }
+    public enum ShowFilterPanelMode { Default, Never }
 
     /// <summary>Base of the views a GridControl shows.</summary>
     public class BaseView : Component, ISupportInitialize
@@ -35,18 +35,8 @@ namespace DevExpress.XtraGrid.Views.Base
         internal virtual void OnEndInit() { }
     }
 
-    /// <summary>Value of an unbound column for a row (IsGetData: the handler sets Value).</summary>
-    public class CustomColumnDataEventArgs : EventArgs
-    {
-        public CustomColumnDataEventArgs(GridColumn column, int listSourceRowIndex, bool isGetData)
-        {
-            Column = column; ListSourceRowIndex = listSourceRowIndex; IsGetData = isGetData;
-        }
-        public GridColumn Column { get; private set; }
-        public int ListSourceRowIndex { get; private set; }
-        public bool IsGetData { get; private set; }
-        public object Value { get; set; }
-    }
+    /// <summary>Raised for an unbound column without an expression (the program's handler sets nothing: the cell is empty).</summary>
+    public class CustomColumnDataEventArgs : EventArgs { }
     public delegate void CustomColumnDataEventHandler(object sender, CustomColumnDataEventArgs e);
 }
 
@@ -57,7 +47,6 @@ namespace DevExpress.XtraGrid.Views.Grid.ViewInfo
     {
         internal GridHitInfo() { RowHandle = GridControlConst.InvalidRowHandle; }
         public bool InRowCell { get; internal set; }
-        public bool InRow { get; internal set; }
         public GridColumn Column { get; internal set; }
         public int RowHandle { get; internal set; }
     }
@@ -67,8 +56,8 @@ namespace DevExpress.XtraGrid.Views.Grid.ViewInfo
 
 namespace DevExpress.XtraGrid.Views.Grid
 {
-    public enum DrawFocusRectStyle { None, CellFocus, RowFocus }
-    public enum NewItemRowPosition { None, Top, Bottom }
+    public enum DrawFocusRectStyle { None, RowFocus }
+    public enum NewItemRowPosition { None, Bottom }
 
     public class GridOptionsBehavior
     {
@@ -635,9 +624,8 @@ namespace DevExpress.XtraGrid.Views.Grid
                 }
                 return sum;
             }
-            CustomColumnDataEventArgs e = new CustomColumnDataEventArgs(c, rowHandle, true);
-            if (CustomUnboundColumnData != null) CustomUnboundColumnData(this, e);
-            return e.Value;
+            if (CustomUnboundColumnData != null) CustomUnboundColumnData(this, new CustomColumnDataEventArgs());
+            return null;
         }
 
         public void MoveFirst() { if (src != null && src.Count > 0) { CloseEditor(true); src.MoveFirst(); } }
@@ -711,7 +699,6 @@ namespace DevExpress.XtraGrid.Views.Grid
             DataGridView.HitTestInfo h = g.HitTest(pt.X - g.Left, pt.Y - g.Top);
             if (h.RowIndex >= 0 && h.RowIndex < RowCount)
             {
-                hi.InRow = true;
                 hi.RowHandle = h.RowIndex;
                 hi.InRowCell = h.Type == DataGridViewHitTestType.Cell;
             }
@@ -1149,9 +1136,9 @@ namespace DevExpress.XtraGrid.Views.Grid
             if (Equals(typed, original ?? DBNull.Value)) return true;
             BaseContainerValidateEditorEventArgs a = new BaseContainerValidateEditorEventArgs(value);
             if (ValidatingEditor != null) ValidatingEditor(this, a);
-            if (!a.Valid)
+            if (a.Cancel)
             {
-                MessageBox.Show(string.IsNullOrEmpty(a.ErrorText) ? "Nilai tidak valid" : a.ErrorText, "Error", MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                MessageBox.Show("Nilai tidak valid", "Error", MessageBoxButtons.OK, MessageBoxIcon.Warning);
                 return false;
             }
             try { d.SetValue(item, ToFieldType(a.Value, d.PropertyType, c)); }

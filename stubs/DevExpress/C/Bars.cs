@@ -17,9 +17,8 @@ namespace DevExpress.XtraBars
 
     public class ItemClickEventArgs : EventArgs
     {
-        public ItemClickEventArgs(BarItem item, BarItemLink link) { Item = item; Link = link; }
+        public ItemClickEventArgs(BarItem item) { Item = item; }
         public BarItem Item { get; private set; }
-        public BarItemLink Link { get; private set; }
     }
     public delegate void ItemClickEventHandler(object sender, ItemClickEventArgs e);
 
@@ -49,18 +48,18 @@ namespace DevExpress.XtraBars
         public event ItemClickEventHandler ItemClick;
 
         /// <summary>Acts as if the item were clicked.</summary>
-        public void PerformClick() { OnClick(null); }
+        public void PerformClick() { OnClick(); }
 
-        protected virtual void OnClick(BarItemLink link)
+        protected virtual void OnClick()
         {
             if (!enabled) return;
-            if (ItemClick != null) ItemClick(this, new ItemClickEventArgs(this, link));
+            if (ItemClick != null) ItemClick(this, new ItemClickEventArgs(this));
         }
 
-        internal ToolStripItem CreateView(ViewKind kind, BarItemLink link)
+        internal ToolStripItem CreateView(ViewKind kind)
         {
             ToolStripItem v = CreateViewCore(kind);
-            v.Click += delegate { OnClick(link); };
+            v.Click += delegate { OnClick(); };
             views.Add(new KeyValuePair<ToolStripItem, ViewKind>(v, kind));
             UpdateView(v, kind);
             return v;
@@ -92,18 +91,6 @@ namespace DevExpress.XtraBars
         public BarButtonStyle ButtonStyle { get; set; }
         public bool ActAsDropDown { get; set; }
         public int LargeWidth { get; set; }
-        /// <summary>A menu shown from this button's arrow (ButtonStyle = DropDown).</summary>
-        public PopupMenu DropDownControl { get; set; }
-
-        internal override ToolStripItem CreateViewCore(ViewKind kind)
-        {
-            if (DropDownControl == null) return new ToolStripButton();
-            ToolStripDropDownItem d = ActAsDropDown ? (ToolStripDropDownItem)new ToolStripDropDownButton() : new ToolStripSplitButton();
-            d.DropDownItems.Add(new ToolStripMenuItem(""));
-            d.DropDownOpening += delegate { DropDownControl.Fill(d.DropDownItems); };
-            return d;
-        }
-
         internal override void UpdateView(ToolStripItem v, ViewKind kind)
         {
             base.UpdateView(v, kind);
@@ -152,12 +139,6 @@ namespace DevExpress.XtraBars
             v.ImageScaling = ToolStripItemImageScaling.None;
             v.TextImageRelation = TextImageRelation.ImageBeforeText;
         }
-    }
-
-    /// <summary>A sub-menu item (only its type name is checked by the program).</summary>
-    public class BarSubItem : BarItem
-    {
-        internal override ToolStripItem CreateViewCore(ViewKind kind) { return new ToolStripDropDownButton(); }
     }
 
     /// <summary>A list of choices (used for the skin list): a drop-down button whose entries check the chosen one.</summary>
@@ -257,11 +238,11 @@ namespace DevExpress.XtraBars
     internal static class BarViews
     {
         /// <summary>Adds the item's view to a strip (a separator first when the link begins a group).</summary>
-        public static void AddTo(ToolStrip strip, BarItem item, bool beginGroup, ViewKind kind, BarItemLink link)
+        public static void AddTo(ToolStrip strip, BarItem item, bool beginGroup, ViewKind kind)
         {
             if (item == null) return;
             if (beginGroup && strip.Items.Count > 0) strip.Items.Add(new ToolStripSeparator());
-            strip.Items.Add(item.CreateView(kind, link));
+            strip.Items.Add(item.CreateView(kind));
         }
     }
 
@@ -283,7 +264,7 @@ namespace DevExpress.XtraBars
             strip.CanOverflow = true;
             OptionsBar = new BarOptions();
             LinksPersistInfo = new LinksInfo();
-            LinksPersistInfo.Added = delegate(LinkPersistInfo l) { BarViews.AddTo(strip, l.Item, l.BeginGroup, ViewKind.Bar, new BarItemLink(l.Item, l.BeginGroup)); };
+            LinksPersistInfo.Added = delegate(LinkPersistInfo l) { BarViews.AddTo(strip, l.Item, l.BeginGroup, ViewKind.Bar); };
             DockStyle = BarDockStyle.Top;
         }
 
@@ -415,33 +396,13 @@ namespace DevExpress.XtraBars
     }
 
     /// <summary>A context menu of items (shown with ShowPopup, or from a drop-down button).</summary>
+    /// <summary>The print menu the base form holds (no items are ever added to it).</summary>
     public class PopupMenu : Component, ISupportInitialize
     {
-        public PopupMenu() { ItemLinks = new BarItemLinkCollection(); }
-        public PopupMenu(IContainer container) : this() { if (container != null) container.Add(this); }
-
+        public PopupMenu(IContainer container) { if (container != null) container.Add(this); }
         public BarManager Manager { get; set; }
-        public BarItemLinkCollection ItemLinks { get; private set; }
-
         public void BeginInit() { }
         public void EndInit() { }
-
-        internal void Fill(ToolStripItemCollection target)
-        {
-            target.Clear();
-            foreach (BarItemLink l in ItemLinks)
-            {
-                if (l.BeginGroup && target.Count > 0) target.Add(new ToolStripSeparator());
-                target.Add(l.Item.CreateView(ViewKind.Bar, l));
-            }
-        }
-
-        public void ShowPopup(Point screenPoint)
-        {
-            ContextMenuStrip m = new ContextMenuStrip();
-            Fill(m.Items);
-            m.Show(screenPoint);
-        }
     }
 }
 
@@ -497,7 +458,7 @@ namespace DevExpress.XtraBars.Ribbon
             panel.BorderStyle = BorderStyle.FixedSingle;
             strip.Layout += delegate { FitWidth(); };
             ItemLinks = new BarItemLinkCollection();
-            ItemLinks.Added = delegate(BarItemLink l) { BarViews.AddTo(strip, l.Item, l.BeginGroup, ViewKind.Large, l); FitWidth(); };
+            ItemLinks.Added = delegate(BarItemLink l) { BarViews.AddTo(strip, l.Item, l.BeginGroup, ViewKind.Large); FitWidth(); };
         }
 
         void FitWidth()
@@ -602,7 +563,7 @@ namespace DevExpress.XtraBars.Ribbon
             strip.Dock = DockStyle.Fill;
             Controls.Add(strip);
             ItemLinks = new BarItemLinkCollection();
-            ItemLinks.Added = delegate(BarItemLink l) { BarViews.AddTo(strip, l.Item, l.BeginGroup, ViewKind.Status, l); };
+            ItemLinks.Added = delegate(BarItemLink l) { BarViews.AddTo(strip, l.Item, l.BeginGroup, ViewKind.Status); };
             Dock = DockStyle.Bottom;
             Height = 26;
         }

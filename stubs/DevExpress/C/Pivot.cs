@@ -16,7 +16,7 @@ namespace DevExpress.Data.PivotGrid
 
 namespace DevExpress.XtraPivotGrid
 {
-    public enum PivotArea { RowArea, ColumnArea, FilterArea, DataArea }
+    public enum PivotArea { RowArea, FilterArea, DataArea }
     public enum PivotGridValueType { Value, Total, GrandTotal }
     public enum PivotTotalsVisibility { AutomaticTotals, None }
     public enum UnboundExpressionMode { Default, UseSummaryValues }
@@ -170,23 +170,12 @@ namespace DevExpress.XtraPivotGrid
         internal PivotCellValueEventArgs(PivotGridField f, PivotGridValueType r, PivotGridValueType c, List<object> rec, object v) : base(f, r, c, rec, v) { }
     }
 
-    public class PivotCellDisplayTextEventArgs : PivotCellEventArgsBase
-    {
-        internal PivotCellDisplayTextEventArgs(PivotGridField f, PivotGridValueType r, PivotGridValueType c, List<object> rec, object v, string text)
-            : base(f, r, c, rec, v) { DisplayText = text; }
-        public string DisplayText { get; set; }
-    }
+    /// <summary>Raised per cell (the program's handler changes nothing).</summary>
+    public class PivotCellDisplayTextEventArgs : EventArgs { }
     public delegate void PivotCellDisplayTextEventHandler(object sender, PivotCellDisplayTextEventArgs e);
 
-    /// <summary>Raised for a data field with SummaryType Custom; CustomValue is the cell's summary.</summary>
-    public class PivotGridCustomSummaryEventArgs : EventArgs
-    {
-        readonly List<object> records;
-        internal PivotGridCustomSummaryEventArgs(PivotGridField dataField, List<object> records) { DataField = dataField; this.records = records; }
-        public PivotGridField DataField { get; private set; }
-        public object CustomValue { get; set; }
-        public PivotDrillDownDataSource CreateDrillDownDataSource() { return new PivotDrillDownDataSource(new List<object>(records)); }
-    }
+    /// <summary>Raised for a data field with SummaryType Custom (the program's handler sets nothing: the value comes from CustomCellValue).</summary>
+    public class PivotGridCustomSummaryEventArgs : EventArgs { }
     public delegate void PivotGridCustomSummaryEventHandler(object sender, PivotGridCustomSummaryEventArgs e);
 
     /// <summary>A laid-out cell of the pivot table (used by the control's painting and by reports).</summary>
@@ -323,9 +312,8 @@ namespace DevExpress.XtraPivotGrid
                     object v;
                     if (f.SummaryType == PivotSummaryType.Custom)
                     {
-                        PivotGridCustomSummaryEventArgs cs = new PivotGridCustomSummaryEventArgs(f, l.Records);
-                        if (CustomSummary != null) CustomSummary(this, cs);
-                        v = cs.CustomValue;
+                        if (CustomSummary != null) CustomSummary(this, new PivotGridCustomSummaryEventArgs());
+                        v = null;
                     }
                     else v = Sum(l.Records, f.FieldName);
                     if (CustomCellValue != null)
@@ -335,12 +323,7 @@ namespace DevExpress.XtraPivotGrid
                         v = e.Value;
                     }
                     string text = f.CellFormat.GetDisplayText(v);
-                    if (CustomCellDisplayText != null)
-                    {
-                        PivotCellDisplayTextEventArgs e = new PivotCellDisplayTextEventArgs(f, l.Type, PivotGridValueType.GrandTotal, l.Records, v, text);
-                        CustomCellDisplayText(this, e);
-                        text = e.DisplayText;
-                    }
+                    if (CustomCellDisplayText != null) CustomCellDisplayText(this, new PivotCellDisplayTextEventArgs());
                     l.Values[d] = v;
                     l.Texts[d] = text;
                 }

@@ -79,13 +79,12 @@ namespace DevExpress.XtraTreeList.Columns
         {
             get { foreach (TreeListColumn c in this) if (c.FieldName == fieldName) return c; return null; }
         }
-        public TreeListColumn ColumnByFieldName(string fieldName) { return this[fieldName]; }
     }
 }
 
 namespace DevExpress.XtraTreeList.StyleFormatConditions
 {
-    /// <summary>Row style when a condition holds: Expression "[field] == value", or Equal/Value1 on Column.</summary>
+    /// <summary>Row style when a condition holds (only Expression "[field] == value" is applied).</summary>
     public class StyleFormatCondition
     {
         public StyleFormatCondition() { Appearance = new AppearanceObject(); }
@@ -94,7 +93,6 @@ namespace DevExpress.XtraTreeList.StyleFormatConditions
         public DevExpress.XtraGrid.FormatConditionEnum Condition { get; set; }
         public string Expression { get; set; }
         public object Value1 { get; set; }
-        public TreeListColumn Column { get; set; }
     }
 
     public class StyleFormatConditionCollection : DevExpress.StandIn.AddList<StyleFormatCondition> { }
@@ -105,22 +103,16 @@ namespace DevExpress.XtraTreeList
     public enum FilterConditionEnum { None, Equal }
     public enum SummaryItemType { None, Sum }
 
-    /// <summary>Hides nodes whose Column value differs from Value1 (no Column: no effect).</summary>
+    /// <summary>Held only: a condition without a column (all the program sets) filters nothing.</summary>
     public class FilterCondition
     {
         public FilterConditionEnum Condition { get; set; }
         public object Value1 { get; set; }
-        public TreeListColumn Column { get; set; }
     }
 
     public class FilterConditionCollection : DevExpress.StandIn.AddList<FilterCondition> { }
 
-    public class FocusedNodeChangedEventArgs : EventArgs
-    {
-        public FocusedNodeChangedEventArgs(TreeListNode oldNode, TreeListNode node) { OldNode = oldNode; Node = node; }
-        public TreeListNode OldNode { get; private set; }
-        public TreeListNode Node { get; private set; }
-    }
+    public class FocusedNodeChangedEventArgs : EventArgs { }
     public delegate void FocusedNodeChangedEventHandler(object sender, FocusedNodeChangedEventArgs e);
 
     public class TreeListOptionsView
@@ -228,14 +220,6 @@ namespace DevExpress.XtraTreeList
             ShowRows();
         }
 
-        public void CollapseAll()
-        {
-            EnsureBuilt();
-            Walk(roots, delegate(TreeListNode n) { n.Expanded = false; });
-            expandedKeys.Clear();
-            ShowRows();
-        }
-
         public void BeginInit() { initializing = true; }
         public void EndInit() { initializing = false; MakeColumns(); MarkDirty(); }
 
@@ -281,7 +265,6 @@ namespace DevExpress.XtraTreeList
             {
                 foreach (object rec in list)
                 {
-                    if (!PassesFilter(rec)) continue;
                     TreeListNode n = new TreeListNode(rec, null);
                     n.Key = KeyText(Value(rec, KeyFieldName)) ?? ("#" + all.Count);
                     all.Add(n);
@@ -314,16 +297,6 @@ namespace DevExpress.XtraTreeList
         {
             for (TreeListNode p = candidateParent; p != null; p = p.ParentNode) if (p == node) return true;
             return false;
-        }
-
-        bool PassesFilter(object rec)
-        {
-            foreach (FilterCondition f in FilterConditions)
-            {
-                if (f.Column == null || f.Condition != FilterConditionEnum.Equal) continue;
-                if (!ValuesEqual(Value(rec, f.Column.FieldName), f.Value1)) return false;
-            }
-            return true;
         }
 
         static bool ValuesEqual(object a, object b)
@@ -417,25 +390,19 @@ namespace DevExpress.XtraTreeList
         {
             if (c.Condition == DevExpress.XtraGrid.FormatConditionEnum.Expression)
             {
-                // Simple form only: [field] == value (also = and !=).
+                // Simple form only: [field] == value.
                 string ex = (c.Expression ?? "").Trim();
                 int a = ex.IndexOf('['), b = ex.IndexOf(']');
                 if (a != 0 || b < 0) return false;
-                string field = ex.Substring(1, b - 1), rest = ex.Substring(b + 1).Trim();
-                bool not = rest.StartsWith("!=") || rest.StartsWith("<>");
-                rest = rest.TrimStart('=', '!', '<', '>').Trim().Trim('\'');
-                bool eq = ValuesEqual(Value(rec, field), rest);
-                return not ? !eq : eq;
+                string field = ex.Substring(1, b - 1), rest = ex.Substring(b + 1).Trim().TrimStart('=').Trim().Trim('\'');
+                return ValuesEqual(Value(rec, field), rest);
             }
-            if (c.Condition == DevExpress.XtraGrid.FormatConditionEnum.Equal)
-                return c.Column != null && ValuesEqual(Value(rec, c.Column.FieldName), c.Value1);
             return false;
         }
 
         void SetFocused(TreeListNode node, bool selectRow)
         {
             if (node == focused) return;
-            TreeListNode old = focused;
             focused = node;
             if (selectRow && node != null)
             {
@@ -451,7 +418,7 @@ namespace DevExpress.XtraTreeList
                 int pos = bs.IndexOf(node.Record);
                 if (pos >= 0 && bs.Position != pos) bs.Position = pos;
             }
-            if (FocusedNodeChanged != null) FocusedNodeChanged(this, new FocusedNodeChangedEventArgs(old, node));
+            if (FocusedNodeChanged != null) FocusedNodeChanged(this, new FocusedNodeChangedEventArgs());
         }
 
         void OnGridFocus()
