@@ -10,6 +10,7 @@ using DevExpress.XtraGrid.Views.Grid;
 using evvedor.Forms;
 using sybevan.BaseForms;
 using Xunit;
+using static evvedor.Tests.App;
 
 namespace evvedor.Tests
 {
@@ -19,7 +20,6 @@ namespace evvedor.Tests
     {
         static readonly string Stamp = DateTime.Now.ToString("HHmmssfff");
 
-        static T Field<T>(object o, string name) { return App.Field<T>(o, name); }
 
         static DataRow Current(_FrmBase f) { return ((DataRowView)f.bindingSourceParent.Current).Row; }
 

@@ -7,6 +7,7 @@ using DevExpress.XtraEditors;
 using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Views.Grid;
 using Xunit;
+using static evvedor.Tests.App;
 
 namespace evvedor.Tests
 {
@@ -14,13 +15,6 @@ namespace evvedor.Tests
     [Collection("app")]
     public class ArSalesTests
     {
-        static T Field<T>(Form f, string name)
-        {
-            Type t = f.GetType();
-            FieldInfo fi = null;
-            for (; fi == null && t != null; t = t.BaseType) fi = t.GetField(name, BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance);
-            return (T)fi.GetValue(f);
-        }
 
         static string NewTag()
         {

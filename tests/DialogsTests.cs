@@ -10,6 +10,7 @@ using DevExpress.XtraGrid.Views.Grid;
 using evvedor.Forms;
 using sybevan.BaseForms;
 using Xunit;
+using static evvedor.Tests.App;
 
 namespace evvedor.Tests
 {
@@ -19,15 +20,6 @@ namespace evvedor.Tests
     {
         static readonly string Stamp = DateTime.Now.ToString("HHmmssfff");
 
-        static T Field<T>(object o, string name)
-        {
-            for (Type t = o.GetType(); t != null; t = t.BaseType)
-            {
-                FieldInfo fi = t.GetField(name, BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance);
-                if (fi != null) return (T)fi.GetValue(o);
-            }
-            throw new MissingFieldException(o.GetType().Name, name);
-        }
 
         static void Invoke(object o, string method)
         {

@@ -8,6 +8,7 @@ using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Views.Grid;
 using evvedor.Forms;
 using Xunit;
+using static evvedor.Tests.App;
 
 namespace evvedor.Tests
 {
@@ -15,13 +16,6 @@ namespace evvedor.Tests
     [Collection("app")]
     public class DocumentsTests
     {
-        static T Field<T>(Form f, string name)
-        {
-            Type t = f.GetType();
-            FieldInfo fi = null;
-            for (; fi == null && t != null; t = t.BaseType) fi = t.GetField(name, BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance);
-            return (T)fi.GetValue(f);
-        }
 
         /// <summary>Types a value into a header editor and leaves it (the binding writes the value).</summary>
         static void Enter(BaseEdit editor, object value)

@@ -15,18 +15,6 @@ namespace evvedor.Tests
     {
         static string Id(string prefix) { return prefix + DateTime.Now.Ticks % 100000000; }
 
-        static void Click(string tag, params string[] answers)
-        {
-            frmMainRibbon main = StartTests.OpenMain();
-            try
-            {
-                App.Clear();
-                App.Answer(answers);
-                StartTests.Item(main, tag).PerformClick();
-                App.Pump();
-            }
-            finally { main.Close(); }
-        }
 
         [Fact]
         public void PostingTurnsVouchersIntoJournalsAndListsTheFailures()
@@ -93,7 +81,7 @@ namespace evvedor.Tests
             App.Exec("INSERT INTO fa_dcs (dcs_id, date, sup_id, remark, amt) VALUES (@p0, '2026-12-07', @p1, 'nota uji', 40)", dcs, sup);
             try
             {
-                Click("REPOST-AP", "OK");
+                RoutinesTests.Click("REPOST-AP", "OK");
                 DataRow apn = App.Query("SELECT apn_type, sup_id, amt FROM fa_apn WHERE apn_id = @p0", dcs).Rows[0];
                 Assert.Equal("DCS", apn["apn_type"]);
                 Assert.Equal(-40m, apn["amt"]);
@@ -112,7 +100,7 @@ namespace evvedor.Tests
             App.Exec("INSERT INTO fa_dcc (dcc_id, date, cus_id, remark, amt) VALUES (@p0, '2026-12-07', @p1, 'nota uji', 60)", dcc, cus);
             try
             {
-                Click("REPOST", "OK");
+                RoutinesTests.Click("REPOST", "OK");
                 Assert.Equal(60m, App.Scalar("SELECT amt FROM fa_arn WHERE arn_id = @p0 AND cus_id = @p1", dcc, cus));
                 Assert.Equal(60m, App.Scalar("SELECT amt FROM ms_cus WHERE cus_id = @p0", cus));
                 Assert.StartsWith("Posting AR", App.Messages.Single());
@@ -131,7 +119,7 @@ namespace evvedor.Tests
             App.Exec("INSERT INTO fa_pys_c (pys_id, apn_id, amt) VALUES (@p0, @p1, 30)", pys, apn);
             try
             {
-                Click("RECAL-AP", "OK");
+                RoutinesTests.Click("RECAL-AP", "OK");
                 Assert.Equal(70m, App.Scalar("SELECT amt FROM ms_sup WHERE sup_id = @p0", sup));
                 Assert.Equal(30m, App.Scalar("SELECT amt_pay FROM fa_apn WHERE apn_id = @p0", apn));
                 Assert.StartsWith("Rekalkulasi AP", App.Messages.Single());
@@ -152,7 +140,7 @@ namespace evvedor.Tests
                 App.Exec("CREATE TABLE fa_202611.ms_sup LIKE ms_sup");
                 App.Exec("INSERT INTO fa_202611.fa_apn (apn_id, apn_type, sup_id, date, amt, amt_pay, amt_paid) VALUES (@p0, 'BUY', @p1, '2026-11-10', 500, 50, 100)", apn, sup);
                 App.Exec("INSERT INTO fa_202611.ms_sup (sup_id, sup_name, amt) VALUES (@p0, 'Supplier Uji', 350)", sup);
-                Click("TRANSFER-AP", "OK");
+                RoutinesTests.Click("TRANSFER-AP", "OK");
                 DataRow row = App.Query("SELECT amt, amt_paid FROM fa_apn WHERE apn_id = @p0", apn).Rows[0];
                 Assert.Equal(500m, row["amt"]);
                 Assert.Equal(150m, row["amt_paid"]);
@@ -179,7 +167,7 @@ namespace evvedor.Tests
             frmFaJou f = null;
             try
             {
-                Click("JC-GEN", "OK");
+                RoutinesTests.Click("JC-GEN", "OK");
                 Assert.StartsWith("Jurnal penutup JC2612-0001", App.Messages.Single());
                 Assert.Equal(200m, App.Scalar("SELECT db FROM fa_jou_c WHERE jou_id = 'JC2612-0001' AND acc_id = 'T-PDPT'"));
                 Assert.Equal(1, Convert.ToInt32(App.Scalar("SELECT SUM(db) = SUM(cr) FROM fa_jou_c WHERE jou_id = 'JC2612-0001'")));

@@ -27,7 +27,8 @@ namespace evvedor.Tests
                 + " AND j.uni_id = c.uni_id WHERE j.is_post = 1 AND c.acc_id = @p0", acc));
         }
 
-        static void Click(string tag, params string[] answers)
+        /// <summary>Opens the main window, clicks the ribbon item with this Tag and answers the message boxes.</summary>
+        public static void Click(string tag, params string[] answers)
         {
             frmMainRibbon main = StartTests.OpenMain();
             try
