@@ -154,7 +154,7 @@ namespace sybevan
         }
 
         /// <summary>Runs a parameterised SELECT on its own connection; args are name, value pairs.</summary>
-        static DataTable Query(string sql, params object[] args)
+        internal static DataTable Query(string sql, params object[] args)
         {
             DataTable t = new DataTable();
             using (MySqlConnection con = new MySqlConnection(ConnectionString))
@@ -211,32 +211,14 @@ namespace sybevan
             return t.Rows.Count > 0 && t.Rows[0][0] != DBNull.Value && Convert.ToInt32(t.Rows[0][0]) == 1;
         }
 
-        /// <summary>The message a refusing routine left (CALL GetErrMsg() on MyCon), else the exception's text.</summary>
-        public static string GetMySqlErrMsg(MySqlException ex)
+        /// <summary>
+        /// The text to show for an error: for a MySqlException the message a refusing routine left (GetErrMsg), if any;
+        /// else the exception's text.
+        /// </summary>
+        public static string GetMySqlErrMsg(Exception ex)
         {
-            string msg = "";
-            bool opened = false;
-            try
-            {
-                if (MyCon.State != ConnectionState.Open)
-                {
-                    MyCon.Open();
-                    opened = true;
-                }
-                using (MySqlCommand cmd = new MySqlCommand("CALL GetErrMsg()", MyCon))
-                {
-                    msg = Convert.ToString(cmd.ExecuteScalar());
-                }
-            }
-            catch (Exception)
-            {
-                msg = "";
-            }
-            finally
-            {
-                if (opened) MyCon.Close();
-            }
-            return string.IsNullOrEmpty(msg) ? ex.Message : msg;
+            string msg = ex is MySqlException ? Convert.ToString(new DataSets.sybevanDataSetTableAdapters.QueriesTableAdapter().GetErrMsg()) : "";
+            return msg.Length == 0 ? ex.Message : msg;
         }
 
         /// <summary>Compresses the file in place (gzip; the file keeps its name).</summary>
@@ -299,13 +281,9 @@ namespace sybevan
                 if (param != null) cmd.Parameters.AddWithValue(param, value);
                 MessageBox.Show(Convert.ToString(cmd.ExecuteScalar()), "Informasi", MessageBoxButtons.OK, MessageBoxIcon.Information);
             }
-            catch (MySqlException ex)
-            {
-                MessageBox.Show(GetMySqlErrMsg(ex), "Informasi", MessageBoxButtons.OK, MessageBoxIcon.Information);
-            }
             catch (Exception ex)
             {
-                MessageBox.Show(ex.Message, "Informasi", MessageBoxButtons.OK, MessageBoxIcon.Information);
+                MessageBox.Show(GetMySqlErrMsg(ex), "Informasi", MessageBoxButtons.OK, MessageBoxIcon.Information);
             }
             finally
             {

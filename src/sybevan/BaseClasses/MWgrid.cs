@@ -2,7 +2,6 @@ using System;
 using System.Windows.Forms;
 using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Views.Grid;
-using MySql.Data.MySqlClient;
 
 namespace sybevan.BaseClasses
 {
@@ -33,14 +32,9 @@ namespace sybevan.BaseClasses
             {
                 MyUpdateEvent(this, EventArgs.Empty);
             }
-            catch (MySqlException ex)
-            {
-                MessageBox.Show(sybevan._system.GetMySqlErrMsg(ex), "Informasi", MessageBoxButtons.OK, MessageBoxIcon.Warning);
-                Reject();
-            }
             catch (Exception ex)
             {
-                MessageBox.Show(ex.Message, "Informasi", MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                MessageBox.Show(sybevan._system.GetMySqlErrMsg(ex), "Informasi", MessageBoxButtons.OK, MessageBoxIcon.Warning);
                 Reject();
             }
         }

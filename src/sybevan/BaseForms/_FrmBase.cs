@@ -6,7 +6,6 @@ using System.Windows.Forms;
 using DevExpress.XtraBars;
 using DevExpress.XtraEditors;
 using DevExpress.XtraGrid.Views.Grid;
-using MySql.Data.MySqlClient;
 
 namespace sybevan.BaseForms
 {
@@ -311,13 +310,9 @@ namespace sybevan.BaseForms
                 enableControl(false);
                 return true;
             }
-            catch (MySqlException ex)
-            {
-                MessageBox.Show(_system.GetMySqlErrMsg(ex), "Informasi", MessageBoxButtons.OK, MessageBoxIcon.Warning);
-            }
             catch (Exception ex)
             {
-                MessageBox.Show(ex.Message, "Informasi", MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                MessageBox.Show(_system.GetMySqlErrMsg(ex), "Informasi", MessageBoxButtons.OK, MessageBoxIcon.Warning);
             }
             return false;
         }

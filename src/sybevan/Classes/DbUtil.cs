@@ -1,5 +1,4 @@
 using System;
-using System.Collections.Generic;
 using System.Data;
 using System.Diagnostics;
 using System.IO;
@@ -39,7 +38,7 @@ namespace sybevan.Classes
             StringBuilder result = new StringBuilder();
             try
             {
-                if (Query("SELECT SCHEMA_NAME FROM information_schema.SCHEMATA WHERE SCHEMA_NAME = @db", nextDb).Rows.Count == 0)
+                if (_system.Query("SELECT SCHEMA_NAME FROM information_schema.SCHEMATA WHERE SCHEMA_NAME = @db", "@db", nextDb).Rows.Count == 0)
                 {
                     CreatePeriodDb(cur, nextDb);
                     result.AppendLine("Database " + nextDb + " telah dibuat.");
@@ -69,8 +68,7 @@ namespace sybevan.Classes
             catch (Exception ex)
             {
                 Cursor.Current = Cursors.Default;
-                string msg = ex is MySqlException ? _system.GetMySqlErrMsg((MySqlException)ex) : ex.Message;
-                MessageBox.Show(result.ToString() + msg, "Tutup Periode", MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                MessageBox.Show(result.ToString() + _system.GetMySqlErrMsg(ex), "Tutup Periode", MessageBoxButtons.OK, MessageBoxIcon.Warning);
             }
         }
 
@@ -85,9 +83,9 @@ namespace sybevan.Classes
                 Run("mysqldump", Login() + " --no-data --routines --skip-triggers --result-file=\"" + file + "\" " + db, null);
                 Run("mysql", Login() + " " + newDb, file);
 
-                DataTable t = Query("SELECT TABLE_NAME FROM information_schema.TABLES WHERE TABLE_SCHEMA = @db AND TABLE_TYPE = 'BASE TABLE' " +
+                DataTable t = _system.Query("SELECT TABLE_NAME FROM information_schema.TABLES WHERE TABLE_SCHEMA = @db AND TABLE_TYPE = 'BASE TABLE' " +
                     "AND (TABLE_NAME LIKE 'ms\\_%' OR TABLE_NAME LIKE 'sy\\_%' OR TABLE_NAME LIKE 'rp\\_%') " +
-                    "AND TABLE_NAME NOT IN ('sy_post_log', 'sy_err_msg')", db);
+                    "AND TABLE_NAME NOT IN ('sy_post_log', 'sy_err_msg')", "@db", db);
                 foreach (DataRow r in t.Rows)
                 {
                     string name = Convert.ToString(r[0]);
@@ -119,19 +117,6 @@ namespace sybevan.Classes
                 Cursor.Current = Cursors.Default;
                 MessageBox.Show("Backup data gagal.\n" + ex.Message, "Backup Data", MessageBoxButtons.OK, MessageBoxIcon.Warning);
             }
-        }
-
-        /// <summary>Runs a query with one parameter @db on a connection of its own.</summary>
-        static DataTable Query(string sql, string db)
-        {
-            DataTable t = new DataTable();
-            using (MySqlConnection con = new MySqlConnection(_system.ConnectionString))
-            using (MySqlDataAdapter da = new MySqlDataAdapter(sql, con))
-            {
-                da.SelectCommand.Parameters.AddWithValue("@db", db);
-                da.Fill(t);
-            }
-            return t;
         }
 
         /// <summary>Server and login options of the MariaDB clients.</summary>
