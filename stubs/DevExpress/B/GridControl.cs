@@ -105,6 +105,7 @@ namespace DevExpress.XtraGrid
         object dataSource;
         BaseView mainView;
         int initCount;
+        bool entered;
 
         public GridControl()
         {
@@ -144,6 +145,11 @@ namespace DevExpress.XtraGrid
                 if (View != null) View.Attach(this);
             }
         }
+
+        // Mono raises Enter again when the focus moves from the control itself (Tab, Focus()) to its DataGridView or
+        // an editor: only the first Enter after a Leave reaches the handlers.
+        protected override void OnEnter(EventArgs e) { if (entered) return; entered = true; base.OnEnter(e); }
+        protected override void OnLeave(EventArgs e) { entered = false; base.OnLeave(e); }
 
         public ControlNavigator EmbeddedNavigator { get { return navigator; } }
         public bool UseEmbeddedNavigator { get { return navigator.Visible; } set { navigator.Visible = value; } }
