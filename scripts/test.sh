@@ -12,13 +12,13 @@ out=tests/bin/Debug/net48
 pkgs=$(dotnet nuget locals global-packages --list | sed "s/^global-packages: *//")
 runner=${pkgs%/}/xunit.runner.console/2.9.3/tools/net472/xunit.console.exe
 set +e
-xvfb-run -a -s "-screen 0 1280x1024x24" mono "$runner" "$out/evvedor.Tests.dll" -noshadow -parallel none -noappdomain 2>&1 | tee /tmp/fa-tests.log
+xvfb-run -a -s "-screen 0 1280x1024x24" mono "$runner" "$out/evvedor.Tests.dll" -noshadow -parallel none -noappdomain 2>&1 | tee $out/fa-tests.log
 rc=$?
 set -e
-total=$(grep -oE "Total: [0-9]+" /tmp/fa-tests.log | tail -1 | grep -oE "[0-9]+")
-failed=$(grep -oE "Failed: [0-9]+" /tmp/fa-tests.log | tail -1 | grep -oE "[0-9]+")
-errors=$(grep -oE "Errors: [0-9]+" /tmp/fa-tests.log | tail -1 | grep -oE "[0-9]+")
-skipped=$(grep -oE "Skipped: [0-9]+" /tmp/fa-tests.log | tail -1 | grep -oE "[0-9]+")
+total=$(grep -oE "Total: [0-9]+" $out/fa-tests.log | tail -1 | grep -oE "[0-9]+")
+failed=$(grep -oE "Failed: [0-9]+" $out/fa-tests.log | tail -1 | grep -oE "[0-9]+")
+errors=$(grep -oE "Errors: [0-9]+" $out/fa-tests.log | tail -1 | grep -oE "[0-9]+")
+skipped=$(grep -oE "Skipped: [0-9]+" $out/fa-tests.log | tail -1 | grep -oE "[0-9]+")
 [ -n "$total" ] || { echo "0 passed, 1 failed"; exit 1; }
 echo "$((total - failed - skipped)) passed, $((failed + errors)) failed, $skipped skipped"
 [ "$rc" = 0 ] && [ "$failed" = 0 ] && [ "$errors" = 0 ]
