@@ -1778,6 +1778,7 @@ CREATE PROCEDURE `RecalcFaPys`(
 BEGIN
   UPDATE fa_pys t SET t.amt_c = (SELECT IFNULL(SUM(c.amt), 0) FROM fa_pys_c c WHERE c.pys_id = t.pys_id) WHERE t.pys_id = pid;
   UPDATE fa_pys t SET t.amt_a = (SELECT IFNULL(SUM(c.amt), 0) FROM fa_pys_a c WHERE c.pys_id = t.pys_id) WHERE t.pys_id = pid;
+  UPDATE fa_pys t SET t.amt = t.amt_c + t.amt_a WHERE t.pys_id = pid;
 END $$
 
 DROP PROCEDURE IF EXISTS `InsertFaPys` $$
@@ -1795,7 +1796,7 @@ CREATE PROCEDURE `InsertFaPys`(
   IN pref_no VARCHAR(50),
   INOUT ptax_no VARCHAR(30),
   IN premark VARCHAR(255),
-  IN pamt DECIMAL(18,2),
+  INOUT pamt DECIMAL(18,2),
   INOUT pamt_c DECIMAL(18,2),
   INOUT pamt_a DECIMAL(18,2),
   INOUT psup_name VARCHAR(100),
@@ -1833,8 +1834,8 @@ BEGIN
   INSERT INTO fa_pys (pys_id, `date`, `date_acc`, `date_due`, `sup_id`, `ban_id`, `ban_sup`, `method`, `gro_id`, `ref_id`, `ref_no`, `tax_no`, `remark`, `amt`, update_use_id, update_dt)
     VALUES (ppys_id, pdate, pdate_acc, pdate_due, psup_id, pban_id, pban_sup, pmethod, pgro_id, pref_id, pref_no, ptax_no, premark, IFNULL(pamt, 0), vuse, NOW());
   CALL RecalcFaPys(ppys_id);
-  SELECT t.`pys_id`, t.`tax_no`, t.`amt_c`, t.`amt_a`, s.sup_name, b.ban_name, t.`is_post`, t.`jou_id`, t.`cnt_print`, t.`print_use_id`, t.`print_dt`, t.`out_use_id`, t.`out_dt`, t.`valid_use_id`, t.`valid_dt`, t.`is_cancel`, t.`cancel_use_id`, t.`cancel_dt`, t.`cancel_remark`, t.`is_revise`, t.`revise_use_id`, t.`revise_dt`, t.`revise_remark`, t.`update_use_id`, t.`update_dt`
-    INTO ppys_id, ptax_no, pamt_c, pamt_a, psup_name, pban_name, pis_post, pjou_id, pcnt_print, pprint_use_id, pprint_dt, pout_use_id, pout_dt, pvalid_use_id, pvalid_dt, pis_cancel, pcancel_use_id, pcancel_dt, pcancel_remark, pis_revise, previse_use_id, previse_dt, previse_remark, pupdate_use_id, pupdate_dt
+  SELECT t.`pys_id`, t.`tax_no`, t.`amt`, t.`amt_c`, t.`amt_a`, s.sup_name, b.ban_name, t.`is_post`, t.`jou_id`, t.`cnt_print`, t.`print_use_id`, t.`print_dt`, t.`out_use_id`, t.`out_dt`, t.`valid_use_id`, t.`valid_dt`, t.`is_cancel`, t.`cancel_use_id`, t.`cancel_dt`, t.`cancel_remark`, t.`is_revise`, t.`revise_use_id`, t.`revise_dt`, t.`revise_remark`, t.`update_use_id`, t.`update_dt`
+    INTO ppys_id, ptax_no, pamt, pamt_c, pamt_a, psup_name, pban_name, pis_post, pjou_id, pcnt_print, pprint_use_id, pprint_dt, pout_use_id, pout_dt, pvalid_use_id, pvalid_dt, pis_cancel, pcancel_use_id, pcancel_dt, pcancel_remark, pis_revise, previse_use_id, previse_dt, previse_remark, pupdate_use_id, pupdate_dt
     FROM fa_pys t LEFT JOIN ms_sup s ON s.sup_id = t.sup_id LEFT JOIN ms_bank b ON b.ban_id = t.ban_id
     WHERE t.pys_id = ppys_id;
   SET ptrigger_print = 0;
@@ -1861,7 +1862,7 @@ CREATE PROCEDURE `UpdateFaPys`(
   IN pref_no VARCHAR(50),
   INOUT ptax_no VARCHAR(30),
   IN premark VARCHAR(255),
-  IN pamt DECIMAL(18,2),
+  INOUT pamt DECIMAL(18,2),
   INOUT pamt_c DECIMAL(18,2),
   INOUT pamt_a DECIMAL(18,2),
   INOUT psup_name VARCHAR(100),
@@ -1929,8 +1930,8 @@ BEGIN
     UPDATE fa_pys SET is_revise = 1, revise_use_id = vuse, revise_dt = NOW(), revise_remark = previse_remark WHERE pys_id = pOripys_id;
   END IF;
   CALL RecalcFaPys(pOripys_id);
-  SELECT t.`tax_no`, t.`amt_c`, t.`amt_a`, s.sup_name, b.ban_name, t.`is_post`, t.`jou_id`, t.`cnt_print`, t.`print_use_id`, t.`print_dt`, t.`out_use_id`, t.`out_dt`, t.`valid_use_id`, t.`valid_dt`, t.`is_cancel`, t.`cancel_use_id`, t.`cancel_dt`, t.`cancel_remark`, t.`is_revise`, t.`revise_use_id`, t.`revise_dt`, t.`revise_remark`, t.`update_use_id`, t.`update_dt`
-    INTO ptax_no, pamt_c, pamt_a, psup_name, pban_name, pis_post, pjou_id, pcnt_print, pprint_use_id, pprint_dt, pout_use_id, pout_dt, pvalid_use_id, pvalid_dt, pis_cancel, pcancel_use_id, pcancel_dt, pcancel_remark, pis_revise, previse_use_id, previse_dt, previse_remark, pupdate_use_id, pupdate_dt
+  SELECT t.`tax_no`, t.`amt`, t.`amt_c`, t.`amt_a`, s.sup_name, b.ban_name, t.`is_post`, t.`jou_id`, t.`cnt_print`, t.`print_use_id`, t.`print_dt`, t.`out_use_id`, t.`out_dt`, t.`valid_use_id`, t.`valid_dt`, t.`is_cancel`, t.`cancel_use_id`, t.`cancel_dt`, t.`cancel_remark`, t.`is_revise`, t.`revise_use_id`, t.`revise_dt`, t.`revise_remark`, t.`update_use_id`, t.`update_dt`
+    INTO ptax_no, pamt, pamt_c, pamt_a, psup_name, pban_name, pis_post, pjou_id, pcnt_print, pprint_use_id, pprint_dt, pout_use_id, pout_dt, pvalid_use_id, pvalid_dt, pis_cancel, pcancel_use_id, pcancel_dt, pcancel_remark, pis_revise, previse_use_id, previse_dt, previse_remark, pupdate_use_id, pupdate_dt
     FROM fa_pys t LEFT JOIN ms_sup s ON s.sup_id = t.sup_id LEFT JOIN ms_bank b ON b.ban_id = t.ban_id
     WHERE t.pys_id = pOripys_id;
   SET ptrigger_print = 0;
@@ -2137,6 +2138,7 @@ CREATE PROCEDURE `RecalcFaPyi`(
 BEGIN
   UPDATE fa_pyi t SET t.amt_c = (SELECT IFNULL(SUM(c.amt), 0) FROM fa_pyi_c c WHERE c.pyi_id = t.pyi_id) WHERE t.pyi_id = pid;
   UPDATE fa_pyi t SET t.amt_a = (SELECT IFNULL(SUM(c.amt), 0) FROM fa_pyi_a c WHERE c.pyi_id = t.pyi_id) WHERE t.pyi_id = pid;
+  UPDATE fa_pyi t SET t.amt = t.amt_c + t.amt_a WHERE t.pyi_id = pid;
 END $$
 
 DROP PROCEDURE IF EXISTS `InsertFaPyi` $$
@@ -2152,7 +2154,7 @@ CREATE PROCEDURE `InsertFaPyi`(
   IN pref_id VARCHAR(30),
   IN pref_no VARCHAR(50),
   IN premark VARCHAR(255),
-  IN pamt DECIMAL(18,2),
+  INOUT pamt DECIMAL(18,2),
   INOUT pamt_c DECIMAL(18,2),
   INOUT pamt_a DECIMAL(18,2),
   INOUT pmkt_name VARCHAR(100),
@@ -2189,8 +2191,8 @@ BEGIN
   INSERT INTO fa_pyi (pyi_id, `date`, `date_acc`, `date_due`, `mkt_id`, `ban_id`, `method`, `gro_id`, `ref_id`, `ref_no`, `remark`, `amt`, update_use_id, update_dt)
     VALUES (ppyi_id, pdate, pdate_acc, pdate_due, pmkt_id, pban_id, pmethod, pgro_id, pref_id, pref_no, premark, IFNULL(pamt, 0), vuse, NOW());
   CALL RecalcFaPyi(ppyi_id);
-  SELECT t.`pyi_id`, t.`amt_c`, t.`amt_a`, m.mkt_name, b.ban_name, t.`is_post`, t.`jou_id`, t.`cnt_print`, t.`print_use_id`, t.`print_dt`, t.`out_use_id`, t.`out_dt`, t.`valid_use_id`, t.`valid_dt`, t.`is_cancel`, t.`cancel_use_id`, t.`cancel_dt`, t.`cancel_remark`, t.`is_revise`, t.`revise_use_id`, t.`revise_dt`, t.`revise_remark`, t.`update_use_id`, t.`update_dt`
-    INTO ppyi_id, pamt_c, pamt_a, pmkt_name, pban_name, pis_post, pjou_id, pcnt_print, pprint_use_id, pprint_dt, pout_use_id, pout_dt, pvalid_use_id, pvalid_dt, pis_cancel, pcancel_use_id, pcancel_dt, pcancel_remark, pis_revise, previse_use_id, previse_dt, previse_remark, pupdate_use_id, pupdate_dt
+  SELECT t.`pyi_id`, t.`amt`, t.`amt_c`, t.`amt_a`, m.mkt_name, b.ban_name, t.`is_post`, t.`jou_id`, t.`cnt_print`, t.`print_use_id`, t.`print_dt`, t.`out_use_id`, t.`out_dt`, t.`valid_use_id`, t.`valid_dt`, t.`is_cancel`, t.`cancel_use_id`, t.`cancel_dt`, t.`cancel_remark`, t.`is_revise`, t.`revise_use_id`, t.`revise_dt`, t.`revise_remark`, t.`update_use_id`, t.`update_dt`
+    INTO ppyi_id, pamt, pamt_c, pamt_a, pmkt_name, pban_name, pis_post, pjou_id, pcnt_print, pprint_use_id, pprint_dt, pout_use_id, pout_dt, pvalid_use_id, pvalid_dt, pis_cancel, pcancel_use_id, pcancel_dt, pcancel_remark, pis_revise, previse_use_id, previse_dt, previse_remark, pupdate_use_id, pupdate_dt
     FROM fa_pyi t LEFT JOIN ms_sl_mkt m ON m.mkt_id = t.mkt_id LEFT JOIN ms_bank b ON b.ban_id = t.ban_id
     WHERE t.pyi_id = ppyi_id;
   SET ptrigger_print = 0;
@@ -2214,7 +2216,7 @@ CREATE PROCEDURE `UpdateFaPyi`(
   IN pref_id VARCHAR(30),
   IN pref_no VARCHAR(50),
   IN premark VARCHAR(255),
-  IN pamt DECIMAL(18,2),
+  INOUT pamt DECIMAL(18,2),
   INOUT pamt_c DECIMAL(18,2),
   INOUT pamt_a DECIMAL(18,2),
   INOUT pmkt_name VARCHAR(100),
@@ -2279,8 +2281,8 @@ BEGIN
     UPDATE fa_pyi SET is_revise = 1, revise_use_id = vuse, revise_dt = NOW(), revise_remark = previse_remark WHERE pyi_id = pOripyi_id;
   END IF;
   CALL RecalcFaPyi(pOripyi_id);
-  SELECT t.`amt_c`, t.`amt_a`, m.mkt_name, b.ban_name, t.`is_post`, t.`jou_id`, t.`cnt_print`, t.`print_use_id`, t.`print_dt`, t.`out_use_id`, t.`out_dt`, t.`valid_use_id`, t.`valid_dt`, t.`is_cancel`, t.`cancel_use_id`, t.`cancel_dt`, t.`cancel_remark`, t.`is_revise`, t.`revise_use_id`, t.`revise_dt`, t.`revise_remark`, t.`update_use_id`, t.`update_dt`
-    INTO pamt_c, pamt_a, pmkt_name, pban_name, pis_post, pjou_id, pcnt_print, pprint_use_id, pprint_dt, pout_use_id, pout_dt, pvalid_use_id, pvalid_dt, pis_cancel, pcancel_use_id, pcancel_dt, pcancel_remark, pis_revise, previse_use_id, previse_dt, previse_remark, pupdate_use_id, pupdate_dt
+  SELECT t.`amt`, t.`amt_c`, t.`amt_a`, m.mkt_name, b.ban_name, t.`is_post`, t.`jou_id`, t.`cnt_print`, t.`print_use_id`, t.`print_dt`, t.`out_use_id`, t.`out_dt`, t.`valid_use_id`, t.`valid_dt`, t.`is_cancel`, t.`cancel_use_id`, t.`cancel_dt`, t.`cancel_remark`, t.`is_revise`, t.`revise_use_id`, t.`revise_dt`, t.`revise_remark`, t.`update_use_id`, t.`update_dt`
+    INTO pamt, pamt_c, pamt_a, pmkt_name, pban_name, pis_post, pjou_id, pcnt_print, pprint_use_id, pprint_dt, pout_use_id, pout_dt, pvalid_use_id, pvalid_dt, pis_cancel, pcancel_use_id, pcancel_dt, pcancel_remark, pis_revise, previse_use_id, previse_dt, previse_remark, pupdate_use_id, pupdate_dt
     FROM fa_pyi t LEFT JOIN ms_sl_mkt m ON m.mkt_id = t.mkt_id LEFT JOIN ms_bank b ON b.ban_id = t.ban_id
     WHERE t.pyi_id = pOripyi_id;
   SET ptrigger_print = 0;

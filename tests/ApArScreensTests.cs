@@ -314,68 +314,97 @@ namespace evvedor.Tests
             }
         }
 
-        /// <summary>Baru, the party, the method, the bank and the amount through the header editors, Simpan; returns the id.</summary>
-        static string InsertPayment(_FrmBase f, string partyLookup, string party, string method, string bank, decimal amt, string key)
+        /// <summary>Baru, the party, the method and the bank through the header editors, Simpan; returns the id.</summary>
+        static string InsertPayment(_FrmBase f, string partyLookup, string party, string method, string bank, string key)
         {
             Click(f, "barButtonInsert");
             Pick(Field<GridLookUpEdit>(f, partyLookup), party);
             Enter(Field<BaseEdit>(f, "cboMethod"), method);
             if (bank != null) Pick(Field<GridLookUpEdit>(f, "glueBank"), bank);
-            Enter(Field<BaseEdit>(f, "amtCalcEdit"), amt);
             Enter(Field<BaseEdit>(f, "memoEdit1"), "bayar x3a");
             Click(f, "barButtonSave");
             return Convert.ToString(Current(f)[key]);
         }
 
+        /// <summary>Adds an adjustment line of the payment (account, amount) through its grid.</summary>
+        static void Adjust(Form f, string acc, decimal amt)
+        {
+            AddLine(f, "gridControlAdjust", "gridViewAdjust", v =>
+            {
+                v.SetFocusedRowCellValue("acc_id", acc);
+                v.SetFocusedRowCellValue("amt", amt);
+            });
+        }
+
         [Fact]
-        public void Pys_SupplierPaymentInsertedWithMethodAndBank()
+        public void Pys_SupplierPaymentPaysItsPayablesLessAdjustmentsAndPostsBalanced()
         {
             App.Start();
             App.Clear();
-            string sup = "X3Q" + Stamp, bank = "X3B" + Stamp, cash = "X3K" + Stamp, id = null;
-            App.Exec("INSERT INTO ms_sup (sup_id, sup_name, is_validated) VALUES (@p0, 'Supplier Bayar', 1)", sup);
-            App.Exec("INSERT INTO ms_bank (ban_id, ban_name, type) VALUES (@p0, 'Bank Bayar', 'BANK'), (@p1, 'Kas Bayar', 'CASH')", bank, cash);
+            string sup = "X3Q" + Stamp, bank = "X3B" + Stamp, cash = "X3K" + Stamp, apn = "X3N" + Stamp, id = null;
+            App.Exec("INSERT INTO ms_account (acc_id, acc_code, acc_name, dc) VALUES (@p0, @p0, 'Hutang Bayar', 'C'), (@p1, @p1, 'Bank Bayar', 'D'), (@p2, @p2, 'Potongan Bayar', 'C')", sup, bank, apn);
+            App.Exec("INSERT INTO ms_sup (sup_id, sup_name, is_validated, acc_id_ap) VALUES (@p0, 'Supplier Bayar', 1, @p0)", sup);
+            App.Exec("INSERT INTO ms_bank (ban_id, ban_name, type, acc_id) VALUES (@p0, 'Bank Bayar', 'BANK', @p0), (@p1, 'Kas Bayar', 'CASH', NULL)", bank, cash);
+            App.Exec("INSERT INTO fa_apn (apn_id, apn_type, sup_id, date, day_due, amt) VALUES (@p0, 'INV', @p1, '2026-12-01', 30, 1150000)", apn, sup);
             frmFaPys f = new frmFaPys();
             f.Show();
             App.Pump();
             try
             {
-                id = InsertPayment(f, "glueSupplier", sup, "TRANSFER", bank, 350000m, "pys_id");
+                id = InsertPayment(f, "glueSupplier", sup, "TRANSFER", bank, "pys_id");
                 Assert.StartsWith("PYS", id);
                 GridView banks = Field<GridLookUpEdit>(f, "glueBank").Properties.View;
-                    Assert.DoesNotContain(Enumerable.Range(0, banks.RowCount), r => Equals(banks.GetRowCellValue(r, "ban_id"), cash));
+                Assert.DoesNotContain(Enumerable.Range(0, banks.RowCount), r => Equals(banks.GetRowCellValue(r, "ban_id"), cash));
+                // The saved payment opens the payables at once; its amount is what they and the adjustments come to.
+                Assert.Equal(1150000m, DialogsTests.Pick<frmFaPysApn>(Field<ButtonEdit>(f, "glueSupplier"), "APN", "apn_id", apn));
+                Adjust(f, apn, -3500m);
+                Assert.Equal(1146500m, Field<BaseEdit>(f, "amtCalcEdit").EditValue);
                 DataTable h = App.Query("SELECT sup_id, method, ban_id, amt, remark FROM fa_pys WHERE pys_id = @p0", id);
                 Assert.Equal(sup, h.Rows[0]["sup_id"]);
                 Assert.Equal("TRANSFER", h.Rows[0]["method"]);
                 Assert.Equal(bank, h.Rows[0]["ban_id"]);
-                Assert.Equal(350000m, h.Rows[0]["amt"]);
+                Assert.Equal(1146500m, h.Rows[0]["amt"]);
                 Assert.Equal("bayar x3a", h.Rows[0]["remark"]);
+
+                PostingTests.Post("PYS", p => { });
+                DataTable lines = App.Query("SELECT acc_id, db, cr FROM fa_jou_c WHERE jou_id = @p0 ORDER BY db DESC, cr", id);
+                Assert.Equal(new[] { sup + ":1150000.00:0.00", apn + ":0.00:3500.00", bank + ":0.00:1146500.00" },
+                    lines.Rows.Cast<DataRow>().Select(r => r[0] + ":" + r[1] + ":" + r[2]));
                 Assert.Empty(App.Errors);
             }
             finally
             {
                 f.Close();
+                App.Exec("DELETE FROM fa_jou_c WHERE jou_id = @p0", id);
+                App.Exec("DELETE FROM fa_jou WHERE jou_id = @p0", id);
+                App.Exec("DELETE FROM fa_pys_c WHERE pys_id = @p0", id);
+                App.Exec("DELETE FROM fa_pys_a WHERE pys_id = @p0", id);
                 App.Exec("DELETE FROM fa_pys WHERE pys_id = @p0", id);
+                App.Exec("DELETE FROM fa_apn WHERE apn_id = @p0", apn);
                 App.Exec("DELETE FROM ms_bank WHERE ban_id IN (@p0, @p1)", bank, cash);
                 App.Exec("DELETE FROM ms_sup WHERE sup_id = @p0", sup);
+                App.Exec("DELETE FROM ms_account WHERE acc_id IN (@p0, @p1, @p2)", sup, bank, apn);
             }
         }
 
         [Fact]
-        public void Pyi_IncentivePaymentInsertedWithMethodAndBank()
+        public void Pyi_IncentivePaymentInsertedWithMethodAndBankPaysThePickedIncentives()
         {
             App.Start();
             App.Clear();
-            string mkt = "X3M" + Stamp, cash = "X3T" + Stamp, id = null;
+            string mkt = "X3M" + Stamp, cash = "X3T" + Stamp, doNo = "X3DI" + Stamp, id = null;
             App.Exec("INSERT INTO ms_sl_mkt (mkt_id, mkt_name) VALUES (@p0, 'Sales Bayar')", mkt);
             App.Exec("INSERT INTO ms_bank (ban_id, ban_name, type) VALUES (@p0, 'Kas Insentif', 'CASH')", cash);
+            App.Exec("INSERT INTO fa_inc (`do`, sel_date, cus, mkt_id, amt_inc) VALUES (@p0, '2026-12-01', 'Customer Bayar', @p1, 90000)", doNo, mkt);
             frmFaPyi f = new frmFaPyi();
             f.Show();
             App.Pump();
             try
             {
-                id = InsertPayment(f, "glueMarketing", mkt, "TUNAI", cash, 90000m, "pyi_id");
+                id = InsertPayment(f, "glueMarketing", mkt, "TUNAI", cash, "pyi_id");
                 Assert.StartsWith("PYI", id);
+                Assert.Equal(90000m, DialogsTests.Pick<frmFaPyiAin>(Field<ButtonEdit>(f, "glueMarketing"), "AIN", "sel_id", doNo));
+                Assert.Equal(90000m, Field<BaseEdit>(f, "amtCalcEdit").EditValue);
                 DataTable h = App.Query("SELECT mkt_id, method, ban_id, amt, remark FROM fa_pyi WHERE pyi_id = @p0", id);
                 Assert.Equal(mkt, h.Rows[0]["mkt_id"]);
                 Assert.Equal("TUNAI", h.Rows[0]["method"]);
@@ -386,7 +415,9 @@ namespace evvedor.Tests
             finally
             {
                 f.Close();
+                App.Exec("DELETE FROM fa_pyi_c WHERE pyi_id = @p0", id);
                 App.Exec("DELETE FROM fa_pyi WHERE pyi_id = @p0", id);
+                App.Exec("DELETE FROM fa_inc WHERE `do` = @p0", doNo);
                 App.Exec("DELETE FROM ms_bank WHERE ban_id = @p0", cash);
                 App.Exec("DELETE FROM ms_sl_mkt WHERE mkt_id = @p0", mkt);
             }
@@ -404,14 +435,14 @@ namespace evvedor.Tests
             App.Pump();
             try
             {
-                id = InsertPayment(f, "glueSupplier", sup, "ADJUST", null, 500m, "pys_id");
+                id = InsertPayment(f, "glueSupplier", sup, "ADJUST", null, "pys_id");
                 Assert.False(Field<Control>(f, "glueBank").Enabled);
+                Adjust(f, null, 300000m);
                 Click(f, "barButtonClose");
                 Assert.Contains("Cara Bayar ADJUST, jumlah harus 0!", App.Messages);
                 Assert.False(f.IsDisposed);
 
-                Enter(Field<BaseEdit>(f, "amtCalcEdit"), 0m);
-                Click(f, "barButtonSave");
+                Adjust(f, null, -300000m);
                 Assert.Equal(0m, App.Scalar("SELECT amt FROM fa_pys WHERE pys_id = @p0", id));
                 Click(f, "barButtonClose");
                 Assert.True(f.IsDisposed);
@@ -420,6 +451,7 @@ namespace evvedor.Tests
             finally
             {
                 f.Close();
+                App.Exec("DELETE FROM fa_pys_a WHERE pys_id = @p0", id);
                 App.Exec("DELETE FROM fa_pys WHERE pys_id = @p0", id);
                 App.Exec("DELETE FROM ms_sup WHERE sup_id = @p0", sup);
             }

@@ -157,7 +157,7 @@ namespace evvedor.Tests
         /// Clicks the lookup button with this Tag; in the dialog ticks the line whose key is line and confirms. Returns the
         /// amount the dialog proposed for the line (null when the line is not listed).
         /// </summary>
-        static object Pick<TDialog>(ButtonEdit lookup, string tag, string key, string line)
+        internal static object Pick<TDialog>(ButtonEdit lookup, string tag, string key, string line)
         {
             object proposed = null;
             App.OnModal(d =>

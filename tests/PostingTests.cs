@@ -16,6 +16,31 @@ namespace evvedor.Tests
         static string Id(string prefix) { return prefix + DateTime.Now.Ticks % 100000000; }
 
 
+        /// <summary>
+        /// Opens Posting ke Jurnal, leaves only trxType active, clicks Posting and hands the screen to check; then
+        /// closes it and restores the active types and the posting log.
+        /// </summary>
+        internal static void Post(string trxType, Action<frmPostTrx> check)
+        {
+            DataTable active = App.Query("SELECT trx_type, is_active FROM post_trx");
+            frmPostTrx f = new frmPostTrx();
+            f.Show();
+            App.Pump();
+            try
+            {
+                foreach (DataRow r in App.Field<faDataSet>(f, "faDataSet").PostTrx.Rows) r["is_active"] = (byte)(r["trx_type"].ToString() == trxType ? 1 : 0);
+                App.Field<SimpleButton>(f, "butStart").PerformClick();
+                App.Pump();
+                check(f);
+            }
+            finally
+            {
+                f.Close();
+                App.Exec("UPDATE sy_post_log SET dt_end = NOW() WHERE dt_end IS NULL");
+                foreach (DataRow r in active.Rows) App.Exec("UPDATE post_trx SET is_active = @p1 WHERE trx_type = @p0", r[0], r[1]);
+            }
+        }
+
         [Fact]
         public void PostingTurnsVouchersIntoJournalsAndListsTheFailures()
         {
@@ -25,50 +50,42 @@ namespace evvedor.Tests
             string ok = Id("T-BDV"), zero = ok + "Z";
             App.Exec("INSERT INTO fa_bdv (bdv_id, date, ban_id, remark, amt) VALUES (@p0, '2026-12-06', 'T-BNK', 'uji posting', 50), (@p1, '2026-12-06', 'T-BNK', 'uji nol', 0)", ok, zero);
             App.Exec("INSERT INTO fa_bdv_c (bdv_id, acc_id, amt) VALUES (@p0, 'T-BIAYA', 50)", ok);
-            DataTable active = App.Query("SELECT trx_type, is_active FROM post_trx");
-            frmPostTrx f = new frmPostTrx();
-            f.Show();
-            App.Pump();
+            App.Clear();
             try
             {
-                App.Clear();
-                GridView grid = App.Field<GridView>(f, "gridViewParent");
-                faDataSet ds = App.Field<faDataSet>(f, "faDataSet");
-                foreach (DataRow r in ds.PostTrx.Rows) r["is_active"] = (byte)(r["trx_type"].ToString() == "BDV" ? 1 : 0);
-                App.Field<SimpleButton>(f, "butStart").PerformClick();
-                App.Pump();
+                Post("BDV", f =>
+                {
+                    GridView grid = App.Field<GridView>(f, "gridViewParent");
 
-                DataTable lines = App.Query("SELECT acc_id, db, cr FROM fa_jou_c WHERE jou_id = @p0 ORDER BY acc_id", ok);
-                Assert.Equal("TRANSACTION", App.Scalar("SELECT jou_type FROM fa_jou WHERE jou_id = @p0", ok));
-                Assert.Equal(new[] { "T-BIAYA:50.00:0.00", "T-KAS:0.00:50.00" }, lines.Rows.Cast<DataRow>().Select(r => r[0] + ":" + r[1] + ":" + r[2]));
-                Assert.Equal(1, Convert.ToInt32(App.Scalar("SELECT is_post FROM fa_bdv WHERE bdv_id = @p0", ok)));
-                int row = Enumerable.Range(0, grid.RowCount).Single(i => grid.GetRowCellValue(i, "trx_type").ToString() == "BDV");
-                Assert.True(Convert.ToInt32(grid.GetRowCellValue(row, "count_success")) >= 1 && Convert.ToInt32(grid.GetRowCellValue(row, "count_fail")) >= 1);
-                grid.FocusedRowHandle = row;
-                App.Pump();
-                GridView fails = App.Field<GridView>(f, "gridViewChild");
-                int failRow = Enumerable.Range(0, fails.RowCount).Single(i => fails.GetRowCellValue(i, "id").ToString() == zero);
-                Assert.Equal("Nilai transaksi nol", fails.GetRowCellValue(failRow, "remark"));
-                Assert.Empty(App.Errors);
+                    DataTable lines = App.Query("SELECT acc_id, db, cr FROM fa_jou_c WHERE jou_id = @p0 ORDER BY acc_id", ok);
+                    Assert.Equal("TRANSACTION", App.Scalar("SELECT jou_type FROM fa_jou WHERE jou_id = @p0", ok));
+                    Assert.Equal(new[] { "T-BIAYA:50.00:0.00", "T-KAS:0.00:50.00" }, lines.Rows.Cast<DataRow>().Select(r => r[0] + ":" + r[1] + ":" + r[2]));
+                    Assert.Equal(1, Convert.ToInt32(App.Scalar("SELECT is_post FROM fa_bdv WHERE bdv_id = @p0", ok)));
+                    int row = Enumerable.Range(0, grid.RowCount).Single(i => grid.GetRowCellValue(i, "trx_type").ToString() == "BDV");
+                    Assert.True(Convert.ToInt32(grid.GetRowCellValue(row, "count_success")) >= 1 && Convert.ToInt32(grid.GetRowCellValue(row, "count_fail")) >= 1);
+                    grid.FocusedRowHandle = row;
+                    App.Pump();
+                    GridView fails = App.Field<GridView>(f, "gridViewChild");
+                    int failRow = Enumerable.Range(0, fails.RowCount).Single(i => fails.GetRowCellValue(i, "id").ToString() == zero);
+                    Assert.Equal("Nilai transaksi nol", fails.GetRowCellValue(failRow, "remark"));
+                    Assert.Empty(App.Errors);
 
-                App.Answer("Yes", "OK");
-                App.Field<SimpleButton>(f, "simpleButtonUnpost").PerformClick();
-                App.Pump();
-                Assert.Equal(0, Convert.ToInt32(App.Scalar("SELECT is_post FROM fa_jou WHERE jou_id = @p0", ok)));
-                Assert.StartsWith("Unposting Jurnal Transaksi", App.Messages.Last());
-                Assert.Equal(0L, App.Scalar("SELECT COUNT(*) FROM sy_post_log WHERE dt_end IS NULL"));
-                Assert.Empty(App.Errors);
+                    App.Answer("Yes", "OK");
+                    App.Field<SimpleButton>(f, "simpleButtonUnpost").PerformClick();
+                    App.Pump();
+                    Assert.Equal(0, Convert.ToInt32(App.Scalar("SELECT is_post FROM fa_jou WHERE jou_id = @p0", ok)));
+                    Assert.StartsWith("Unposting Jurnal Transaksi", App.Messages.Last());
+                    Assert.Equal(0L, App.Scalar("SELECT COUNT(*) FROM sy_post_log WHERE dt_end IS NULL"));
+                    Assert.Empty(App.Errors);
+                });
             }
             finally
             {
-                f.Close();
                 App.Exec("DELETE FROM fa_bdv_c WHERE bdv_id IN (@p0, @p1)", ok, zero);
                 App.Exec("DELETE FROM fa_bdv WHERE bdv_id IN (@p0, @p1)", ok, zero);
                 App.Exec("DELETE FROM fa_jou_c WHERE jou_id = @p0", ok);
                 App.Exec("DELETE FROM fa_jou WHERE jou_id = @p0", ok);
                 App.Exec("DELETE FROM post_trx_fail WHERE id IN (@p0, @p1)", ok, zero);
-                App.Exec("UPDATE sy_post_log SET dt_end = NOW() WHERE dt_end IS NULL");
-                foreach (DataRow r in active.Rows) App.Exec("UPDATE post_trx SET is_active = @p1 WHERE trx_type = @p0", r[0], r[1]);
             }
         }
 
