@@ -40,6 +40,9 @@ END $$
 DROP PROCEDURE IF EXISTS UnpostJou $$
 CREATE PROCEDURE UnpostJou(IN pjou_type VARCHAR(15))
 BEGIN
+  DECLARE vmsg VARCHAR(255);
+  -- a closed period's refusal is the text shown
+  DECLARE EXIT HANDLER FOR SQLSTATE '45000' BEGIN GET DIAGNOSTICS CONDITION 1 vmsg = MESSAGE_TEXT; SELECT vmsg AS info; END;
   CALL FaCheckOpen();
   UPDATE fa_jou SET is_post = 0, post_use_id = NULL, post_dt = NULL WHERE jou_type = pjou_type AND is_post = 1;
   SELECT CONCAT('Unposting ', FaJouName(pjou_type), ' selesai: ', ROW_COUNT(), ' jurnal dibatalkan postingnya.') AS info;
@@ -93,9 +96,11 @@ proc: BEGIN
   DECLARE vdate VARCHAR(40) DEFAULT IF(t IN ('bdv', 'pys', 'pyi'), 'IFNULL(h.date_acc, h.date)', 'h.date');
   DECLARE vcor, vuni VARCHAR(2);
   SET pis_success = 1, premark = '', pjou_id = NULL, pcount_success = 0, pcount_fail = 0;
-  IF ptrx_type IS NULL THEN -- first call of a run: forget the results of the last run
-    DELETE FROM post_trx_fail;
-    UPDATE post_trx SET count_all = 0, count_success = 0, count_fail = 0;
+  IF ptrx_type IS NULL THEN -- first call of a run: forget the results of the last run (kept in a closed period)
+    IF NOT EXISTS (SELECT 1 FROM sy_const WHERE is_close_acc = 1) THEN
+      DELETE FROM post_trx_fail;
+      UPDATE post_trx SET count_all = 0, count_success = 0, count_fail = 0;
+    END IF;
     LEAVE proc;
   END IF;
   CALL FaCheckOpen();
@@ -175,6 +180,9 @@ CREATE PROCEDURE UnPostTrx(IN ptrx_type VARCHAR(10))
 BEGIN
   DECLARE t VARCHAR(5) DEFAULT LOWER(ptrx_type);
   DECLARE vcor, vuni VARCHAR(2);
+  DECLARE vmsg VARCHAR(255);
+  -- in a closed period nothing is unposted and the refusal is the text (the PostTrx call that follows raises it)
+  DECLARE EXIT HANDLER FOR SQLSTATE '45000' BEGIN GET DIAGNOSTICS CONDITION 1 vmsg = MESSAGE_TEXT; SELECT vmsg AS info; END;
   CALL FaCheckOpen();
   SELECT cor_id, uni_id INTO vcor, vuni FROM sy_const LIMIT 1;
   DELETE c FROM fa_jou_c c JOIN fa_jou j ON j.jou_id = c.jou_id AND j.cor_id <=> c.cor_id AND j.uni_id <=> c.uni_id

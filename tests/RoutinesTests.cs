@@ -101,15 +101,41 @@ namespace evvedor.Tests
         }
 
         [Fact]
-        public void ClosingTheAccountingClosesThePeriod()
+        public void ClosingTheAccountingClosesThePeriodToPostingAndUnposting()
         {
+            string open = Journal(), bdv = open + "B";
+            App.Exec("INSERT IGNORE INTO ms_bank (ban_id, ban_name, type, acc_id) VALUES ('T-BNK', 'Bank Uji', 'BANK', 'T-KAS')");
+            App.Exec("INSERT INTO fa_bdv (bdv_id, date, ban_id, amt) VALUES (@p0, '2026-12-06', 'T-BNK', 50)", bdv);
+            App.Exec("INSERT INTO fa_bdv_c (bdv_id, acc_id, amt) VALUES (@p0, 'T-BIAYA', 50)", bdv);
+            App.Exec("UPDATE fa_jou SET jou_type = 'TRANSACTION', ref_type = 'BDV', is_post = 1 WHERE jou_id = @p0", open);
             try
             {
                 Click("CLOSE-ACC", "Yes", "OK");
                 Assert.Equal(1, Convert.ToInt32(App.Scalar("SELECT is_close_acc FROM sy_const")));
                 Assert.Contains("ditutup", App.Messages.Last());
+
+                App.Clear();
+                PostingTests.Post("BDV", f =>
+                {
+                    Assert.Contains("Periode accounting sudah ditutup", App.Messages);
+                    App.Answer("Yes", "OK");
+                    App.Field<DevExpress.XtraEditors.SimpleButton>(f, "simpleButtonUnpost").PerformClick();
+                    App.Pump();
+                    Assert.Equal("Periode accounting sudah ditutup", App.Messages.Last());
+                    Assert.False(f.IsDisposed);
+                });
+                Assert.Equal(0, Convert.ToInt32(App.Scalar("SELECT is_post FROM fa_bdv WHERE bdv_id = @p0", bdv)));
+                Assert.Equal(1, Convert.ToInt32(App.Scalar("SELECT is_post FROM fa_jou WHERE jou_id = @p0", open)));
+                Assert.Empty(App.Errors);
             }
-            finally { App.Exec("CALL ReviseAcc('ADMIN')"); }
+            finally
+            {
+                App.Exec("CALL ReviseAcc('ADMIN')");
+                App.Exec("DELETE FROM fa_bdv_c WHERE bdv_id = @p0", bdv);
+                App.Exec("DELETE FROM fa_bdv WHERE bdv_id = @p0", bdv);
+                App.Exec("DELETE FROM fa_jou_c WHERE jou_id = @p0", open);
+                App.Exec("DELETE FROM fa_jou WHERE jou_id = @p0", open);
+            }
         }
     }
 }
