@@ -4735,13 +4735,14 @@ CREATE PROCEDURE `UpdateFaInc`(
   INOUT pamt_inc_sls DECIMAL(18,2),
   INOUT pamt_inc_spv DECIMAL(18,2),
   INOUT pinc_date DATETIME,
+  INOUT pamt_due DECIMAL(18,2),
   INOUT ptrigger_inc TINYINT)
 BEGIN
   CALL FaCheckOpen();
   UPDATE fa_inc SET amt_inc = IFNULL(pamt_inc, 0), amt_inc_sls = IFNULL(pamt_inc_sls, 0), amt_inc_spv = IFNULL(pamt_inc_spv, 0),
-      inc_date = NOW(), inc_use_id = SUBSTRING_INDEX(USER(), '@', 1)
+      amt_due = IFNULL(pamt_inc, 0) - amt_inc_paid - amt_inc_pay, inc_date = NOW(), inc_use_id = SUBSTRING_INDEX(USER(), '@', 1)
     WHERE `do` = pOrido;
-  SELECT amt_inc, amt_inc_sls, amt_inc_spv, inc_date INTO pamt_inc, pamt_inc_sls, pamt_inc_spv, pinc_date
+  SELECT amt_inc, amt_inc_sls, amt_inc_spv, inc_date, amt_due INTO pamt_inc, pamt_inc_sls, pamt_inc_spv, pinc_date, pamt_due
     FROM fa_inc WHERE `do` = pOrido;
   SET ptrigger_inc = 0;
 END $$

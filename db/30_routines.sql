@@ -283,7 +283,8 @@ CREATE PROCEDURE RecalSlBal()
 BEGIN
   UPDATE fa_inc i LEFT JOIN (SELECT c.sel_id, SUM(c.amt) amt, SUM(IF(p.out_dt IS NULL, c.amt, 0)) vou
       FROM fa_pyi_c c JOIN fa_pyi p ON p.pyi_id = c.pyi_id WHERE p.is_cancel = 0 GROUP BY c.sel_id) x ON x.sel_id = i.`do`
-    SET i.amt_inc_pay = IFNULL(x.amt, 0), i.amt_voucher = IFNULL(x.vou, 0);
+    SET i.amt_inc_pay = IFNULL(x.amt, 0), i.amt_voucher = IFNULL(x.vou, 0), i.subtotal = i.amt_inc_paid + IFNULL(x.amt, 0),
+      i.amt_due = i.amt_inc - i.amt_inc_paid - IFNULL(x.amt, 0);
   UPDATE ms_sl_mkt m LEFT JOIN (SELECT mkt_id, SUM(amt_inc - amt_inc_paid - amt_inc_pay) amt FROM fa_inc GROUP BY mkt_id) x
       ON x.mkt_id = m.mkt_id
     SET m.amt = IFNULL(x.amt, 0), m.update_dt = NOW();

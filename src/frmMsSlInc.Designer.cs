@@ -88,8 +88,6 @@ namespace evvedor.Forms
             this.colinc_sls.DisplayFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
             this.colinc_sls.FieldName = "inc_sls";
             this.colinc_sls.Name = "colinc_sls";
-            this.colinc_sls.OptionsColumn.AllowFocus = false;
-            this.colinc_sls.OptionsColumn.ReadOnly = true;
             this.colinc_sls.Visible = true;
             this.colinc_sls.VisibleIndex = 1;
             this.colinc_sls.Width = 110;
@@ -103,8 +101,6 @@ namespace evvedor.Forms
             this.colinc_spv.DisplayFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
             this.colinc_spv.FieldName = "inc_spv";
             this.colinc_spv.Name = "colinc_spv";
-            this.colinc_spv.OptionsColumn.AllowFocus = false;
-            this.colinc_spv.OptionsColumn.ReadOnly = true;
             this.colinc_spv.Visible = true;
             this.colinc_spv.VisibleIndex = 2;
             this.colinc_spv.Width = 130;

@@ -464,12 +464,15 @@ namespace evvedor.Tests
         }
 
         [Fact]
-        public void Ain_IncentiveOfTheFocusedDeliveryOrderIsSaved()
+        public void Ain_PaymentsAndIncentiveEditKeepTotalPaidAndDue()
         {
             App.Start();
             App.Clear();
             string doNo = "X3DO" + Stamp;
-            App.Exec("INSERT INTO fa_inc (`do`, sel_date, cus, mkt_id, mkt, remark, inc_sls, inc_spv, amt_inc) VALUES (@p0, '2026-12-02', 'Customer Insentif', 'X3', 'MKT-001 Sales Insentif', 'SPV Uji [catatan]', 10, 5, 100)", doNo);
+            App.Exec("INSERT INTO fa_inc (`do`, sel_date, cus, mkt_id, mkt, remark, inc_sls, inc_spv, amt_inc, amt_inc_paid, amt_due) VALUES (@p0, '2026-12-02', 'Customer Insentif', 'X3', 'MKT-001 Sales Insentif', 'SPV Uji [catatan]', 10, 5, 1000, 300, 700)", doNo);
+            App.Exec("INSERT INTO fa_pyi (pyi_id, date, method, amt) VALUES (@p0, '2026-12-04', 'TUNAI', 500)", doNo);
+            App.Exec("INSERT INTO fa_pyi_c (pyi_id, sel_id, amt) VALUES (@p0, @p0, 500)", doNo);
+            RoutinesTests.Click("RECAL-SL", "OK");
             frmFaInc f = new frmFaInc();
             f.Show();
             App.Pump();
@@ -478,6 +481,8 @@ namespace evvedor.Tests
                 Assert.Contains(doNo, ListedDos(f));
                 BindingSource bs = Field<BindingSource>(f, "faIncBindingSource");
                 bs.Position = bs.Find("do", doNo);
+                GridView v = Field<GridView>(f, "gridView1");
+                Assert.Equal(new object[] { 500m, 800m, 200m }, new[] { "amt_inc_pay", "subtotal", "amt_due" }.Select(c => v.GetFocusedRowCellValue(c)));
                 App.OnModal(d =>
                 {
                     if (!(d is frmFaIncAmount)) return false;
@@ -488,17 +493,22 @@ namespace evvedor.Tests
                 Field<BarItem>(f, "barButtonItemInsentif").PerformClick();
                 App.Pump();
 
-                DataTable r = App.Query("SELECT amt_inc, amt_inc_sls, amt_inc_spv, inc_date FROM fa_inc WHERE `do` = @p0", doNo);
+                DataTable r = App.Query("SELECT amt_inc, amt_inc_sls, amt_inc_spv, inc_date, amt_due FROM fa_inc WHERE `do` = @p0", doNo);
                 Assert.Equal(2000m, r.Rows[0]["amt_inc"]);
                 Assert.Equal(200m, r.Rows[0]["amt_inc_sls"]);
                 Assert.Equal(100m, r.Rows[0]["amt_inc_spv"]);
                 Assert.NotEqual(DBNull.Value, r.Rows[0]["inc_date"]);
+                Assert.Equal(1200m, r.Rows[0]["amt_due"]);
+                Assert.Equal(1200m, v.GetFocusedRowCellValue("amt_due"));
                 Assert.Empty(App.Errors);
             }
             finally
             {
                 f.Close();
+                App.Exec("DELETE FROM fa_pyi_c WHERE pyi_id = @p0", doNo);
+                App.Exec("DELETE FROM fa_pyi WHERE pyi_id = @p0", doNo);
                 App.Exec("DELETE FROM fa_inc WHERE `do` = @p0", doNo);
+                App.Exec("CALL RecalSl(1)");
             }
         }
 

@@ -1,4 +1,5 @@
 using System;
+using System.Data;
 using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
@@ -95,11 +96,33 @@ namespace evvedor.Tests
         }
 
         [Fact]
-        public void MsSlInc_edits_an_incentive_rate()
+        public void MsSlInc_rates_are_typed_into_the_grid_and_saved()
         {
             App.Start();
             App.Exec("INSERT INTO ms_sl_inc (typ_name, inc_sls, inc_spv) VALUES (@p0, 1, 0.5)", Id);
-            MasterEdit<frmMsSlInc>("ms_sl_inc", "typ_name", Id, "inc_sls", 2.5m);
+            frmMsSlInc f = Open<frmMsSlInc>();
+            try
+            {
+                GridControl grid = Grid(f, "gridControl1");
+                GridView v = (GridView)grid.MainView;
+                Assert.True(Focus(grid, "typ_name", Id));
+                foreach (string field in new[] { "inc_sls", "inc_spv" })
+                {
+                    v.FocusedColumn = v.Columns.ColumnByFieldName(field);
+                    grid.Navigate("Edit");
+                    App.All<TextBox>(grid).Single().Text = (field == "inc_sls" ? 2.5m : 1.25m).ToString(System.Globalization.CultureInfo.CurrentCulture);
+                    grid.Navigate("EndEdit");
+                    App.Pump();
+                }
+                DataTable r = App.Query("SELECT inc_sls, inc_spv FROM ms_sl_inc WHERE typ_name = @p0", Id);
+                Assert.Equal(new object[] { 2.5m, 1.25m }, r.Rows[0].ItemArray);
+                Assert.Empty(App.Errors);
+            }
+            finally
+            {
+                f.Close();
+                App.Exec("DELETE FROM ms_sl_inc WHERE typ_name = @p0", Id);
+            }
         }
 
         [Fact]
