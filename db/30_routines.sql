@@ -320,7 +320,8 @@ BEGIN
 END $$
 
 -- pId: ACC accounts (+ cash/bank openings), AR open receivables + customers, AP open payables + suppliers,
--- CS open incentives (fa_inc) + sales people
+-- CS open incentives (fa_inc) + sales people. Run again, the rows carried before follow the previous period (paid,
+-- changed or cancelled there; a receivable / payable gone there is cancelled here).
 DROP PROCEDURE IF EXISTS TransferBalance $$
 CREATE PROCEDURE TransferBalance(IN pId VARCHAR(5))
 proc: BEGIN
@@ -340,8 +341,11 @@ proc: BEGIN
     EXECUTE IMMEDIATE CONCAT('INSERT INTO fa_arn (arn_id, arn_type, ref_id, mod_id, dep_id, cus_id, date, day_due, remark, amt,',
       ' amt_pay, amt_paid, amt_pay_all, is_cancel, update_dt)',
       ' SELECT x.arn_id, x.arn_type, x.ref_id, x.mod_id, x.dep_id, x.cus_id, x.date, x.day_due, x.remark, x.amt, 0, x.amt_pay_all,',
-      ' x.amt_pay_all, 0, NOW() FROM ', p, 'fa_arn x WHERE x.is_cancel = 0 AND x.amt - x.amt_pay_all <> 0',
-      ' ON DUPLICATE KEY UPDATE amt = VALUES(amt), amt_paid = VALUES(amt_paid), amt_pay_all = VALUES(amt_paid) + fa_arn.amt_pay');
+      ' x.amt_pay_all, x.is_cancel, NOW() FROM ', p, 'fa_arn x',
+      ' WHERE (x.is_cancel = 0 AND x.amt - x.amt_pay_all <> 0) OR x.arn_id IN (SELECT arn_id FROM fa_arn)',
+      ' ON DUPLICATE KEY UPDATE amt = VALUES(amt), amt_paid = VALUES(amt_paid), amt_pay_all = VALUES(amt_paid) + fa_arn.amt_pay,',
+      ' is_cancel = VALUES(is_cancel)');
+    EXECUTE IMMEDIATE CONCAT('UPDATE fa_arn SET is_cancel = 1 WHERE date < FaPeriodStart() AND arn_id NOT IN (SELECT arn_id FROM ', p, 'fa_arn)');
     EXECUTE IMMEDIATE CONCAT('UPDATE ms_cus c LEFT JOIN ', p, 'ms_cus x ON x.cus_id = c.cus_id SET c.amt_ob = IFNULL(x.amt, 0)');
     CALL RecalArBal();
     SELECT CONCAT('Transfer saldo AR dari ', vprev, ' selesai: ', COUNT(*), ' piutang dari periode sebelumnya.') AS info
@@ -349,9 +353,10 @@ proc: BEGIN
   ELSEIF pId = 'AP' THEN
     EXECUTE IMMEDIATE CONCAT('INSERT INTO fa_apn (apn_id, mod_id, apn_type, sub_id, ref_id, dep_id, sup_id, date, day_due, remark,',
       ' amt, amt_pay, amt_pay_mon, amt_paid, amt_voucher, is_cancel, update_dt)',
-      ' SELECT apn_id, mod_id, apn_type, sub_id, ref_id, dep_id, sup_id, date, day_due, remark, amt, 0, 0, amt_paid + amt_pay, 0, 0, NOW()',
-      ' FROM ', p, 'fa_apn WHERE is_cancel = 0 AND amt - amt_pay - amt_paid <> 0',
-      ' ON DUPLICATE KEY UPDATE amt = VALUES(amt), amt_paid = VALUES(amt_paid)');
+      ' SELECT apn_id, mod_id, apn_type, sub_id, ref_id, dep_id, sup_id, date, day_due, remark, amt, 0, 0, amt_paid + amt_pay, 0, is_cancel, NOW()',
+      ' FROM ', p, 'fa_apn WHERE (is_cancel = 0 AND amt - amt_pay - amt_paid <> 0) OR apn_id IN (SELECT apn_id FROM fa_apn)',
+      ' ON DUPLICATE KEY UPDATE amt = VALUES(amt), amt_paid = VALUES(amt_paid), is_cancel = VALUES(is_cancel)');
+    EXECUTE IMMEDIATE CONCAT('UPDATE fa_apn SET is_cancel = 1 WHERE date < FaPeriodStart() AND apn_id NOT IN (SELECT apn_id FROM ', p, 'fa_apn)');
     EXECUTE IMMEDIATE CONCAT('UPDATE ms_sup s LEFT JOIN ', p, 'ms_sup x ON x.sup_id = s.sup_id SET s.amt_ob = IFNULL(x.amt, 0)');
     CALL RecalApBal();
     SELECT CONCAT('Transfer saldo AP dari ', vprev, ' selesai: ', COUNT(*), ' hutang dari periode sebelumnya.') AS info
@@ -361,8 +366,9 @@ proc: BEGIN
       ' inc_sls, inc_spv, amt_inc, amt_inc_sls, amt_inc_spv, inc_date, inc_use_id, amt_ar, amt_lsg_ar, amt_due, amt_inc_paid, update_dt)',
       ' SELECT `do`, sel_date, cus, mkt_id, mkt, cha_id, typ_name_c, amt_net, amt, subtotal, remark, inc_sls, inc_spv, amt_inc,',
       ' amt_inc_sls, amt_inc_spv, inc_date, inc_use_id, amt_ar, amt_lsg_ar, amt_due, amt_inc_paid + amt_inc_pay, NOW()',
-      ' FROM ', p, 'fa_inc WHERE amt_inc - amt_inc_paid - amt_inc_pay <> 0 OR amt_ar + amt_lsg_ar <> 0',
-      ' ON DUPLICATE KEY UPDATE amt_inc = VALUES(amt_inc), amt_inc_paid = VALUES(amt_inc_paid)');
+      ' FROM ', p, 'fa_inc x WHERE amt_inc - amt_inc_paid - amt_inc_pay <> 0 OR amt_ar + amt_lsg_ar <> 0 OR x.`do` IN (SELECT `do` FROM fa_inc)',
+      ' ON DUPLICATE KEY UPDATE amt_inc = VALUES(amt_inc), amt_inc_paid = VALUES(amt_inc_paid), inc_sls = VALUES(inc_sls), inc_spv = VALUES(inc_spv),',
+      ' amt_inc_sls = VALUES(amt_inc_sls), amt_inc_spv = VALUES(amt_inc_spv), amt_ar = VALUES(amt_ar), amt_lsg_ar = VALUES(amt_lsg_ar)');
     EXECUTE IMMEDIATE CONCAT('UPDATE ms_sl_mkt m LEFT JOIN ', p, 'ms_sl_mkt x ON x.mkt_id = m.mkt_id SET m.amt_ob = IFNULL(x.amt, 0)');
     CALL RecalSlBal();
     SELECT CONCAT('Transfer saldo SL dari ', vprev, ' selesai: ', COUNT(*), ' DO dengan insentif terbuka.') AS info

@@ -145,30 +145,48 @@ namespace evvedor.Tests
         }
 
         [Fact]
-        public void TransferApCarriesThePreviousPeriodsOpenPayables()
+        public void TransfersRunAgainFollowThePreviousPeriod()
         {
             App.Start();
-            string sup = Id("T-S"), apn = Id("T-APN");
+            string sup = Id("T-S"), apn = Id("T-APN"), arn = Id("T-ARN"), gone = arn + "G", doNo = Id("T-DO");
             App.Exec("INSERT INTO ms_sup (sup_id, sup_name) VALUES (@p0, 'Supplier Uji')", sup);
             App.Exec("CREATE DATABASE IF NOT EXISTS fa_202611");
             try
             {
-                App.Exec("CREATE TABLE fa_202611.fa_apn LIKE fa_apn");
-                App.Exec("CREATE TABLE fa_202611.ms_sup LIKE ms_sup");
+                foreach (string t in new[] { "fa_apn", "ms_sup", "fa_arn", "ms_cus", "fa_inc", "ms_sl_mkt" })
+                    App.Exec("CREATE TABLE fa_202611." + t + " LIKE " + t);
                 App.Exec("INSERT INTO fa_202611.fa_apn (apn_id, apn_type, sup_id, date, amt, amt_pay, amt_paid) VALUES (@p0, 'BUY', @p1, '2026-11-10', 500, 50, 100)", apn, sup);
                 App.Exec("INSERT INTO fa_202611.ms_sup (sup_id, sup_name, amt) VALUES (@p0, 'Supplier Uji', 350)", sup);
+                App.Exec("INSERT INTO fa_202611.fa_arn (arn_id, arn_type, date, amt, amt_pay_all) VALUES (@p0, 'SEL', '2026-11-10', 600, 0), (@p1, 'DCC', '2026-11-12', 80, 0)", arn, gone);
+                App.Exec("INSERT INTO fa_202611.fa_inc (`do`, sel_date, amt_inc, amt_inc_sls, amt_ar) VALUES (@p0, '2026-11-10', 1000, 100, 400)", doNo);
                 RoutinesTests.Click("TRANSFER-AP", "OK");
+                Assert.StartsWith("Transfer saldo AP", App.Messages.Single());
+                RoutinesTests.Click("TRANSFER-AR", "OK");
+                RoutinesTests.Click("TRANSFER-SL", "OK");
                 DataRow row = App.Query("SELECT amt, amt_paid FROM fa_apn WHERE apn_id = @p0", apn).Rows[0];
                 Assert.Equal(500m, row["amt"]);
                 Assert.Equal(150m, row["amt_paid"]);
                 Assert.Equal(350m, App.Scalar("SELECT amt_ob FROM ms_sup WHERE sup_id = @p0", sup));
                 Assert.Equal(350m, App.Scalar("SELECT amt FROM ms_sup WHERE sup_id = @p0", sup));
-                Assert.StartsWith("Transfer saldo AP", App.Messages.Single());
+
+                // Late entries in the previous period: the payable is paid, the receivable paid in full, the note cancelled (its
+                // row goes), the incentive and its receivable change.
+                App.Exec("UPDATE fa_202611.fa_apn SET amt_pay = 400 WHERE apn_id = @p0", apn);
+                App.Exec("UPDATE fa_202611.fa_arn SET amt_pay = 600, amt_pay_all = 600 WHERE arn_id = @p0", arn);
+                App.Exec("DELETE FROM fa_202611.fa_arn WHERE arn_id = @p0", gone);
+                App.Exec("UPDATE fa_202611.fa_inc SET amt_inc = 1200, amt_inc_sls = 150, amt_ar = 0 WHERE `do` = @p0", doNo);
+                foreach (string job in new[] { "AP", "AR", "SL" }) RoutinesTests.Click("TRANSFER-" + job, "OK");
+                Assert.Equal(500m, App.Scalar("SELECT amt_paid FROM fa_apn WHERE apn_id = @p0", apn));
+                Assert.Equal("0.00:0", string.Join(":", App.Query("SELECT amt - amt_pay_all, is_cancel FROM fa_arn WHERE arn_id = @p0", arn).Rows[0].ItemArray));
+                Assert.Equal(1, Convert.ToInt32(App.Scalar("SELECT is_cancel FROM fa_arn WHERE arn_id = @p0", gone)));
+                Assert.Equal("1200.00:150.00:0.00:1200.00", string.Join(":", App.Query("SELECT amt_inc, amt_inc_sls, amt_ar, amt_due FROM fa_inc WHERE `do` = @p0", doNo).Rows[0].ItemArray));
             }
             finally
             {
                 App.Exec("DROP DATABASE fa_202611");
                 App.Exec("DELETE FROM fa_apn WHERE apn_id = @p0; DELETE FROM ms_sup WHERE sup_id = @p1", apn, sup);
+                App.Exec("DELETE FROM fa_arn WHERE arn_id IN (@p0, @p1); DELETE FROM fa_inc WHERE `do` = @p2", arn, gone, doNo);
+                foreach (string job in new[] { "Ap", "Ar", "Sl" }) App.Exec("CALL Recal" + job + "(1)");
             }
         }
 
