@@ -1,6 +1,6 @@
 -- Select/Insert/Update/Delete procedures behind the typed table adapters (contract: Select<T>(fill args),
 -- Insert<T>/Update<T>/Delete<T> with p<column> parameters, pOri<key> for keys, INOUT for values handed back),
--- plus GetErrMsg and the small routines they share (RaiseErr, FaCheckOpen, NewDocId, Recalc<T>).
+-- plus GetErrMsg and the small routines they share (RaiseErr, FaCheckOpen, NewDocId, Recalc<T>, FaGiroDoc).
 -- Documents: Insert generates the id (<PREFIX><yyMM>-<nnnn>, NewDocId) and the audit columns from the
 -- update_use_id parameter; Update does the trigger_* actions (print/out/valid/cancel/revise/tax) when the
 -- trigger is 1, recomputes the totals from the lines and hands every value back, triggers reset to 0.
@@ -41,6 +41,50 @@ BEGIN
     ON DUPLICATE KEY UPDATE last_no = LAST_INSERT_ID(last_no + 1);
   SET vno = IF(ROW_COUNT() = 1, 1, LAST_INSERT_ID());
   SET pid = CONCAT(pprefix, vyymm, '-', LPAD(vno, 4, '0'));
+END $$
+
+-- The giro or card row of a document (its Recalc<T> calls this after every change of it or its lines and after its
+-- delete). While stored and not cancelled, a Kas/Bank Masuk (BRV) or customer payment (PYC) paid by GIRO has one row in
+-- Giro Masuk (fa_gri; number: the BRV's giro number, else the document id), a Kas/Bank Keluar (BDV) or supplier payment
+-- (PYS) paid by GIRO one in Giro Keluar (fa_gro; the number its Insert/Update gives), a BRV or PYC paid by card one in
+-- Kartu Kredit (fa_cc; key: the document id). ref_type / ref_id and vou_id name the document; the row follows it, its
+-- status, post date, remark and clearing stay. Otherwise the document has no such row.
+DROP PROCEDURE IF EXISTS `FaGiroDoc` $$
+CREATE PROCEDURE `FaGiroDoc`(
+  IN pref_type VARCHAR(10),
+  IN pref_id VARCHAR(20))
+BEGIN
+  DECLARE vmethod VARCHAR(20);
+  DECLARE vgiro_id, vpar_id, vban_id VARCHAR(30);
+  DECLARE vdep_id VARCHAR(3);
+  DECLARE vcard_no, vcard_holder, vcard_bank VARCHAR(100);
+  DECLARE vdate, vdate_due DATETIME;
+  DECLARE vamt DECIMAL(18,2);
+  SELECT d.method, d.giro_id, d.par_id, d.dep_id, d.ban_id, d.date, d.date_due, d.amt, d.card_no, d.card_holder, d.card_bank
+    INTO vmethod, vgiro_id, vpar_id, vdep_id, vban_id, vdate, vdate_due, vamt, vcard_no, vcard_holder, vcard_bank
+    FROM (SELECT 'BRV' AS ref_type, t.method, IFNULL(NULLIF(t.gri_id, ''), t.brv_id) AS giro_id, NULL AS par_id, t.dep_id, t.ban_id,
+          t.`date`, t.date_due, t.amt, t.card_no, t.card_holder, t.card_bank, t.is_cancel FROM fa_brv t WHERE t.brv_id = pref_id
+      UNION ALL SELECT 'PYC', t.method, t.pyc_id, t.cus_id, t.dep_id, t.ban_id, t.`date`, NULL, t.amt, NULL, NULL, NULL, t.is_cancel FROM fa_pyc t WHERE t.pyc_id = pref_id
+      UNION ALL SELECT 'BDV', t.method, t.gro_id, NULL, NULL, t.ban_id, t.`date`, t.date_due, t.amt, NULL, NULL, NULL, t.is_cancel FROM fa_bdv t WHERE t.bdv_id = pref_id
+      UNION ALL SELECT 'PYS', t.method, t.gro_id, t.sup_id, NULL, t.ban_id, t.`date`, t.date_due, t.amt, NULL, NULL, NULL, t.is_cancel FROM fa_pys t WHERE t.pys_id = pref_id) d
+    WHERE d.ref_type = pref_type AND d.is_cancel = 0;
+  SET vgiro_id = IF(vmethod = 'GIRO', vgiro_id, NULL), vmethod = IF(vmethod IN ('KARTU KREDIT', 'KARTU DEBIT'), vmethod, NULL);
+  DELETE FROM fa_gri WHERE ref_type = pref_type AND ref_id = pref_id AND NOT (gri_id <=> vgiro_id);
+  DELETE FROM fa_gro WHERE ref_type = pref_type AND ref_id = pref_id AND NOT (gro_id <=> vgiro_id);
+  DELETE FROM fa_cc WHERE pyc_id = pref_id AND vmethod IS NULL;
+  IF pref_type IN ('BRV', 'PYC') THEN
+    INSERT INTO fa_gri (gri_id, ref_type, ref_id, cus_id, dep_id, ban_id, `date`, date_due, amt, vou_id)
+      SELECT vgiro_id, pref_type, pref_id, vpar_id, vdep_id, vban_id, vdate, vdate_due, vamt, pref_id FROM DUAL WHERE vgiro_id IS NOT NULL
+      ON DUPLICATE KEY UPDATE cus_id = vpar_id, dep_id = vdep_id, ban_id = vban_id, `date` = vdate, date_due = vdate_due, amt = vamt;
+  ELSE
+    INSERT INTO fa_gro (gro_id, ref_type, ref_id, sup_id, ban_id, `date`, date_due, amt, vou_id)
+      SELECT vgiro_id, pref_type, pref_id, vpar_id, vban_id, vdate, vdate_due, vamt, pref_id FROM DUAL WHERE vgiro_id IS NOT NULL
+      ON DUPLICATE KEY UPDATE sup_id = vpar_id, ban_id = vban_id, `date` = vdate, date_due = vdate_due, amt = vamt;
+  END IF;
+  INSERT INTO fa_cc (pyc_id, `date`, dep_id, method, card_no, card_holder, card_bank, amt)
+    SELECT pref_id, vdate, vdep_id, vmethod, vcard_no, vcard_holder, vcard_bank, vamt FROM DUAL WHERE vmethod IS NOT NULL
+    ON DUPLICATE KEY UPDATE `date` = vdate, dep_id = vdep_id, method = vmethod, card_no = vcard_no, card_holder = vcard_holder,
+      card_bank = vcard_bank, amt = vamt;
 END $$
 
 -- ---------------------------------------------------------------- documents
@@ -95,6 +139,7 @@ CREATE PROCEDURE `RecalcFaBdv`(
   IN pid VARCHAR(20))
 BEGIN
   UPDATE fa_bdv t SET t.amt = (SELECT IFNULL(SUM(c.amt), 0) FROM fa_bdv_c c WHERE c.bdv_id = t.bdv_id) WHERE t.bdv_id = pid;
+  CALL FaGiroDoc('BDV', pid);
 END $$
 
 DROP PROCEDURE IF EXISTS `InsertFaBdv` $$
@@ -105,7 +150,7 @@ CREATE PROCEDURE `InsertFaBdv`(
   IN pdate_due DATETIME,
   IN pban_id VARCHAR(20),
   IN pmethod VARCHAR(20),
-  IN pgro_id VARCHAR(30),
+  INOUT pgro_id VARCHAR(30),
   IN ppay_to VARCHAR(100),
   IN pref_id VARCHAR(30),
   IN premark VARCHAR(255),
@@ -140,6 +185,7 @@ BEGIN
   DECLARE vuse VARCHAR(10) DEFAULT IFNULL(pupdate_use_id, SUBSTRING_INDEX(USER(), '@', 1));
   CALL FaCheckOpen();
   IF pbdv_id IS NULL OR pbdv_id = '' THEN CALL NewDocId('BDV', pdate, pbdv_id); END IF;
+  IF IFNULL(pmethod, '') <> 'GIRO' THEN SET pgro_id = NULL; ELSEIF IFNULL(pgro_id, '') = '' THEN CALL NewDocId('GRO', pdate, pgro_id); END IF;
   INSERT INTO fa_bdv (bdv_id, `date`, `date_acc`, `date_due`, `ban_id`, `method`, `gro_id`, `pay_to`, `ref_id`, `remark`, update_use_id, update_dt)
     VALUES (pbdv_id, pdate, pdate_acc, pdate_due, pban_id, pmethod, pgro_id, ppay_to, pref_id, premark, vuse, NOW());
   CALL RecalcFaBdv(pbdv_id);
@@ -163,7 +209,7 @@ CREATE PROCEDURE `UpdateFaBdv`(
   IN pdate_due DATETIME,
   IN pban_id VARCHAR(20),
   IN pmethod VARCHAR(20),
-  IN pgro_id VARCHAR(30),
+  INOUT pgro_id VARCHAR(30),
   IN ppay_to VARCHAR(100),
   IN pref_id VARCHAR(30),
   IN premark VARCHAR(255),
@@ -199,6 +245,7 @@ BEGIN
   DECLARE vact TINYINT DEFAULT IFNULL(ptrigger_print, 0) = 1 OR IFNULL(ptrigger_out, 0) = 1 OR IFNULL(ptrigger_valid, 0) = 1 OR IFNULL(ptrigger_cancel, 0) = 1 OR IFNULL(ptrigger_revise, 0) = 1;
   IF NOT (IFNULL(ptrigger_print, 0) = 1 OR IFNULL(ptrigger_revise, 0) = 1) THEN CALL FaCheckOpen(); END IF;
   IF NOT vact THEN
+    IF IFNULL(pmethod, '') <> 'GIRO' THEN SET pgro_id = NULL; ELSEIF IFNULL(pgro_id, '') = '' THEN CALL NewDocId('GRO', pdate, pgro_id); END IF;
     UPDATE fa_bdv SET `date` = pdate,
       `date_acc` = pdate_acc,
       `date_due` = pdate_due,
@@ -246,6 +293,7 @@ BEGIN
   CALL FaCheckOpen();
   DELETE FROM fa_bdv_c WHERE bdv_id = pOribdv_id;
   DELETE FROM fa_bdv WHERE bdv_id = pOribdv_id;
+  CALL RecalcFaBdv(pOribdv_id);
 END $$
 
 DROP PROCEDURE IF EXISTS `SelectFaBdvC` $$
@@ -360,6 +408,7 @@ CREATE PROCEDURE `RecalcFaBrv`(
   IN pid VARCHAR(20))
 BEGIN
   UPDATE fa_brv t SET t.amt = (SELECT IFNULL(SUM(c.amt), 0) FROM fa_brv_c c WHERE c.brv_id = t.brv_id) WHERE t.brv_id = pid;
+  CALL FaGiroDoc('BRV', pid);
 END $$
 
 DROP PROCEDURE IF EXISTS `InsertFaBrv` $$
@@ -407,6 +456,7 @@ BEGIN
   DECLARE vuse VARCHAR(10) DEFAULT IFNULL(pupdate_use_id, SUBSTRING_INDEX(USER(), '@', 1));
   CALL FaCheckOpen();
   IF pbrv_id IS NULL OR pbrv_id = '' THEN CALL NewDocId('BRV', pdate, pbrv_id); END IF;
+  IF pmethod = 'GIRO' AND EXISTS (SELECT 1 FROM fa_gri WHERE gri_id = pgri_id AND NOT (ref_type = 'BRV' AND ref_id = pbrv_id)) THEN CALL RaiseErr(CONCAT('No. Giro ', pgri_id, ' sudah ada')); END IF;
   INSERT INTO fa_brv (brv_id, `date`, `date_due`, `ban_id`, `dep_id`, `method`, `rec_from`, `gri_id`, `gri_bank_name`, `card_bank`, `card_holder`, `card_no`, `remark`, update_use_id, update_dt)
     VALUES (pbrv_id, pdate, pdate_due, pban_id, pdep_id, pmethod, prec_from, pgri_id, pgri_bank_name, pcard_bank, pcard_holder, pcard_no, premark, vuse, NOW());
   CALL RecalcFaBrv(pbrv_id);
@@ -467,6 +517,7 @@ BEGIN
   DECLARE vact TINYINT DEFAULT IFNULL(ptrigger_print, 0) = 1 OR IFNULL(ptrigger_valid, 0) = 1 OR IFNULL(ptrigger_cancel, 0) = 1 OR IFNULL(ptrigger_revise, 0) = 1;
   IF NOT (IFNULL(ptrigger_print, 0) = 1 OR IFNULL(ptrigger_revise, 0) = 1) THEN CALL FaCheckOpen(); END IF;
   IF NOT vact THEN
+    IF pmethod = 'GIRO' AND EXISTS (SELECT 1 FROM fa_gri WHERE gri_id = pgri_id AND NOT (ref_type = 'BRV' AND ref_id = pOribrv_id)) THEN CALL RaiseErr(CONCAT('No. Giro ', pgri_id, ' sudah ada')); END IF;
     UPDATE fa_brv SET `date` = pdate,
       `date_due` = pdate_due,
       `ban_id` = pban_id,
@@ -513,6 +564,7 @@ BEGIN
   CALL FaCheckOpen();
   DELETE FROM fa_brv_c WHERE brv_id = pOribrv_id;
   DELETE FROM fa_brv WHERE brv_id = pOribrv_id;
+  CALL RecalcFaBrv(pOribrv_id);
 END $$
 
 DROP PROCEDURE IF EXISTS `SelectFaBrvC` $$
@@ -1779,6 +1831,7 @@ BEGIN
   UPDATE fa_pys t SET t.amt_c = (SELECT IFNULL(SUM(c.amt), 0) FROM fa_pys_c c WHERE c.pys_id = t.pys_id) WHERE t.pys_id = pid;
   UPDATE fa_pys t SET t.amt_a = (SELECT IFNULL(SUM(c.amt), 0) FROM fa_pys_a c WHERE c.pys_id = t.pys_id) WHERE t.pys_id = pid;
   UPDATE fa_pys t SET t.amt = t.amt_c + t.amt_a WHERE t.pys_id = pid;
+  CALL FaGiroDoc('PYS', pid);
 END $$
 
 DROP PROCEDURE IF EXISTS `InsertFaPys` $$
@@ -1791,7 +1844,7 @@ CREATE PROCEDURE `InsertFaPys`(
   IN pban_id VARCHAR(20),
   IN pban_sup VARCHAR(50),
   IN pmethod VARCHAR(20),
-  IN pgro_id VARCHAR(30),
+  INOUT pgro_id VARCHAR(30),
   IN pref_id VARCHAR(30),
   IN pref_no VARCHAR(50),
   INOUT ptax_no VARCHAR(30),
@@ -1831,6 +1884,7 @@ BEGIN
   DECLARE vuse VARCHAR(10) DEFAULT IFNULL(pupdate_use_id, SUBSTRING_INDEX(USER(), '@', 1));
   CALL FaCheckOpen();
   IF ppys_id IS NULL OR ppys_id = '' THEN CALL NewDocId('PYS', pdate, ppys_id); END IF;
+  IF IFNULL(pmethod, '') <> 'GIRO' THEN SET pgro_id = NULL; ELSEIF IFNULL(pgro_id, '') = '' THEN CALL NewDocId('GRO', pdate, pgro_id); END IF;
   INSERT INTO fa_pys (pys_id, `date`, `date_acc`, `date_due`, `sup_id`, `ban_id`, `ban_sup`, `method`, `gro_id`, `ref_id`, `ref_no`, `tax_no`, `remark`, `amt`, update_use_id, update_dt)
     VALUES (ppys_id, pdate, pdate_acc, pdate_due, psup_id, pban_id, pban_sup, pmethod, pgro_id, pref_id, pref_no, ptax_no, premark, IFNULL(pamt, 0), vuse, NOW());
   CALL RecalcFaPys(ppys_id);
@@ -1857,7 +1911,7 @@ CREATE PROCEDURE `UpdateFaPys`(
   IN pban_id VARCHAR(20),
   IN pban_sup VARCHAR(50),
   IN pmethod VARCHAR(20),
-  IN pgro_id VARCHAR(30),
+  INOUT pgro_id VARCHAR(30),
   IN pref_id VARCHAR(30),
   IN pref_no VARCHAR(50),
   INOUT ptax_no VARCHAR(30),
@@ -1898,6 +1952,7 @@ BEGIN
   DECLARE vact TINYINT DEFAULT IFNULL(ptrigger_print, 0) = 1 OR IFNULL(ptrigger_out, 0) = 1 OR IFNULL(ptrigger_tax, 0) = 1 OR IFNULL(ptrigger_valid, 0) = 1 OR IFNULL(ptrigger_cancel, 0) = 1 OR IFNULL(ptrigger_revise, 0) = 1;
   IF NOT (IFNULL(ptrigger_print, 0) = 1 OR IFNULL(ptrigger_revise, 0) = 1) THEN CALL FaCheckOpen(); END IF;
   IF NOT vact THEN
+    IF IFNULL(pmethod, '') <> 'GIRO' THEN SET pgro_id = NULL; ELSEIF IFNULL(pgro_id, '') = '' THEN CALL NewDocId('GRO', pdate, pgro_id); END IF;
     UPDATE fa_pys SET `date` = pdate,
       `date_acc` = pdate_acc,
       `date_due` = pdate_due,
@@ -1951,6 +2006,7 @@ BEGIN
   DELETE FROM fa_pys_c WHERE pys_id = pOripys_id;
   DELETE FROM fa_pys_a WHERE pys_id = pOripys_id;
   DELETE FROM fa_pys WHERE pys_id = pOripys_id;
+  CALL RecalcFaPys(pOripys_id);
 END $$
 
 DROP PROCEDURE IF EXISTS `SelectFaPysC` $$

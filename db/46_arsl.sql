@@ -77,7 +77,7 @@ BEGIN
     WHERE a.arn_id = parn_id;
 END $$
 
--- the payment's amount is the sum of its lines; its receivables follow
+-- the payment's amount is the sum of its lines; its receivables and its giro / card row (FaGiroDoc) follow
 DROP PROCEDURE IF EXISTS `RecalcFaPyc` $$
 CREATE PROCEDURE `RecalcFaPyc`(IN pid VARCHAR(20))
 BEGIN
@@ -86,6 +86,7 @@ BEGIN
       WHERE p.is_cancel = 0 AND c.arn_id = a.arn_id),
     a.amt_pay_all = a.amt_paid + a.amt_pay
     WHERE a.arn_id IN (SELECT c.arn_id FROM fa_pyc_c c WHERE c.pyc_id = pid);
+  CALL FaGiroDoc('PYC', pid);
 END $$
 
 -- pmod_id 'TOP': the term-of-payment payments (Pembayaran Piutang TOP); otherwise all the others
@@ -132,6 +133,7 @@ BEGIN
   IF ppyc_id IS NULL OR ppyc_id = '' THEN CALL NewDocId(IF(pmod_id = 'TOP', 'PYT', 'PYC'), pdate, ppyc_id); END IF;
   INSERT INTO fa_pyc (pyc_id, mod_id, `date`, cus_id, dep_id, ban_id, method, ref_id, remark, amt, update_use_id, update_dt)
     VALUES (ppyc_id, IFNULL(pmod_id, 'FA'), pdate, pcus_id, pdep_id, pban_id, pmethod, pref_id, premark, 0, vuse, NOW());
+  CALL RecalcFaPyc(ppyc_id);
   SELECT t.amt, c.cus_name, b.ban_name, t.is_post, t.is_valid, t.is_cancel, t.cancel_use_id, t.cancel_dt, t.cancel_remark,
       t.update_use_id, t.update_dt
     INTO pamt, pcus_name, pban_name, pis_post, pis_valid, pis_cancel, pcancel_use_id, pcancel_dt, pcancel_remark,
