@@ -135,6 +135,86 @@ namespace evvedor.Tests
             }
         }
 
+        /// <summary>Opens the screen of ribbon item `item` with a bank and a line account of its own and runs body (screen,
+        /// bank, account); then removes the current document (key) with its lines, giro / card row, bank and account.</summary>
+        static void OnDocument<T>(string item, string key, Action<T, string, string> body) where T : sybevan.BaseForms._FrmBase
+        {
+            string tag = Tag(), ban = "B" + tag, acc = "9.X3." + tag;
+            App.Start();
+            App.Exec("INSERT INTO ms_bank (ban_id, ban_name, type, acc_id) VALUES (@p0, 'BANK UJI', 'BANK', @p1)", ban, acc + ".1");
+            App.Exec("INSERT INTO ms_account (acc_id, acc_name) VALUES (@p0, @p1)", acc, "AKUN UJI " + acc);
+            frmMainRibbon main;
+            T f = Open<T>(out main, item);
+            try
+            {
+                body(f, ban, acc);
+                Assert.Empty(App.Errors);
+            }
+            finally
+            {
+                DataRowView v = f.bindingSourceParent.Current as DataRowView;
+                string id = v == null ? null : Convert.ToString(v[key]);
+                main.Close();
+                App.Exec("DELETE FROM fa_gri WHERE ref_id = @p0; DELETE FROM fa_gro WHERE ref_id = @p0; DELETE FROM fa_cc WHERE pyc_id = @p0", id);
+                Cleanup("fa_" + key.Substring(0, 3), key, id, ban, acc);
+            }
+        }
+
+        /// <summary>The rows of sql (@p0 = id), fields joined by '|', rows by ';'.</summary>
+        static string Rows(string sql, string id)
+        {
+            return string.Join(";", App.Query(sql, id).Rows.Cast<DataRow>().Select(r => string.Join("|", r.ItemArray)));
+        }
+
+        [Fact]
+        public void Brv_GiroReceiptKeepsItsOneGiroMasukRowAndACardReceiptHasAKartuKreditRow()
+        {
+            OnDocument<frmFaBrv>("BRV", "brv_id", (f, ban, acc) =>
+            {
+                Action<string, object> edit = (field, v) => Enter(App.Field<BaseEdit>(f, field), v);
+                Action save = () => { StartTests.Button(f, "barButtonSave").PerformClick(); App.Pump(); };
+                const string gri = "SELECT gri_id, LEFT(date_due, 10), amt, status, vou_id FROM fa_gri WHERE ref_type = 'BRV' AND ref_id = @p0";
+                string id = Document(f, "brv_id", ban, acc, 1500000m, () =>
+                {
+                    edit("cboMethod", "GIRO");
+                    edit("gri_idTextEdit", "G" + ban);
+                    edit("date_dueDateEdit", new DateTime(2027, 1, 15));
+                });
+                Assert.Equal("G" + ban + "|2027-01-15|1500000.00||" + id, Rows(gri, id));
+
+                // An edit keeps the one row in line and its status; a card receipt has a Kartu Kredit row instead.
+                App.Exec("UPDATE fa_gri SET status = 'TOLAK' WHERE ref_id = @p0", id);
+                edit("date_dueDateEdit", new DateTime(2027, 1, 20));
+                save();
+                Assert.Equal("G" + ban + "|2027-01-20|1500000.00|TOLAK|" + id, Rows(gri, id));
+                edit("cboMethod", "KARTU KREDIT");
+                edit("textEdit1", "4111" + ban);
+                save();
+                Assert.Equal("", Rows(gri, id));
+                Assert.Equal("KARTU KREDIT|4111" + ban + "|1500000.00|0", Rows("SELECT method, card_no, amt, is_clear FROM fa_cc WHERE pyc_id = @p0", id));
+            });
+        }
+
+        [Fact]
+        public void Bdv_GiroPaymentShowsTheNumberOfItsGiroKeluarRowAndCancelRemovesTheRow()
+        {
+            OnDocument<frmFaBdv>("BDV", "bdv_id", (f, ban, acc) =>
+            {
+                const string gro = "SELECT gro_id, ban_id, amt, vou_id FROM fa_gro WHERE ref_type = 'BDV' AND ref_id = @p0";
+                string id = Document(f, "bdv_id", ban, acc, 250000m, () => Enter(App.Field<ComboBoxEdit>(f, "cboMethod"), "GIRO"));
+                string no = Convert.ToString(App.Field<BaseEdit>(f, "gro_idTextEdit").EditValue);
+                Assert.StartsWith("GRO", no);
+                Assert.Equal(no + "|" + ban + "|250000.00|" + id, Rows(gro, id));
+                Assert.Equal(no, App.Scalar("SELECT gro_id FROM fa_bdv WHERE bdv_id = @p0", id));
+
+                App.Answer("Yes", "OK");
+                StartTests.Button(f, "barButtonCancel").PerformClick();
+                App.Pump();
+                Assert.Equal(1, Convert.ToInt32(App.Scalar("SELECT is_cancel FROM fa_bdv WHERE bdv_id = @p0", id)));
+                Assert.Equal("", Rows(gro, id));
+            });
+        }
+
         [Fact]
         public void Crv_HiddenItemOpensTheScreenAndALineMakesTheTotal()
         {
