@@ -12,7 +12,8 @@ out=tests/bin/Debug/net48
 pkgs=$(dotnet nuget locals global-packages --list | sed "s/^global-packages: *//")
 runner=${pkgs%/}/xunit.runner.console/2.9.3/tools/net472/xunit.console.exe
 set +e
-xvfb-run -a -s "-screen 0 1280x1024x24" mono "$runner" "$out/evvedor.Tests.dll" -noshadow -parallel none -noappdomain 2>&1 | tee $out/fa-tests.log
+# timeout: Mono may crash in libgdiplus while it shuts down after the summary, and its crash report can hang
+xvfb-run -a -s "-screen 0 1280x1024x24" timeout -k 10 1200 mono "$runner" "$out/evvedor.Tests.dll" -noshadow -parallel none -noappdomain 2>&1 | tee $out/fa-tests.log
 rc=$?
 set -e
 total=$(grep -oE "Total: [0-9]+" $out/fa-tests.log | tail -1 | grep -oE "[0-9]+")
