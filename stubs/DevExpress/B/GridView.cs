@@ -297,12 +297,11 @@ namespace DevExpress.XtraGrid.Views.Grid
             PopulateColumns();
             // A filter the program set on a shared BindingSource stays: only the view's own filter is applied here.
             if (activeFilter.Length > 0) ApplyFilter();
-            control.Grid.DataSource = src;
             columnSignature = null;
             LayoutChanged();
         }
 
-        bool addingRow;
+        bool addingRow, syncing;
 
         void SetSource(BindingSource bs)
         {
@@ -312,8 +311,27 @@ namespace DevExpress.XtraGrid.Views.Grid
             if (src != null) { src.ListChanged += Source_ListChanged; src.PositionChanged += Source_PositionChanged; }
         }
 
+        /// <summary>The DataGridView holds one unbound row per row of the source (Mono's DataView raises ItemAdded again
+        /// when a new row is committed, and a bound DataGridView adds a row each time); its current row is the Position.</summary>
+        void SyncRows()
+        {
+            DataGridView g = Dgv;
+            if (g == null) return;
+            syncing = true;
+            try
+            {
+                int n = src != null && g.Columns.Count > 0 ? src.Count : 0;
+                if (g.RowCount != n) g.RowCount = n;
+                int p = src != null ? src.Position : -1;
+                if (p >= 0 && p < n && (g.CurrentCell == null || g.CurrentCell.RowIndex != p))
+                    try { g.CurrentCell = g[g.CurrentCell != null ? g.CurrentCell.ColumnIndex : 0, p]; } catch (InvalidOperationException) { }
+            }
+            finally { syncing = false; }
+        }
+
         void Source_ListChanged(object sender, ListChangedEventArgs e)
         {
+            SyncRows();
             // A new row its source adds (BindingSource.AddNew in code) is initialised as a row added in the grid.
             if (e.ListChangedType == ListChangedType.ItemAdded && !addingRow && InitNewRow != null && e.NewIndex >= 0 && e.NewIndex < src.Count
                 && src[e.NewIndex] is DataRowView && ((DataRowView)src[e.NewIndex]).IsNew)
@@ -337,6 +355,7 @@ namespace DevExpress.XtraGrid.Views.Grid
         void Source_PositionChanged(object sender, EventArgs e)
         {
             if (editor != null && editRow != src.Position) CloseEditor(true);
+            SyncRows();
             QueueCommit();
             if (control != null) control.Footer.Invalidate();
         }
@@ -443,6 +462,7 @@ namespace DevExpress.XtraGrid.Views.Grid
                     dc.SortMode = DataGridViewColumnSortMode.NotSortable;
                     g.Columns.Add(dc);
                 }
+                SyncRows();
             }
             foreach (DataGridViewColumn dc in g.Columns)
             {
@@ -939,9 +959,14 @@ namespace DevExpress.XtraGrid.Views.Grid
 
         void Grid_DoubleClick(object sender, EventArgs e) { if (DoubleClick != null) DoubleClick(this, e); }
 
+        /// <summary>A row the user moves to becomes the Position, after the open editor was closed on its own row.</summary>
         void Grid_CurrentCellChanged(object sender, EventArgs e)
         {
-            if (editor != null && (src == null || src.Position != editRow)) CloseEditor(true);
+            DataGridView g = Dgv;
+            if (syncing || g == null || g.CurrentCell == null || src == null) return;
+            int row = g.CurrentCell.RowIndex;
+            if (editor != null && row != editRow) CloseEditor(true);
+            if (row != src.Position && row < src.Count) src.Position = row;
         }
 
         void Grid_Leave(object sender, EventArgs e)
