@@ -910,7 +910,13 @@ namespace DevExpress.XtraGrid.Views.Grid
 
         bool Grid_DialogKey(Keys key)
         {
-            if (editor != null) return false;
+            if (editor != null)
+            {
+                // Tab and Enter end the cell edit and move to the next cell
+                if (key != Keys.Tab && key != Keys.Enter) return false;
+                if (CloseEditor(true)) NextCell();
+                return true;
+            }
             if (key == Keys.Enter || key == Keys.F2)
             {
                 GridColumn c = FocusedColumn;
@@ -918,6 +924,16 @@ namespace DevExpress.XtraGrid.Views.Grid
             }
             if (key == Keys.Escape && dirtyItem != null) { CancelEditRow(); return true; }
             return false;
+        }
+
+        /// <summary>Moves to the next cell (after the last one of a row: the first of the next row).</summary>
+        void NextCell()
+        {
+            DataGridView g = Dgv;
+            if (g == null || g.CurrentCell == null) return;
+            int ci = g.CurrentCell.ColumnIndex + 1, row = g.CurrentCell.RowIndex;
+            if (ci >= g.Columns.Count) { ci = 0; row++; }
+            if (row < g.RowCount) try { g.CurrentCell = g[ci, row]; } catch (InvalidOperationException) { }
         }
 
         void Grid_MouseDown(object sender, MouseEventArgs e)
@@ -1082,12 +1098,7 @@ namespace DevExpress.XtraGrid.Views.Grid
         void Editor_KeyDown(object sender, KeyEventArgs e)
         {
             if (editor == null) return;
-            if (e.KeyCode == Keys.Enter || e.KeyCode == Keys.Tab)
-            {
-                e.Handled = true; e.SuppressKeyPress = true;
-                if (CloseEditor(true) && control != null) control.Grid.Focus();
-            }
-            else if (e.KeyCode == Keys.Escape)
+            if (e.KeyCode == Keys.Escape)
             {
                 e.Handled = true; e.SuppressKeyPress = true;
                 CloseEditor(false);
