@@ -1201,12 +1201,14 @@ namespace DevExpress.XtraGrid.Views.Grid
             finally { ed.Dispose(); }
         }
 
-        /// <summary>After the user left an edited row (or the grid): ends the row's edit and tells the control.</summary>
+        /// <summary>After the user left an edited row (or the grid): ends that row's edit and tells the control (a row
+        /// added before the queued commit runs, e.g. by the navigator's "+", is not committed by it).</summary>
         void QueueCommit()
         {
             if (dirtyItem == null || commitQueued || control == null || !control.IsHandleCreated) return;
             commitQueued = true;
-            control.BeginInvoke(new MethodInvoker(delegate { commitQueued = false; CommitRow(); }));
+            object item = dirtyItem;
+            control.BeginInvoke(new MethodInvoker(delegate { commitQueued = false; if (dirtyItem == item) CommitRow(); }));
         }
 
         void CommitRow()
