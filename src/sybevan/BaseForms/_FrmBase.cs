@@ -5,6 +5,7 @@ using System.Drawing;
 using System.Windows.Forms;
 using DevExpress.XtraBars;
 using DevExpress.XtraEditors;
+using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Views.Grid;
 
 namespace sybevan.BaseForms
@@ -317,7 +318,8 @@ namespace sybevan.BaseForms
             return false;
         }
 
-        /// <summary>Writes the value of the editor that has the focus into its data source (a tool bar click leaves the focus there).</summary>
+        /// <summary>Writes the value of the editor that has the focus into its data source (a tool bar click leaves the focus there);
+        /// in a grid the cell edit is ended and the changed row committed.</summary>
         void WriteActiveEditor()
         {
             Control c = ActiveControl;
@@ -325,6 +327,8 @@ namespace sybevan.BaseForms
             for (; c != null && c != this; c = c.Parent)
             {
                 foreach (Binding b in c.DataBindings) b.WriteValue();
+                GridView view = c is GridControl ? ((GridControl)c).MainView as GridView : null;
+                if (view != null) { view.CloseEditor(); view.UpdateCurrentRow(); }
             }
         }
 

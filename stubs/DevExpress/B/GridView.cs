@@ -1125,6 +1125,13 @@ namespace DevExpress.XtraGrid.Views.Grid
             }));
         }
 
+        /// <summary>Closes the open cell editor, storing its value in the row.</summary>
+        public void CloseEditor() { CloseEditor(true); }
+
+        /// <summary>Ends the edit of the changed row (its editor closed) and tells the control, as leaving the row does;
+        /// false when it is not committed.</summary>
+        public bool UpdateCurrentRow() { CommitRow(); return dirtyItem == null; }
+
         /// <summary>Closes the open editor; with commit the value goes through ValidatingEditor into the row.
         /// False when the value was refused (the editor stays open).</summary>
         bool CloseEditor(bool commit)
