@@ -344,13 +344,15 @@ namespace sybevan.BaseForms
             enableControl(false);
         }
 
-        /// <summary>Shows the record panel (the header fields and lines) beside the list.</summary>
+        /// <summary>Shows the record panel (the header fields and lines) beside the list, the focus in the header: a new
+        /// record is typed header first, and a lines grid's Enter (which saves the header) comes when the user goes there.</summary>
         protected void actView()
         {
             if (splitContainer.PanelVisibility == SplitPanelVisibility.Panel1)
             {
                 splitContainer.PanelVisibility = SplitPanelVisibility.Both;
             }
+            panelParent.SelectNextControl(null, true, true, true, false);
         }
 
         /// <summary>Adds a new header (dated today, or the last day of an earlier period) and switches to the edit state.</summary>
