@@ -160,12 +160,12 @@ namespace DevExpress.XtraEditors
             WriteBindings();
         }
 
-        /// <summary>Writes EditValue to the bound data source now.</summary>
+        /// <summary>Writes EditValue to the bound data source now (unless the source holds it already).</summary>
         protected internal void WriteBindings()
         {
             foreach (Binding b in DataBindings)
             {
-                if (b.PropertyName != "EditValue" || b.DataSourceUpdateMode == DataSourceUpdateMode.Never) continue;
+                if (b.PropertyName != "EditValue" || b.DataSourceUpdateMode == DataSourceUpdateMode.Never || Holds(b)) continue;
                 try { b.WriteValue(); } catch (Exception ex) { Debug.WriteLine("EditValue write failed: " + ex.Message); }
             }
         }
@@ -469,7 +469,7 @@ namespace DevExpress.XtraEditors
         {
             foreach (Binding b in DataBindings)
             {
-                if (b.PropertyName != "EditValue" || b.DataSourceUpdateMode == DataSourceUpdateMode.Never) continue;
+                if (b.PropertyName != "EditValue" || b.DataSourceUpdateMode == DataSourceUpdateMode.Never || Holds(b)) continue;
                 try { b.WriteValue(); } catch (Exception ex) { Debug.WriteLine("EditValue write failed: " + ex.Message); }
             }
         }

@@ -364,6 +364,27 @@ namespace DevExpress.XtraEditors
             }
         }
 
+        /// <summary>The bindings write EditValue on Validating: an editor left without a change raises none.</summary>
+        protected override void OnValidating(CancelEventArgs e)
+        {
+            bool same = DataBindings.Count > 0;
+            foreach (Binding b in DataBindings) same &= b.PropertyName == "EditValue" && Holds(b);
+            if (!same) base.OnValidating(e);
+        }
+
+        /// <summary>True when the binding's data source holds EditValue already: an editor left without a change does
+        /// not write (a DataRow written with its own value is marked changed).</summary>
+        internal bool Holds(Binding b)
+        {
+            try
+            {
+                BindingManagerBase bm = b.BindingManagerBase;
+                PropertyDescriptor pd = bm.GetItemProperties().Find(b.BindingMemberInfo.BindingField, true);
+                return pd != null && Equals(pd.GetValue(bm.Current), editValue ?? DBNull.Value);
+            }
+            catch (Exception) { return false; }
+        }
+
         protected override Size DefaultSize { get { return new Size(100, 20); } }
     }
 }
