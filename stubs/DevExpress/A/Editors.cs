@@ -44,7 +44,12 @@ namespace DevExpress.XtraEditors
             box.Leave += delegate { editing = false; CommitText(); UpdateDisplay(); };
             box.Validating += delegate { CommitText(); };
             box.KeyDown += delegate (object s, KeyEventArgs e) { OnKeyDown(e); };
-            box.KeyPress += delegate (object s, KeyPressEventArgs e) { OnKeyPress(e); };
+            box.KeyPress += delegate (object s, KeyPressEventArgs e)
+            {
+                // a numeric mask takes digits, the sign and the separators only
+                if (Properties.Mask.MaskType == MaskType.Numeric && !char.IsControl(e.KeyChar) && !char.IsDigit(e.KeyChar) && "-.,".IndexOf(e.KeyChar) < 0) e.Handled = true;
+                OnKeyPress(e);
+            };
             box.KeyUp += delegate (object s, KeyEventArgs e) { OnKeyUp(e); };
             box.MouseDown += delegate (object s, MouseEventArgs e) { OnBoxMouseDown(e); };
             box.DoubleClick += delegate { OnDoubleClick(EventArgs.Empty); };
@@ -204,6 +209,8 @@ namespace DevExpress.XtraEditors
             Type t = TargetType();
             value = null;
             if (t == null || t == typeof(string) || t == typeof(object)) { value = text; return true; }
+            // an emptied numeric-mask box is 0
+            if (text.Trim().Length == 0 && Properties.Mask.MaskType == MaskType.Numeric && (t.IsPrimitive || t == typeof(decimal))) text = "0";
             if (text.Trim().Length == 0) { value = BoundType() != null ? (object)DBNull.Value : null; return true; }
             try
             {
