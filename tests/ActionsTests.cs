@@ -189,6 +189,54 @@ namespace evvedor.Tests
             }
         }
 
+        [Fact]
+        public void Jou_LinesGridSavesTheNewHeaderAndSimpanKeepsTheLineBeingEdited()
+        {
+            App.Start();
+            App.Clear();
+            string tag = Tag(), posted = "JP" + tag, acc = "1.X1." + tag, id = null;
+            InsertJournal(posted, acc);
+            App.Exec("UPDATE fa_jou SET is_post = 1 WHERE jou_id = @p0", posted);
+            frmFaJou f = new frmFaJou("GENERAL");
+            try
+            {
+                f.Show();
+                App.Pump();
+                GridControl grid = App.Field<GridControl>(f, "gridChild");
+                GridView view = App.Field<GridView>(f, "gridViewChild");
+                DataGridView lines = App.All<DataGridView>(grid).First();
+                // the posted journal's remark clicked without typing, then its lines: nothing to save
+                f.bindingSourceParent.Position = f.bindingSourceParent.Find("jou_id", posted);
+                App.Field<BaseEdit>(f, "memoEdit1").Focus();
+                App.Pump(50);
+                lines.Focus();
+                App.Pump();
+                // Baru, then straight into the lines: the header is saved
+                StartTests.Button(f, "barButtonInsert").PerformClick();
+                App.Pump();
+                lines.Focus();
+                App.Pump();
+                id = Convert.ToString(((DataRowView)f.bindingSourceParent.Current).Row["jou_id"]);
+                Assert.StartsWith("JU", id);
+                // Simpan while the line's amount is being edited keeps the line
+                grid.Navigate("Append");
+                App.Pump(50);
+                view.SetFocusedRowCellValue("acc_id", acc);
+                CashBankScreensTests.Type(grid, view, "db", "1250");
+                StartTests.Button(f, "barButtonSave").PerformClick();
+                App.Pump(300);
+                Assert.Equal(1250m, App.Scalar("SELECT db FROM fa_jou_c WHERE jou_id = @p0", id));
+                Assert.Empty(App.Messages);
+                Assert.Empty(App.Errors);
+            }
+            finally
+            {
+                f.Close();
+                DeleteJournal(id ?? "");
+                DeleteJournal(posted, acc);
+            }
+        }
+
         /// <summary>Answers the next file dialog (Mono's) with the file name.</summary>
         static void AnswerFile(string file, string button)
         {

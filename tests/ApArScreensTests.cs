@@ -431,12 +431,14 @@ namespace evvedor.Tests
             return Enumerable.Range(0, v.RowCount).Select(h => Convert.ToString(v.GetRowCellValue(h, "do"))).ToArray();
         }
 
-        [Fact]
-        public void Ain_IncentiveOfTheFocusedDeliveryOrderIsSaved()
+        [Theory]
+        [InlineData("2000", 2000, 200, 100)]
+        [InlineData("", 0, 0, 0)]
+        public void Ain_IncentiveOfTheFocusedDeliveryOrderIsSaved(string typed, int amt, int sls, int spv)
         {
             App.Start();
             App.Clear();
-            string doNo = "X3DO" + Stamp;
+            string doNo = "X3DO" + typed.Length + Stamp;
             App.Exec("INSERT INTO fa_inc (`do`, sel_date, cus, mkt_id, mkt, remark, inc_sls, inc_spv, amt_inc) VALUES (@p0, '2026-12-02', 'Customer Insentif', 'X3', 'MKT-001 Sales Insentif', 'SPV Uji [catatan]', 10, 5, 100)", doNo);
             frmFaInc f = new frmFaInc();
             f.Show();
@@ -449,7 +451,7 @@ namespace evvedor.Tests
                 App.OnModal(d =>
                 {
                     if (!(d is frmFaIncAmount)) return false;
-                    Field<BaseEdit>(d, "textEditInc").EditValue = 2000m;
+                    Field<BaseEdit>(d, "textEditInc").Text = typed;
                     Field<Button>(d, "buttonOK").PerformClick();
                     return true;
                 });
@@ -457,9 +459,9 @@ namespace evvedor.Tests
                 App.Pump();
 
                 DataTable r = App.Query("SELECT amt_inc, amt_inc_sls, amt_inc_spv, inc_date FROM fa_inc WHERE `do` = @p0", doNo);
-                Assert.Equal(2000m, r.Rows[0]["amt_inc"]);
-                Assert.Equal(200m, r.Rows[0]["amt_inc_sls"]);
-                Assert.Equal(100m, r.Rows[0]["amt_inc_spv"]);
+                Assert.Equal((decimal)amt, r.Rows[0]["amt_inc"]);
+                Assert.Equal((decimal)sls, r.Rows[0]["amt_inc_sls"]);
+                Assert.Equal((decimal)spv, r.Rows[0]["amt_inc_spv"]);
                 Assert.NotEqual(DBNull.Value, r.Rows[0]["inc_date"]);
                 Assert.Empty(App.Errors);
             }

@@ -45,7 +45,7 @@ namespace evvedor.Tests
 
         /// <summary>Opens the cell editor of field on the focused row and enters value (a lookup or date editor stores it
         /// at once, a text cell when the row's edit ends).</summary>
-        static void Type(GridControl grid, GridView view, string field, object value)
+        internal static void Type(GridControl grid, GridView view, string field, object value)
         {
             view.FocusedColumn = view.Columns.ColumnByFieldName(field);
             grid.Navigate("Edit");

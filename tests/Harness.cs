@@ -115,6 +115,13 @@ namespace evvedor.Tests
             throw new MissingFieldException(o.GetType().Name, name);
         }
 
+        /// <summary>Calls a protected member of a control with these arguments (a key or click the user gives it: OnKeyPress,
+        /// OnMouseDown, ProcessDialogKey).</summary>
+        public static object Call(object o, string method, params object[] args)
+        {
+            return o.GetType().GetMethod(method, BindingFlags.NonPublic | BindingFlags.Instance, null, args.Select(a => a.GetType()).ToArray(), null).Invoke(o, args);
+        }
+
         /// <summary>Pumps until cond holds or seconds pass; returns cond.</summary>
         public static bool PumpUntil(Func<bool> cond, int seconds = 15)
         {

@@ -61,6 +61,48 @@ namespace evvedor.Tests
 
         static object Db(string sql, params object[] args) { return App.Scalar(sql, args); }
 
+        /// <summary>Types the cells from the focused one on, each ended with Tab but the last, whose editor stays open.</summary>
+        static void Type(DataGridView dgv, params string[] cells)
+        {
+            for (int i = 0; i < cells.Length; i++)
+            {
+                App.Call(dgv, "OnKeyPress", new KeyPressEventArgs(cells[i][0]));
+                TextBox box = App.All<TextBox>(dgv).Single();
+                box.Text = cells[i];
+                if (i < cells.Length - 1) App.Call(box, "ProcessDialogKey", Keys.Tab);
+            }
+        }
+
+        [Fact]
+        public void UnitRowsTypedInTheGridAreKeptAsTyped()
+        {
+            string[] uni = { Id("A", 1), Id("B", 1), Id("C", 1) };
+            App.Exec("DELETE FROM ms_unit WHERE cor_id = 'W3' AND uni_id IN (@p0, @p1, @p2)", uni[0], uni[1], uni[2]);
+            using (frmMsUnit f = Open(new frmMsUnit()))
+            {
+                MWgridD g = Grid(f, "gridControlDetail");
+                DataGridView dgv = App.All<DataGridView>(g).First();
+                Button plus = App.All<Button>(g).First(b => b.Text == "+");
+                for (int i = 0; i < 3; i++)
+                {
+                    if (i == 1) { plus.Focus(); plus.PerformClick(); }
+                    else
+                    {
+                        // a click under the last row (on the new item row)
+                        System.Drawing.Rectangle last = dgv.GetRowDisplayRectangle(((GridView)g.MainView).RowCount - 1, false);
+                        App.Call(dgv, "OnMouseDown", new MouseEventArgs(MouseButtons.Left, 1, 40, last.Bottom + 5, 0));
+                    }
+                    App.Pump();
+                    Type(dgv, "W3", uni[i], "Unit " + uni[i]);
+                }
+                g.Navigate("EndEdit");
+                App.Pump();
+                Assert.Empty(App.Messages);
+            }
+            foreach (string u in uni) Assert.Equal("Unit " + u, Db("SELECT uni_name FROM ms_unit WHERE cor_id = 'W3' AND uni_id = @p0", u));
+            App.Exec("DELETE FROM ms_unit WHERE cor_id = 'W3' AND uni_id IN (@p0, @p1, @p2)", uni[0], uni[1], uni[2]);
+        }
+
         [Fact]
         public void UnitAddsAUnit()
         {
@@ -198,7 +240,7 @@ namespace evvedor.Tests
             App.Exec("INSERT INTO ms_bank (ban_id, ban_name, acc_id) VALUES (@p0, 'Bank Uji', @p1)", ban, acc);
             const string where = " FROM rp_filter WHERE rpt_id = 'FA-02-01' AND col_name = 'Kode Perkiraan'";
             DataRow before = App.Query("SELECT value_from, value_to" + where).Rows[0];
-            string opened = null; object filter = null;
+            string opened = null; object filter = null, date = null;
             using (frmMsBank f = Open(new frmMsBank()))
             {
                 Focus(Grid(f, "gridControlDetail"), "ban_id", ban);
@@ -206,6 +248,13 @@ namespace evvedor.Tests
                 {
                     opened = d.Name;
                     filter = Db("SELECT CONCAT(value_from, '|', value_to)" + where);
+                    // a date typed into the Tanggal row, then a click on the first row
+                    GridView v = App.Field<GridView>(d, "gridView1");
+                    v.FocusedRowHandle = 1;
+                    CashBankScreensTests.Type(v.GridControl, v, "value_from", new DateTime(2026, 12, 1));
+                    DataGridView dgv = App.All<DataGridView>(v.GridControl).First();
+                    dgv.CurrentCell = dgv[1, 0];
+                    date = v.GetRowCellValue(1, "value_from");
                     d.Close();
                     return true;
                 });
@@ -217,6 +266,7 @@ namespace evvedor.Tests
             App.Exec("DELETE FROM ms_account WHERE acc_id = @p0", acc);
             Assert.Equal("frmMsBankReport", opened);
             Assert.Equal(acc + "|" + acc, filter);
+            Assert.Equal("01/12/2026", date);
         }
     }
 }
