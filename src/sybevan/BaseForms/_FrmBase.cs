@@ -5,6 +5,7 @@ using System.Drawing;
 using System.Windows.Forms;
 using DevExpress.XtraBars;
 using DevExpress.XtraEditors;
+using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Views.Grid;
 
 namespace sybevan.BaseForms
@@ -317,7 +318,8 @@ namespace sybevan.BaseForms
             return false;
         }
 
-        /// <summary>Writes the value of the editor that has the focus into its data source (a tool bar click leaves the focus there).</summary>
+        /// <summary>Writes the value of the editor that has the focus into its data source (a tool bar click leaves the focus there);
+        /// in a grid the cell edit is ended and the changed row committed.</summary>
         void WriteActiveEditor()
         {
             Control c = ActiveControl;
@@ -325,6 +327,8 @@ namespace sybevan.BaseForms
             for (; c != null && c != this; c = c.Parent)
             {
                 foreach (Binding b in c.DataBindings) b.WriteValue();
+                GridView view = c is GridControl ? ((GridControl)c).MainView as GridView : null;
+                if (view != null) { view.CloseEditor(); view.UpdateCurrentRow(); }
             }
         }
 
@@ -340,13 +344,15 @@ namespace sybevan.BaseForms
             enableControl(false);
         }
 
-        /// <summary>Shows the record panel (the header fields and lines) beside the list.</summary>
+        /// <summary>Shows the record panel (the header fields and lines) beside the list, the focus in the header: a new
+        /// record is typed header first, and a lines grid's Enter (which saves the header) comes when the user goes there.</summary>
         protected void actView()
         {
             if (splitContainer.PanelVisibility == SplitPanelVisibility.Panel1)
             {
                 splitContainer.PanelVisibility = SplitPanelVisibility.Both;
             }
+            panelParent.SelectNextControl(null, true, true, true, false);
         }
 
         /// <summary>Adds a new header (dated today, or the last day of an earlier period) and switches to the edit state.</summary>

@@ -297,12 +297,11 @@ namespace DevExpress.XtraGrid.Views.Grid
             PopulateColumns();
             // A filter the program set on a shared BindingSource stays: only the view's own filter is applied here.
             if (activeFilter.Length > 0) ApplyFilter();
-            control.Grid.DataSource = src;
             columnSignature = null;
             LayoutChanged();
         }
 
-        bool addingRow;
+        bool addingRow, syncing;
 
         void SetSource(BindingSource bs)
         {
@@ -312,8 +311,27 @@ namespace DevExpress.XtraGrid.Views.Grid
             if (src != null) { src.ListChanged += Source_ListChanged; src.PositionChanged += Source_PositionChanged; }
         }
 
+        /// <summary>The DataGridView holds one unbound row per row of the source (Mono's DataView raises ItemAdded again
+        /// when a new row is committed, and a bound DataGridView adds a row each time); its current row is the Position.</summary>
+        void SyncRows()
+        {
+            DataGridView g = Dgv;
+            if (g == null) return;
+            syncing = true;
+            try
+            {
+                int n = src != null && g.Columns.Count > 0 ? src.Count : 0;
+                if (g.RowCount != n) g.RowCount = n;
+                int p = src != null ? src.Position : -1;
+                if (p >= 0 && p < n && (g.CurrentCell == null || g.CurrentCell.RowIndex != p))
+                    try { g.CurrentCell = g[g.CurrentCell != null ? g.CurrentCell.ColumnIndex : 0, p]; } catch (InvalidOperationException) { }
+            }
+            finally { syncing = false; }
+        }
+
         void Source_ListChanged(object sender, ListChangedEventArgs e)
         {
+            SyncRows();
             // A new row its source adds (BindingSource.AddNew in code) is initialised as a row added in the grid.
             if (e.ListChangedType == ListChangedType.ItemAdded && !addingRow && InitNewRow != null && e.NewIndex >= 0 && e.NewIndex < src.Count
                 && src[e.NewIndex] is DataRowView && ((DataRowView)src[e.NewIndex]).IsNew)
@@ -337,6 +355,7 @@ namespace DevExpress.XtraGrid.Views.Grid
         void Source_PositionChanged(object sender, EventArgs e)
         {
             if (editor != null && editRow != src.Position) CloseEditor(true);
+            SyncRows();
             QueueCommit();
             if (control != null) control.Footer.Invalidate();
         }
@@ -443,6 +462,7 @@ namespace DevExpress.XtraGrid.Views.Grid
                     dc.SortMode = DataGridViewColumnSortMode.NotSortable;
                     g.Columns.Add(dc);
                 }
+                SyncRows();
             }
             foreach (DataGridViewColumn dc in g.Columns)
             {
@@ -890,7 +910,13 @@ namespace DevExpress.XtraGrid.Views.Grid
 
         bool Grid_DialogKey(Keys key)
         {
-            if (editor != null) return false;
+            if (editor != null)
+            {
+                // Tab and Enter end the cell edit and move to the next cell
+                if (key != Keys.Tab && key != Keys.Enter) return false;
+                if (CloseEditor(true)) NextCell();
+                return true;
+            }
             if (key == Keys.Enter || key == Keys.F2)
             {
                 GridColumn c = FocusedColumn;
@@ -898,6 +924,16 @@ namespace DevExpress.XtraGrid.Views.Grid
             }
             if (key == Keys.Escape && dirtyItem != null) { CancelEditRow(); return true; }
             return false;
+        }
+
+        /// <summary>Moves to the next cell (after the last one of a row: the first of the next row).</summary>
+        void NextCell()
+        {
+            DataGridView g = Dgv;
+            if (g == null || g.CurrentCell == null) return;
+            int ci = g.CurrentCell.ColumnIndex + 1, row = g.CurrentCell.RowIndex;
+            if (ci >= g.Columns.Count) { ci = 0; row++; }
+            if (row < g.RowCount) try { g.CurrentCell = g[ci, row]; } catch (InvalidOperationException) { }
         }
 
         void Grid_MouseDown(object sender, MouseEventArgs e)
@@ -939,9 +975,14 @@ namespace DevExpress.XtraGrid.Views.Grid
 
         void Grid_DoubleClick(object sender, EventArgs e) { if (DoubleClick != null) DoubleClick(this, e); }
 
+        /// <summary>A row the user moves to becomes the Position, after the open editor was closed on its own row.</summary>
         void Grid_CurrentCellChanged(object sender, EventArgs e)
         {
-            if (editor != null && (src == null || src.Position != editRow)) CloseEditor(true);
+            DataGridView g = Dgv;
+            if (syncing || g == null || g.CurrentCell == null || src == null) return;
+            int row = g.CurrentCell.RowIndex;
+            if (editor != null && row != editRow) CloseEditor(true);
+            if (row != src.Position && row < src.Count) src.Position = row;
         }
 
         void Grid_Leave(object sender, EventArgs e)
@@ -1057,12 +1098,7 @@ namespace DevExpress.XtraGrid.Views.Grid
         void Editor_KeyDown(object sender, KeyEventArgs e)
         {
             if (editor == null) return;
-            if (e.KeyCode == Keys.Enter || e.KeyCode == Keys.Tab)
-            {
-                e.Handled = true; e.SuppressKeyPress = true;
-                if (CloseEditor(true) && control != null) control.Grid.Focus();
-            }
-            else if (e.KeyCode == Keys.Escape)
+            if (e.KeyCode == Keys.Escape)
             {
                 e.Handled = true; e.SuppressKeyPress = true;
                 CloseEditor(false);
@@ -1088,6 +1124,13 @@ namespace DevExpress.XtraGrid.Views.Grid
                 if (editor == ed && !ed.ContainsFocus && (top == null || top.ContainsFocus)) CloseEditor(true);
             }));
         }
+
+        /// <summary>Closes the open cell editor, storing its value in the row.</summary>
+        public void CloseEditor() { CloseEditor(true); }
+
+        /// <summary>Ends the edit of the changed row (its editor closed) and tells the control, as leaving the row does;
+        /// false when it is not committed.</summary>
+        public bool UpdateCurrentRow() { CommitRow(); return dirtyItem == null; }
 
         /// <summary>Closes the open editor; with commit the value goes through ValidatingEditor into the row.
         /// False when the value was refused (the editor stays open).</summary>
@@ -1165,12 +1208,14 @@ namespace DevExpress.XtraGrid.Views.Grid
             finally { ed.Dispose(); }
         }
 
-        /// <summary>After the user left an edited row (or the grid): ends the row's edit and tells the control.</summary>
+        /// <summary>After the user left an edited row (or the grid): ends that row's edit and tells the control (a row
+        /// added before the queued commit runs, e.g. by the navigator's "+", is not committed by it).</summary>
         void QueueCommit()
         {
             if (dirtyItem == null || commitQueued || control == null || !control.IsHandleCreated) return;
             commitQueued = true;
-            control.BeginInvoke(new MethodInvoker(delegate { commitQueued = false; CommitRow(); }));
+            object item = dirtyItem;
+            control.BeginInvoke(new MethodInvoker(delegate { commitQueued = false; if (dirtyItem == item) CommitRow(); }));
         }
 
         void CommitRow()
