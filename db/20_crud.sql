@@ -18,10 +18,14 @@ BEGIN
   SIGNAL SQLSTATE '45000' SET MESSAGE_TEXT = pmsg;
 END $$
 
+-- The message of the refusal being handled: the newest one RaiseErr left in the last seconds that no caller has read;
+-- reading takes it. '' otherwise (an error no routine refused), and the caller shows the exception's own text.
 DROP PROCEDURE IF EXISTS `GetErrMsg` $$
 CREATE PROCEDURE `GetErrMsg`()
 BEGIN
-  SELECT IFNULL((SELECT msg FROM sy_err_msg ORDER BY id DESC LIMIT 1), '') AS msg;
+  DECLARE vid INT DEFAULT (SELECT MAX(id) FROM sy_err_msg WHERE dt >= NOW() - INTERVAL 10 SECOND);
+  SELECT IFNULL((SELECT msg FROM sy_err_msg WHERE id = vid), '') AS msg;
+  DELETE FROM sy_err_msg WHERE id <= vid;
 END $$
 
 DROP PROCEDURE IF EXISTS `FaCheckOpen` $$
@@ -1409,6 +1413,7 @@ CREATE PROCEDURE `UpdateFaDcc`(
   INOUT pis_cancel TINYINT,
   INOUT pcancel_use_id VARCHAR(10),
   INOUT pcancel_dt DATETIME,
+  INOUT pcancel_remark VARCHAR(255),
   INOUT pchild_trigger TINYINT,
   INOUT ptrigger_valid TINYINT,
   INOUT ptrigger_print TINYINT,
@@ -1443,14 +1448,14 @@ BEGIN
     UPDATE fa_dcc SET valid_use_id = vuse, valid_dt = NOW() WHERE dcc_id = pOridcc_id;
   END IF;
   IF IFNULL(ptrigger_cancel, 0) = 1 THEN
-    UPDATE fa_dcc SET is_cancel = 1, cancel_use_id = vuse, cancel_dt = NOW() WHERE dcc_id = pOridcc_id;
+    UPDATE fa_dcc SET is_cancel = 1, cancel_use_id = vuse, cancel_dt = NOW(), cancel_remark = pcancel_remark WHERE dcc_id = pOridcc_id;
   END IF;
   IF IFNULL(ptrigger_revise, 0) = 1 THEN
     UPDATE fa_dcc SET is_revise = 1, revise_use_id = vuse, revise_dt = NOW(), revise_remark = previse_remark WHERE dcc_id = pOridcc_id;
   END IF;
   CALL RecalcFaDcc(pOridcc_id);
-  SELECT c.cus_name, t.`amt`, t.`update_use_id`, t.`update_dt`, t.`print_use_id`, t.`print_dt`, t.`valid_dt`, t.`valid_use_id`, t.`revise_use_id`, t.`revise_dt`, t.`cnt_print`, t.`is_cancel`, t.`cancel_use_id`, t.`cancel_dt`, t.`is_revise`, t.`revise_remark`, t.`fp_id`
-    INTO pcus_name, pamt, pupdate_use_id, pupdate_dt, pprint_use_id, pprint_dt, pvalid_dt, pvalid_use_id, previse_use_id, previse_dt, pcnt_print, pis_cancel, pcancel_use_id, pcancel_dt, pis_revise, previse_remark, pfp_id
+  SELECT c.cus_name, t.`amt`, t.`update_use_id`, t.`update_dt`, t.`print_use_id`, t.`print_dt`, t.`valid_dt`, t.`valid_use_id`, t.`revise_use_id`, t.`revise_dt`, t.`cnt_print`, t.`is_cancel`, t.`cancel_use_id`, t.`cancel_dt`, t.`cancel_remark`, t.`is_revise`, t.`revise_remark`, t.`fp_id`
+    INTO pcus_name, pamt, pupdate_use_id, pupdate_dt, pprint_use_id, pprint_dt, pvalid_dt, pvalid_use_id, previse_use_id, previse_dt, pcnt_print, pis_cancel, pcancel_use_id, pcancel_dt, pcancel_remark, pis_revise, previse_remark, pfp_id
     FROM fa_dcc t LEFT JOIN ms_cus c ON c.cus_id = t.cus_id
     WHERE t.dcc_id = pOridcc_id;
   SET pchild_trigger = 0;
@@ -5139,7 +5144,7 @@ CREATE PROCEDURE `SelectFaAp`()
 BEGIN
   SELECT t.cor_id, t.uni_id, u.uni_name, t.mod_id, t.apn_id, t.dep_id, t.dep_name, t.sub_id, t.apn_type, t.ref_id, t.sup_id,
     t.sup_name, t.date, t.day_due, DATE_ADD(t.date, INTERVAL t.day_due DAY) AS date_due, t.remark, t.amt, t.amt_pay,
-    t.amt_pay_mon, t.amt_paid, t.amt_voucher, t.amt - t.amt_pay - t.amt_paid AS amt_due, t.is_cancel
+    t.amt_pay_mon, t.amt_paid, t.amt_pay + t.amt_paid AS amt_pay_all, t.amt_voucher, t.amt - t.amt_pay - t.amt_paid AS amt_due, t.is_cancel
     FROM cfa_apn t
     LEFT JOIN ms_unit u ON u.cor_id = t.cor_id AND u.uni_id = t.uni_id
     ORDER BY t.cor_id, t.uni_id, t.sup_id, t.date, t.apn_id;

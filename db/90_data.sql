@@ -119,6 +119,14 @@ INSERT IGNORE INTO ms_acc_cls (cls_id, cls_name, dc, rpt_type) VALUES
   ('4', 'Pendapatan', 'C', 'PL'),
   ('5', 'Biaya', 'D', 'PL');
 
+-- bank names of the supplier's bank accounts (lookup of Master Supplier)
+INSERT IGNORE INTO sy_bank (ban_id, ban_name) VALUES
+  ('BCA', 'Bank Central Asia'),
+  ('BNI', 'Bank Negara Indonesia'),
+  ('BRI', 'Bank Rakyat Indonesia'),
+  ('BTN', 'Bank Tabungan Negara'),
+  ('MANDIRI', 'Bank Mandiri');
+
 -- transaction types of Posting Transaksi ke Jurnal (trx_type = document prefix)
 INSERT IGNORE INTO post_trx (trx_type, trx_name, ord_no, is_active) VALUES
   ('BRV', 'Kas/Bank Masuk', '01', 1),

@@ -22,7 +22,7 @@ namespace evvedor.Forms
             AddColumn("date", "Tanggal", 75);
             AddColumn("date_due", "Jatuh Tempo", 75);
             AddColumn("amt", "Jumlah", 100);
-            AddColumn("amt_paid", "Dibayar", 100);
+            AddColumn("amt_pay_all", "Dibayar", 100);
             AddColumn("amt_voucher", "Voucher", 90);
             AddColumn("amt_due", "Sisa", 100);
             AddColumn("remark", "Keterangan", 150);

@@ -73,6 +73,15 @@ namespace evvedor.Tests
 
                 Assert.Equal(new[] { "Nama dan kode perkiraan hutang supplier harus diisi" }, App.Messages);
                 Assert.Equal(0, Convert.ToInt32(App.Scalar("SELECT is_validated FROM ms_sup WHERE sup_id = @p0", id)));
+
+                // a later error that no routine refused shows its own text, not the read refusal
+                StartTests.Button(f, "barButtonInsert").PerformClick();
+                App.Pump();
+                ApArScreensTests.Enter(App.Field<BaseEdit>(f, "sup_idTextEdit"), id);
+                ApArScreensTests.Enter(App.Field<BaseEdit>(f, "sup_nameTextEdit"), "SUPPLIER KEMBAR");
+                StartTests.Button(f, "barButtonSave").PerformClick();
+                App.Pump();
+                Assert.StartsWith("Duplicate entry '" + id + "'", App.Messages.Last());
                 Assert.Empty(App.Errors);
             }
             finally

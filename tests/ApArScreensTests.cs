@@ -24,7 +24,7 @@ namespace evvedor.Tests
         static DataRow Current(_FrmBase f) { return ((DataRowView)f.bindingSourceParent.Current).Row; }
 
         /// <summary>Sets an editor's value and leaves it (its binding writes the value).</summary>
-        static void Enter(BaseEdit editor, object value)
+        internal static void Enter(BaseEdit editor, object value)
         {
             editor.Focus();
             editor.EditValue = value;
@@ -187,6 +187,12 @@ namespace evvedor.Tests
                 lookup.PerformClick(lookup.Properties.Buttons.Cast<EditorButton>().First(b => Convert.ToString(b.Tag) == "VIEW"));
                 App.Pump();
                 Assert.Equal(cus + "|VIEW", viewed);
+
+                // Batal keeps the remark it asks for
+                App.Answer("Yes");
+                App.OnModal(d => { App.All<TextBox>(d).First().Text = "salah customer"; return App.Click(d, "OK"); });
+                Click(f, "barButtonCancel");
+                Assert.Equal("1|salah customer", string.Join("|", App.Query("SELECT is_cancel, cancel_remark FROM fa_dcc WHERE dcc_id = @p0", id).Rows[0].ItemArray));
                 Assert.Empty(App.Errors);
             }
             finally
@@ -269,8 +275,7 @@ namespace evvedor.Tests
         {
             App.Start();
             App.Clear();
-            string sup = "X3P" + Stamp, bank = "BANK X3 " + Stamp, ap = "9.201.X3" + Letters, other = "9.402.X3" + Letters;
-            App.Exec("INSERT INTO sy_bank (ban_id, ban_name) VALUES (@p0, 'Bank Uji')", bank);
+            string sup = "X3P" + Stamp, bank = "BNI", ap = "9.201.X3" + Letters, other = "9.402.X3" + Letters;
             App.Exec("INSERT INTO ms_account (acc_id, acc_name) VALUES (@p0, 'Hutang Uji'), (@p1, 'Biaya Uji')", ap, other);
             frmMsSupFa f = new frmMsSupFa();
             f.Show();
@@ -292,6 +297,7 @@ namespace evvedor.Tests
                 Assert.Equal("ADMIN", h.Rows[0]["update_use_id"]);
 
                 Tab(f, "layoutControlGroup7");
+                Assert.True(Field<BindingSource>(f, "listsybankBindingSource").Find("BAN_ID", bank) >= 0); // the start data's bank names
                 AddLine(f, "gridControlAcc", "gridView1", v =>
                 {
                     v.SetFocusedRowCellValue("bank_name", bank);
@@ -309,7 +315,6 @@ namespace evvedor.Tests
                 f.Close();
                 App.Exec("DELETE FROM ms_sup_acc WHERE sup_id = @p0", sup);
                 App.Exec("DELETE FROM ms_sup WHERE sup_id = @p0", sup);
-                App.Exec("DELETE FROM sy_bank WHERE ban_id = @p0", bank);
                 App.Exec("DELETE FROM ms_account WHERE acc_id IN (@p0, @p1)", ap, other);
             }
         }

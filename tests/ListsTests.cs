@@ -222,9 +222,21 @@ namespace evvedor.Tests
         public void FaAp_lists_consolidated_payables()
         {
             App.Start();
-            App.Exec("INSERT INTO cfa_apn (cor_id, uni_id, apn_id, date, amt) VALUES ('W4', '01', @p0, NOW(), 1000)", Id);
-            try { ListShows<frmFaAp>("apn_id", Id); }
-            finally { App.Exec("DELETE FROM cfa_apn WHERE apn_id = @p0", Id); }
+            App.Exec("INSERT INTO cfa_apn (cor_id, uni_id, apn_id, date, amt, amt_pay, amt_paid) VALUES ('W4', '01', @p0, NOW(), 1000, 100, 300)", Id);
+            frmFaAp f = Open<frmFaAp>();
+            try
+            {
+                GridView v = (GridView)Grid(f, "gridControl1").MainView;
+                Assert.True(Focus(Grid(f, "gridControl1"), "apn_id", Id));
+                // Dibayar (this period's and earlier payments) = Jumlah - Sisa
+                Assert.Equal(400m, v.GetFocusedRowCellValue(v.VisibleColumns.First(c => c.Caption == "Dibayar")));
+                Assert.Equal(600m, v.GetFocusedRowCellValue(v.VisibleColumns.First(c => c.Caption == "Sisa")));
+            }
+            finally
+            {
+                f.Close();
+                App.Exec("DELETE FROM cfa_apn WHERE apn_id = @p0", Id);
+            }
         }
 
         [Fact]

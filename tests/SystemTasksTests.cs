@@ -178,6 +178,7 @@ namespace evvedor.Tests
                 App.Pump();
                 Assert.Contains("fa_202701", listed);
                 Assert.Equal("fa_202701", sybevan._system.cDbName);
+                Assert.Equal("FA Januari 2027", sybevan._system.cDbAlias);
                 Assert.Equal(1234.56m, App.Scalar("SELECT db_opn FROM ms_account WHERE acc_id = @p0", acc));
                 Assert.Empty(App.Errors);
             }

@@ -1,6 +1,7 @@
 using System;
 using System.Data;
 using System.Diagnostics;
+using System.Globalization;
 using System.IO;
 using System.Text;
 using System.Text.RegularExpressions;
@@ -72,7 +73,9 @@ namespace sybevan.Classes
             }
         }
 
-        /// <summary>Creates newDb as a copy of the structure and routines of db plus the rows of its master and system tables.</summary>
+        /// <summary>Creates newDb as a copy of the structure and routines of db plus the rows of its master and system tables;
+        /// the settings row is open and its alias names the new period where it named the closed one
+        /// (in the user's or in Indonesian month names).</summary>
         static void CreatePeriodDb(string db, string newDb)
         {
             string file = Path.GetTempFileName();
@@ -91,7 +94,11 @@ namespace sybevan.Classes
                     string name = Convert.ToString(r[0]);
                     _system.ExecuteSql("INSERT INTO `" + newDb + "`.`" + name + "` SELECT * FROM `" + db + "`.`" + name + "`");
                 }
-                _system.ExecuteSql("UPDATE `" + newDb + "`.sy_const SET is_close_acc = 0, close_acc_dt = NULL, close_acc_use_id = NULL");
+                DateTime period = _system.dPeriodCurrent, next = period.AddMonths(1);
+                CultureInfo id = new CultureInfo("id-ID");
+                _system.Query("UPDATE `" + newDb + "`.sy_const SET is_close_acc = 0, close_acc_dt = NULL, close_acc_use_id = NULL, " +
+                    "db_alias = REPLACE(REPLACE(db_alias, @period, @next), @periodId, @nextId)", "@period", period.ToString("MMMM yyyy"),
+                    "@next", next.ToString("MMMM yyyy"), "@periodId", period.ToString("MMMM yyyy", id), "@nextId", next.ToString("MMMM yyyy", id));
 
                 Run("mysqldump", Login() + " --no-create-info --no-data --skip-routines --triggers --result-file=\"" + file + "\" " + db, null);
                 Run("mysql", Login() + " " + newDb, file);

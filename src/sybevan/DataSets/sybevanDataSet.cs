@@ -25,7 +25,7 @@ namespace sybevan.DataSets
         public class QueriesTableAdapter : Component
         {
             /// <summary>
-            /// The newest message a refusing routine left (CALL GetErrMsg() on a connection of its own, so it works
+            /// The message the refusal being handled left (GetErrMsg takes it; CALL GetErrMsg() on a connection of its own, so it works
             /// after the failed command's connection is gone); "" when there is none or it cannot be read.
             /// </summary>
             public object GetErrMsg()

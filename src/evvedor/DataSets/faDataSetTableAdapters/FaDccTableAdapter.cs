@@ -480,6 +480,15 @@ namespace evvedor.DataSets.faDataSetTableAdapters {
             MySqlParameter.SourceColumn = "cancel_dt";
             this._adapter.UpdateCommand.Parameters.Add(MySqlParameter);
             MySqlParameter = new MySqlParameter();
+            MySqlParameter.ParameterName = "pcancel_remark";
+            MySqlParameter.DbType = System.Data.DbType.String;
+            MySqlParameter.MySqlDbType = global::MySql.Data.MySqlClient.MySqlDbType.VarChar;
+            MySqlParameter.Size = 255;
+            MySqlParameter.Direction = System.Data.ParameterDirection.InputOutput;
+            MySqlParameter.IsNullable = true;
+            MySqlParameter.SourceColumn = "cancel_remark";
+            this._adapter.UpdateCommand.Parameters.Add(MySqlParameter);
+            MySqlParameter = new MySqlParameter();
             MySqlParameter.ParameterName = "pchild_trigger";
             MySqlParameter.DbType = System.Data.DbType.Object;
             MySqlParameter.MySqlDbType = global::MySql.Data.MySqlClient.MySqlDbType.Byte;

@@ -177,7 +177,7 @@ namespace evvedor.DataSets.faDataSetTableAdapters
     /// <summary>Scalar queries: GetErrMsg() runs CALL GetErrMsg() on its own connection.</summary>
     public class QueriesTableAdapter : Component
     {
-        /// <summary>The newest server-side error message, or "" when there is none.</summary>
+        /// <summary>The message of the refusal being handled (GetErrMsg takes it), or "" when there is none.</summary>
         public object GetErrMsg()
         {
             using (MySqlConnection con = new MySqlConnection(global::evvedor.Properties.Settings.Default.sbmConnectionString))
