@@ -77,8 +77,8 @@ namespace evvedor.Tests
                 // a later error that no routine refused shows its own text, not the read refusal
                 StartTests.Button(f, "barButtonInsert").PerformClick();
                 App.Pump();
-                ApArScreensTests.Enter(App.Field<BaseEdit>(f, "sup_idTextEdit"), id);
-                ApArScreensTests.Enter(App.Field<BaseEdit>(f, "sup_nameTextEdit"), "SUPPLIER KEMBAR");
+                App.Enter(App.Field<BaseEdit>(f, "sup_idTextEdit"), id);
+                App.Enter(App.Field<BaseEdit>(f, "sup_nameTextEdit"), "SUPPLIER KEMBAR");
                 StartTests.Button(f, "barButtonSave").PerformClick();
                 App.Pump();
                 Assert.StartsWith("Duplicate entry '" + id + "'", App.Messages.Last());

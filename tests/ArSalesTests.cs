@@ -21,14 +21,6 @@ namespace evvedor.Tests
             return "W7" + (DateTime.Now.Ticks / 10000 % 100000000);
         }
 
-        static void Enter(BaseEdit editor, object value)
-        {
-            editor.Focus();
-            editor.EditValue = value;
-            foreach (Binding b in editor.DataBindings) b.WriteValue();
-            App.Pump(50);
-        }
-
         /// <summary>Appends a row to the form's grid gridControlDetail, sets the fields (name, value, ...) and commits it.</summary>
         static void AddGridRow(Form frm, params object[] fieldValues)
         {
@@ -47,9 +39,9 @@ namespace evvedor.Tests
         {
             Field<BarItem>(frm, "barButtonInsert").PerformClick();
             App.Pump();
-            Enter(Field<BaseEdit>(frm, "glueCustomer"), cus);
-            Enter(Field<BaseEdit>(frm, "glueBank"), ban);
-            Enter(Field<BaseEdit>(frm, "cboMethod"), "TRANSFER");
+            App.Enter(Field<BaseEdit>(frm, "glueCustomer"), cus);
+            App.Enter(Field<BaseEdit>(frm, "glueBank"), ban);
+            App.Enter(Field<BaseEdit>(frm, "cboMethod"), "TRANSFER");
             Field<BarItem>(frm, "barButtonSave").PerformClick();
             App.Pump();
             string id = Convert.ToString(((DataRowView)((sybevan.BaseForms._FrmBase)frm).bindingSourceParent.Current)["pyc_id"]);

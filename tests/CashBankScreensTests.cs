@@ -34,15 +34,6 @@ namespace evvedor.Tests
             return f;
         }
 
-        /// <summary>Types a value into a header editor and leaves it (the binding writes the value).</summary>
-        static void Enter(BaseEdit editor, object value)
-        {
-            editor.Focus();
-            editor.EditValue = value;
-            foreach (Binding b in editor.DataBindings) b.WriteValue();
-            App.Pump(50);
-        }
-
         /// <summary>Opens the cell editor of field on the focused row and enters value (a lookup or date editor stores it
         /// at once, a text cell when the row's edit ends).</summary>
         internal static void Type(GridControl grid, GridView view, string field, object value)
@@ -68,8 +59,8 @@ namespace evvedor.Tests
             StartTests.Button(f, "barButtonInsert").PerformClick();
             App.Pump();
             if (header != null) header();
-            Enter(App.Field<BaseEdit>(f, "mwGridLookUpEdit1"), ban);
-            Enter(App.Field<BaseEdit>(f, "memoEdit1"), "uji x3b");
+            App.Enter(App.Field<BaseEdit>(f, "mwGridLookUpEdit1"), ban);
+            App.Enter(App.Field<BaseEdit>(f, "memoEdit1"), "uji x3b");
             StartTests.Button(f, "barButtonSave").PerformClick();
             App.Pump();
             string id = Convert.ToString(((DataRowView)f.bindingSourceParent.Current).Row[idColumn]);
@@ -113,10 +104,10 @@ namespace evvedor.Tests
                 Control bank = App.Field<Control>(f, "mwGridLookUpEdit1"), giro = App.Field<Control>(f, "gri_idTextEdit");
                 id = Document(f, "brv_id", ban, acc, 1500000m, () =>
                 {
-                    Enter(method, "GIRO");
+                    App.Enter(method, "GIRO");
                     Assert.True(giro.Visible);
                     Assert.False(bank.Visible);
-                    Enter(method, "TRANSFER");
+                    App.Enter(method, "TRANSFER");
                     Assert.False(giro.Visible);
                     Assert.True(bank.Visible);
                     Assert.Equal("type='BANK'", App.Field<BindingSource>(f, "listMsBankCashBindingSource").Filter);
@@ -171,7 +162,7 @@ namespace evvedor.Tests
         {
             OnDocument<frmFaBrv>("BRV", "brv_id", (f, ban, acc) =>
             {
-                Action<string, object> edit = (field, v) => Enter(App.Field<BaseEdit>(f, field), v);
+                Action<string, object> edit = (field, v) => App.Enter(App.Field<BaseEdit>(f, field), v);
                 Action save = () => { StartTests.Button(f, "barButtonSave").PerformClick(); App.Pump(); };
                 const string gri = "SELECT gri_id, LEFT(date_due, 10), amt, status, vou_id FROM fa_gri WHERE ref_type = 'BRV' AND ref_id = @p0";
                 string id = Document(f, "brv_id", ban, acc, 1500000m, () =>
@@ -201,7 +192,7 @@ namespace evvedor.Tests
             OnDocument<frmFaBdv>("BDV", "bdv_id", (f, ban, acc) =>
             {
                 const string gro = "SELECT gro_id, ban_id, amt, vou_id FROM fa_gro WHERE ref_type = 'BDV' AND ref_id = @p0";
-                string id = Document(f, "bdv_id", ban, acc, 250000m, () => Enter(App.Field<ComboBoxEdit>(f, "cboMethod"), "GIRO"));
+                string id = Document(f, "bdv_id", ban, acc, 250000m, () => App.Enter(App.Field<ComboBoxEdit>(f, "cboMethod"), "GIRO"));
                 string no = Convert.ToString(App.Field<BaseEdit>(f, "gro_idTextEdit").EditValue);
                 Assert.StartsWith("GRO", no);
                 Assert.Equal(no + "|" + ban + "|250000.00|" + id, Rows(gro, id));
@@ -250,7 +241,7 @@ namespace evvedor.Tests
             frmFaBdv f = Open<frmFaBdv>(out main, "BDV");
             try
             {
-                id = Document(f, "bdv_id", ban, acc, 250000m, () => Enter(App.Field<ComboBoxEdit>(f, "cboMethod"), "TRANSFER"));
+                id = Document(f, "bdv_id", ban, acc, 250000m, () => App.Enter(App.Field<ComboBoxEdit>(f, "cboMethod"), "TRANSFER"));
                 Assert.Equal(250000m, Convert.ToDecimal(App.Scalar("SELECT amt FROM fa_bdv WHERE bdv_id = @p0", id)));
                 Assert.Equal(acc, App.Scalar("SELECT acc_id FROM fa_bdv_c WHERE bdv_id = @p0", id));
                 Assert.Empty(App.Errors);

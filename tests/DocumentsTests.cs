@@ -17,22 +17,13 @@ namespace evvedor.Tests
     public class DocumentsTests
     {
 
-        /// <summary>Types a value into a header editor and leaves it (the binding writes the value).</summary>
-        static void Enter(BaseEdit editor, object value)
-        {
-            editor.Focus();
-            editor.EditValue = value;
-            foreach (Binding b in editor.DataBindings) b.WriteValue();
-            App.Pump(50);
-        }
-
         /// <summary>Baru, fill the header, Simpan, one line in the lines grid; returns the new document id.</summary>
         static string InsertDocument(Form frm, string idColumn, string ban_id, Action<GridView> fillLine)
         {
             Field<BarItem>(frm, "barButtonInsert").PerformClick();
             App.Pump();
-            Enter(Field<BaseEdit>(frm, "mwGridLookUpEdit1"), ban_id);
-            Enter(Field<BaseEdit>(frm, "memoEdit1"), "uji w5");
+            App.Enter(Field<BaseEdit>(frm, "mwGridLookUpEdit1"), ban_id);
+            App.Enter(Field<BaseEdit>(frm, "memoEdit1"), "uji w5");
             Field<BarItem>(frm, "barButtonSave").PerformClick();
             App.Pump();
             DataRow header = ((DataRowView)((sybevan.BaseForms._FrmBase)frm).bindingSourceParent.Current).Row;

@@ -104,6 +104,15 @@ namespace evvedor.Tests
             return fi == null ? null : (string)fi.GetValue(f);
         }
 
+        /// <summary>Types value into the editor as a user would: focus, value, written into its bound row.</summary>
+        public static void Enter(DevExpress.XtraEditors.BaseEdit editor, object value)
+        {
+            editor.Focus();
+            editor.EditValue = value;
+            foreach (Binding b in editor.DataBindings) b.WriteValue();
+            Pump(50);
+        }
+
         /// <summary>A private field of a screen (its designer controls).</summary>
         public static T Field<T>(object o, string name)
         {

@@ -226,8 +226,9 @@ namespace evvedor.Tests
             frmFaAp f = Open<frmFaAp>();
             try
             {
-                GridView v = (GridView)Grid(f, "gridControl1").MainView;
-                Assert.True(Focus(Grid(f, "gridControl1"), "apn_id", Id));
+                GridControl g = Grid(f, "gridControl1");
+                GridView v = (GridView)g.MainView;
+                Assert.True(Focus(g, "apn_id", Id));
                 // Dibayar (this period's and earlier payments) = Jumlah - Sisa
                 Assert.Equal(400m, v.GetFocusedRowCellValue(v.VisibleColumns.First(c => c.Caption == "Dibayar")));
                 Assert.Equal(600m, v.GetFocusedRowCellValue(v.VisibleColumns.First(c => c.Caption == "Sisa")));
