@@ -320,8 +320,9 @@ BEGIN
 END $$
 
 -- pId: ACC accounts (+ cash/bank openings), AR open receivables + customers, AP open payables + suppliers,
--- CS open incentives (fa_inc) + sales people. Run again, the rows carried before follow the previous period (paid,
--- changed or cancelled there; a receivable / payable gone there is cancelled here).
+-- CS open incentives (fa_inc) + sales people. The previous period's AR / AP / SL balances are recalculated first (its own
+-- Recal*Bal), so what was paid or cancelled there after its last Rekalkulasi is carried. Run again, the rows carried
+-- before follow the previous period (paid, changed or cancelled there; a receivable / payable gone there is cancelled here).
 DROP PROCEDURE IF EXISTS TransferBalance $$
 CREATE PROCEDURE TransferBalance(IN pId VARCHAR(5))
 proc: BEGIN
@@ -338,6 +339,7 @@ proc: BEGIN
     SELECT CONCAT('Transfer saldo perkiraan dari ', vprev, ' selesai: ', COUNT(*), ' perkiraan bersaldo awal.') AS info
       FROM ms_account WHERE is_parent = 0 AND (db_opn <> 0 OR cr_opn <> 0);
   ELSEIF pId = 'AR' THEN
+    EXECUTE IMMEDIATE CONCAT('CALL ', p, 'RecalArBal()');
     EXECUTE IMMEDIATE CONCAT('INSERT INTO fa_arn (arn_id, arn_type, ref_id, mod_id, dep_id, cus_id, date, day_due, remark, amt,',
       ' amt_pay, amt_paid, amt_pay_all, is_cancel, update_dt)',
       ' SELECT x.arn_id, x.arn_type, x.ref_id, x.mod_id, x.dep_id, x.cus_id, x.date, x.day_due, x.remark, x.amt, 0, x.amt_pay_all,',
@@ -351,6 +353,7 @@ proc: BEGIN
     SELECT CONCAT('Transfer saldo AR dari ', vprev, ' selesai: ', COUNT(*), ' piutang dari periode sebelumnya.') AS info
       FROM fa_arn WHERE date < FaPeriodStart() AND is_cancel = 0;
   ELSEIF pId = 'AP' THEN
+    EXECUTE IMMEDIATE CONCAT('CALL ', p, 'RecalApBal()');
     EXECUTE IMMEDIATE CONCAT('INSERT INTO fa_apn (apn_id, mod_id, apn_type, sub_id, ref_id, dep_id, sup_id, date, day_due, remark,',
       ' amt, amt_pay, amt_pay_mon, amt_paid, amt_voucher, is_cancel, update_dt)',
       ' SELECT apn_id, mod_id, apn_type, sub_id, ref_id, dep_id, sup_id, date, day_due, remark, amt, 0, 0, amt_paid + amt_pay, 0, is_cancel, NOW()',
@@ -362,6 +365,7 @@ proc: BEGIN
     SELECT CONCAT('Transfer saldo AP dari ', vprev, ' selesai: ', COUNT(*), ' hutang dari periode sebelumnya.') AS info
       FROM fa_apn WHERE date < FaPeriodStart() AND is_cancel = 0;
   ELSEIF pId = 'CS' THEN
+    EXECUTE IMMEDIATE CONCAT('CALL ', p, 'RecalSlBal()');
     EXECUTE IMMEDIATE CONCAT('INSERT INTO fa_inc (`do`, sel_date, cus, mkt_id, mkt, cha_id, typ_name_c, amt_net, amt, subtotal, remark,',
       ' inc_sls, inc_spv, amt_inc, amt_inc_sls, amt_inc_spv, inc_date, inc_use_id, amt_ar, amt_lsg_ar, amt_due, amt_inc_paid, update_dt)',
       ' SELECT `do`, sel_date, cus, mkt_id, mkt, cha_id, typ_name_c, amt_net, amt, subtotal, remark, inc_sls, inc_spv, amt_inc,',

@@ -147,45 +147,45 @@ namespace evvedor.Tests
         [Fact]
         public void TransfersRunAgainFollowThePreviousPeriod()
         {
-            App.Start();
-            string sup = Id("T-S"), apn = Id("T-APN"), arn = Id("T-ARN"), gone = arn + "G", doNo = Id("T-DO");
-            App.Exec("INSERT INTO ms_sup (sup_id, sup_name) VALUES (@p0, 'Supplier Uji')", sup);
-            App.Exec("CREATE DATABASE IF NOT EXISTS fa_202611");
+            frmMainRibbon main = StartTests.OpenMain();
+            string sup = Id("T-S"), apn = Id("T-APN"), pys = Id("T-PYS"), arn = Id("T-ARN"), gone = arn + "G", doNo = Id("T-DO"), pyi = Id("T-PYI");
+            // December's documents after its last Rekalkulasi: a payable of 500 paid 200, an incentive of 1000 paid 300.
+            App.Exec("INSERT INTO ms_sup (sup_id, sup_name) VALUES (@p0, 'Supplier Uji'); INSERT INTO ms_sl_mkt (mkt_id, mkt_name) VALUES (@p0, 'Sales Uji')", sup);
+            App.Exec("INSERT INTO fa_apn (apn_id, apn_type, sup_id, date, amt) VALUES (@p0, 'BUY', @p1, '2026-12-10', 500)", apn, sup);
+            App.Exec("INSERT INTO fa_pys (pys_id, sup_id, date, amt) VALUES (@p0, @p1, '2026-12-11', 200); INSERT INTO fa_pys_c (pys_id, apn_id, amt) VALUES (@p0, @p2, 200)", pys, sup, apn);
+            App.Exec("INSERT INTO fa_arn (arn_id, arn_type, date, amt) VALUES (@p0, 'SEL', '2026-12-10', 600), (@p1, 'DCC', '2026-12-12', 80)", arn, gone);
+            App.Exec("INSERT INTO fa_inc (`do`, sel_date, mkt_id, amt_inc, amt_inc_sls, amt_ar) VALUES (@p0, '2026-12-10', @p1, 1000, 100, 400)", doNo, sup);
+            App.Exec("INSERT INTO fa_pyi (pyi_id, mkt_id, date, amt) VALUES (@p0, @p1, '2026-12-11', 300); INSERT INTO fa_pyi_c (pyi_id, sel_id, amt) VALUES (@p0, @p2, 300)", pyi, sup, doNo);
             try
             {
-                foreach (string t in new[] { "fa_apn", "ms_sup", "fa_arn", "ms_cus", "fa_inc", "ms_sl_mkt" })
-                    App.Exec("CREATE TABLE fa_202611." + t + " LIKE " + t);
-                App.Exec("INSERT INTO fa_202611.fa_apn (apn_id, apn_type, sup_id, date, amt, amt_pay, amt_paid) VALUES (@p0, 'BUY', @p1, '2026-11-10', 500, 50, 100)", apn, sup);
-                App.Exec("INSERT INTO fa_202611.ms_sup (sup_id, sup_name, amt) VALUES (@p0, 'Supplier Uji', 350)", sup);
-                App.Exec("INSERT INTO fa_202611.fa_arn (arn_id, arn_type, date, amt, amt_pay_all) VALUES (@p0, 'SEL', '2026-11-10', 600, 0), (@p1, 'DCC', '2026-11-12', 80, 0)", arn, gone);
-                App.Exec("INSERT INTO fa_202611.fa_inc (`do`, sel_date, amt_inc, amt_inc_sls, amt_ar) VALUES (@p0, '2026-11-10', 1000, 100, 400)", doNo);
-                RoutinesTests.Click("TRANSFER-AP", "OK");
-                Assert.StartsWith("Transfer saldo AP", App.Messages.Single());
-                RoutinesTests.Click("TRANSFER-AR", "OK");
-                RoutinesTests.Click("TRANSFER-SL", "OK");
-                DataRow row = App.Query("SELECT amt, amt_paid FROM fa_apn WHERE apn_id = @p0", apn).Rows[0];
-                Assert.Equal(500m, row["amt"]);
-                Assert.Equal(150m, row["amt_paid"]);
-                Assert.Equal(350m, App.Scalar("SELECT amt_ob FROM ms_sup WHERE sup_id = @p0", sup));
-                Assert.Equal(350m, App.Scalar("SELECT amt FROM ms_sup WHERE sup_id = @p0", sup));
+                SystemTasksTests.CloseAndChangePeriod(main);
+                Assert.Equal("fa_202701", sybevan._system.cDbName);
+                Assert.Equal("500.00:200.00:300.00", string.Join(":", App.Query("SELECT a.amt, a.amt_paid, s.amt_ob FROM fa_apn a JOIN ms_sup s ON s.sup_id = a.sup_id WHERE apn_id = @p0", apn).Rows[0].ItemArray));
+                Assert.Equal("300.00:700.00", string.Join(":", App.Query("SELECT i.amt_inc_paid, m.amt_ob FROM fa_inc i JOIN ms_sl_mkt m ON m.mkt_id = i.mkt_id WHERE `do` = @p0", doNo).Rows[0].ItemArray));
 
-                // Late entries in the previous period: the payable is paid, the receivable paid in full, the note cancelled (its
-                // row goes), the incentive and its receivable change.
-                App.Exec("UPDATE fa_202611.fa_apn SET amt_pay = 400 WHERE apn_id = @p0", apn);
-                App.Exec("UPDATE fa_202611.fa_arn SET amt_pay = 600, amt_pay_all = 600 WHERE arn_id = @p0", arn);
-                App.Exec("DELETE FROM fa_202611.fa_arn WHERE arn_id = @p0", gone);
-                App.Exec("UPDATE fa_202611.fa_inc SET amt_inc = 1200, amt_inc_sls = 150, amt_ar = 0 WHERE `do` = @p0", doNo);
+                // Late entries in December: the supplier payment cancelled and another of 100 made, the receivable paid in full,
+                // the note's row gone, the incentive payment cancelled and the incentive and its receivable changed.
+                App.Exec("UPDATE fa_202612.fa_pys SET is_cancel = 1 WHERE pys_id = @p0", pys);
+                App.Exec("INSERT INTO fa_202612.fa_pys (pys_id, sup_id, date, amt) VALUES (@p0, @p1, '2026-12-20', 100); INSERT INTO fa_202612.fa_pys_c (pys_id, apn_id, amt) VALUES (@p0, @p2, 100)", pys + "B", sup, apn);
+                App.Exec("INSERT INTO fa_202612.fa_pyc (pyc_id, date, amt) VALUES (@p0, '2026-12-20', 600); INSERT INTO fa_202612.fa_pyc_c (pyc_id, arn_id, amt) VALUES (@p0, @p1, 600)", pys + "C", arn);
+                App.Exec("DELETE FROM fa_202612.fa_arn WHERE arn_id = @p0", gone);
+                App.Exec("UPDATE fa_202612.fa_pyi SET is_cancel = 1 WHERE pyi_id = @p0", pyi);
+                App.Exec("UPDATE fa_202612.fa_inc SET amt_inc = 1200, amt_inc_sls = 150, amt_ar = 0 WHERE `do` = @p0", doNo);
                 foreach (string job in new[] { "AP", "AR", "SL" }) RoutinesTests.Click("TRANSFER-" + job, "OK");
-                Assert.Equal(500m, App.Scalar("SELECT amt_paid FROM fa_apn WHERE apn_id = @p0", apn));
+                Assert.StartsWith("Transfer saldo SL", App.Messages.Last());
+                Assert.Equal("100.00:400.00", string.Join(":", App.Query("SELECT a.amt_paid, s.amt_ob FROM fa_apn a JOIN ms_sup s ON s.sup_id = a.sup_id WHERE apn_id = @p0", apn).Rows[0].ItemArray));
                 Assert.Equal("0.00:0", string.Join(":", App.Query("SELECT amt - amt_pay_all, is_cancel FROM fa_arn WHERE arn_id = @p0", arn).Rows[0].ItemArray));
                 Assert.Equal(1, Convert.ToInt32(App.Scalar("SELECT is_cancel FROM fa_arn WHERE arn_id = @p0", gone)));
-                Assert.Equal("1200.00:150.00:0.00:1200.00", string.Join(":", App.Query("SELECT amt_inc, amt_inc_sls, amt_ar, amt_due FROM fa_inc WHERE `do` = @p0", doNo).Rows[0].ItemArray));
+                Assert.Equal("1200.00:150.00:0.00:0.00:1200.00:1200.00", string.Join(":", App.Query("SELECT amt_inc, amt_inc_sls, amt_ar, amt_inc_paid, amt_due, m.amt_ob FROM fa_inc i JOIN ms_sl_mkt m ON m.mkt_id = i.mkt_id WHERE `do` = @p0", doNo).Rows[0].ItemArray));
             }
             finally
             {
-                App.Exec("DROP DATABASE fa_202611");
-                App.Exec("DELETE FROM fa_apn WHERE apn_id = @p0; DELETE FROM ms_sup WHERE sup_id = @p1", apn, sup);
-                App.Exec("DELETE FROM fa_arn WHERE arn_id IN (@p0, @p1); DELETE FROM fa_inc WHERE `do` = @p2", arn, gone, doNo);
+                main.Close();
+                evvedor.Classes.Session.Start();
+                App.Exec("DROP DATABASE IF EXISTS fa_202701");
+                App.Exec("DELETE FROM fa_pys_c WHERE pys_id IN (@p0, @p1); DELETE FROM fa_pys WHERE pys_id IN (@p0, @p1); DELETE FROM fa_pyc_c WHERE pyc_id = @p2; DELETE FROM fa_pyc WHERE pyc_id = @p2", pys, pys + "B", pys + "C");
+                App.Exec("DELETE FROM fa_pyi_c WHERE pyi_id = @p0; DELETE FROM fa_pyi WHERE pyi_id = @p0; DELETE FROM fa_inc WHERE `do` = @p1; DELETE FROM ms_sl_mkt WHERE mkt_id = @p2", pyi, doNo, sup);
+                App.Exec("DELETE FROM fa_apn WHERE apn_id = @p0; DELETE FROM ms_sup WHERE sup_id = @p1; DELETE FROM fa_arn WHERE arn_id IN (@p2, @p3)", apn, sup, arn, gone);
                 foreach (string job in new[] { "Ap", "Ar", "Sl" }) App.Exec("CALL Recal" + job + "(1)");
             }
         }

@@ -147,39 +147,51 @@ namespace evvedor.Tests
             }
         }
 
+        /// <summary>Sistem > Tutup Periode (Yes, OK) then Ganti Periode to the new fa_202701; returns the names Ganti Periode listed.</summary>
+        internal static string[] CloseAndChangePeriod(frmMainRibbon main)
+        {
+            App.Exec("DROP DATABASE IF EXISTS fa_202701");
+            App.Answer("Yes", "OK");
+            StartTests.Item(main, "CLOSE").PerformClick();
+            App.Pump();
+            string[] listed = null;
+            App.OnModal(d =>
+            {
+                ComboBoxEdit cbo = App.All<ComboBoxEdit>(d).First();
+                listed = cbo.Properties.Items.Cast<object>().Select(Convert.ToString).ToArray();
+                cbo.EditValue = "fa_202701";
+                d.BeginInvoke(new MethodInvoker(() => App.Click(d, "OK")));
+                return true;
+            });
+            StartTests.Item(main, "CHANGE").PerformClick();
+            App.Pump();
+            return listed;
+        }
+
         [Fact]
         public void ClosePeriodOpensTheNextPeriodWithTheClosingBalances()
         {
             frmMainRibbon main = StartTests.OpenMain();
             App.Clear();
             string code = Unique("X2"), acc = "01.01." + code;
-            App.Exec("DROP DATABASE IF EXISTS fa_202701");
             App.Exec("INSERT INTO ms_account (acc_id, cor_id, uni_id, acc_code, acc_name, dc, is_parent, db_opn, db_cls) VALUES (@p0, '01', '01', @p1, 'Akun X2', 'D', 0, 1234.56, 1234.56)", acc, code);
+            App.Exec("INSERT INTO acc_old (acc_id_old, acc_id) VALUES (@p0, @p1)", code, acc);
+            App.Exec("UPDATE post_trx SET count_all = 3");
+            object types = App.Scalar("SELECT GROUP_CONCAT(trx_type, is_active ORDER BY trx_type) FROM post_trx");
             try
             {
-                App.Answer("Yes", "OK");
-                StartTests.Item(main, "CLOSE").PerformClick();
-                App.Pump();
+                string[] listed = CloseAndChangePeriod(main);
                 Assert.Equal(2, App.Messages.Count);
                 Assert.StartsWith("Database fa_202701 telah dibuat.", App.Messages[1]);
-                Assert.Equal(1234.56m, App.Scalar("SELECT db_opn FROM fa_202701.ms_account WHERE acc_id = @p0", acc));
-                Assert.Equal(1234.56m, App.Scalar("SELECT db_cls FROM fa_202701.ms_account WHERE acc_id = @p0", acc));
-
-                string[] listed = null;
-                App.OnModal(d =>
-                {
-                    ComboBoxEdit cbo = App.All<ComboBoxEdit>(d).First();
-                    listed = cbo.Properties.Items.Cast<object>().Select(Convert.ToString).ToArray();
-                    cbo.EditValue = "fa_202701";
-                    d.BeginInvoke(new MethodInvoker(() => App.Click(d, "OK")));
-                    return true;
-                });
-                StartTests.Item(main, "CHANGE").PerformClick();
-                App.Pump();
                 Assert.Contains("fa_202701", listed);
                 Assert.Equal("fa_202701", sybevan._system.cDbName);
                 Assert.Equal("FA Januari 2027", sybevan._system.cDbAlias);
                 Assert.Equal(1234.56m, App.Scalar("SELECT db_opn FROM ms_account WHERE acc_id = @p0", acc));
+                Assert.Equal(1234.56m, App.Scalar("SELECT db_cls FROM ms_account WHERE acc_id = @p0", acc));
+                // Posting ke Jurnal's transaction types (without December's counts) and the conversion masters come along.
+                Assert.Equal(types, App.Scalar("SELECT GROUP_CONCAT(trx_type, is_active ORDER BY trx_type) FROM post_trx"));
+                Assert.Equal(0m, App.Scalar("SELECT SUM(count_all) FROM post_trx"));
+                Assert.Equal(acc, App.Scalar("SELECT acc_id FROM acc_old WHERE acc_id_old = @p0", code));
                 Assert.Empty(App.Errors);
             }
             finally
@@ -187,7 +199,9 @@ namespace evvedor.Tests
                 main.Close();
                 evvedor.Classes.Session.Start();
                 App.Exec("DROP DATABASE IF EXISTS fa_202701");
+                App.Exec("DELETE FROM acc_old WHERE acc_id_old = @p0", code);
                 App.Exec("DELETE FROM ms_account WHERE acc_id = @p0", acc);
+                App.Exec("UPDATE post_trx SET count_all = 0");
             }
         }
     }

@@ -16,7 +16,7 @@ namespace sybevan.Classes
         /// <summary>
         /// Closes the active period: after a confirmation it creates the next month's period database
         /// (cDbNameBase + yyyyMM) from the current one — structure and routines, then the rows of the master and
-        /// system tables (ms_*, sy_*, rp_*) — and runs its TransferBalance for ACC, AR, AP and CS. The session
+        /// system tables (ms_*, sy_*, rp_*, post_trx, acc_old, cus_old) — and runs its TransferBalance for ACC, AR, AP and CS. The session
         /// stays on the current period.
         /// </summary>
         public static void ClosePeriod()
@@ -73,7 +73,8 @@ namespace sybevan.Classes
             }
         }
 
-        /// <summary>Creates newDb as a copy of the structure and routines of db plus the rows of its master and system tables;
+        /// <summary>Creates newDb as a copy of the structure and routines of db plus the rows of its master and system tables,
+        /// of the posting's transaction types (without the last run's counts) and of the two conversion masters;
         /// the settings row is open and its alias names the new period where it named the closed one
         /// (in the user's or in Indonesian month names).</summary>
         static void CreatePeriodDb(string db, string newDb)
@@ -87,13 +88,14 @@ namespace sybevan.Classes
                 Run("mysql", Login() + " " + newDb, file);
 
                 DataTable t = _system.Query("SELECT TABLE_NAME FROM information_schema.TABLES WHERE TABLE_SCHEMA = @db AND TABLE_TYPE = 'BASE TABLE' " +
-                    "AND (TABLE_NAME LIKE 'ms\\_%' OR TABLE_NAME LIKE 'sy\\_%' OR TABLE_NAME LIKE 'rp\\_%') " +
+                    "AND (TABLE_NAME LIKE 'ms\\_%' OR TABLE_NAME LIKE 'sy\\_%' OR TABLE_NAME LIKE 'rp\\_%' OR TABLE_NAME IN ('post_trx', 'acc_old', 'cus_old')) " +
                     "AND TABLE_NAME NOT IN ('sy_post_log', 'sy_err_msg')", "@db", db);
                 foreach (DataRow r in t.Rows)
                 {
                     string name = Convert.ToString(r[0]);
                     _system.ExecuteSql("INSERT INTO `" + newDb + "`.`" + name + "` SELECT * FROM `" + db + "`.`" + name + "`");
                 }
+                _system.ExecuteSql("UPDATE `" + newDb + "`.post_trx SET count_all = 0, count_success = 0, count_fail = 0");
                 DateTime period = _system.dPeriodCurrent, next = period.AddMonths(1);
                 CultureInfo id = new CultureInfo("id-ID");
                 _system.Query("UPDATE `" + newDb + "`.sy_const SET is_close_acc = 0, close_acc_dt = NULL, close_acc_use_id = NULL, " +
