@@ -197,6 +197,41 @@ namespace evvedor.Tests
             }
         }
 
+        [Fact]
+        public void Dcc_DoubleClickOnAStoredNoteShowsItBesideTheList()
+        {
+            App.Start();
+            string id = "DCCV" + Stamp, acc = "9.X3V." + Stamp;
+            App.Exec("INSERT INTO ms_account (acc_id, acc_name) VALUES (@p0, 'Pendapatan Lama')", acc);
+            App.Exec("INSERT INTO fa_dcc (dcc_id, date, remark, amt) VALUES (@p0, '2026-12-03', 'nota lama', 700); INSERT INTO fa_dcc_c (dcc_id, acc_id, amt) VALUES (@p0, @p1, 700)", id, acc);
+            frmFaDcc f = new frmFaDcc();
+            f.Show();
+            App.Pump();
+            try
+            {
+                SplitContainerControl split = Field<SplitContainerControl>(f, "splitContainer");
+                Assert.Equal(SplitPanelVisibility.Panel1, split.PanelVisibility);
+                GridView list = Field<GridView>(f, "gridViewList");
+                list.FocusedRowHandle = Enumerable.Range(0, list.RowCount).First(i => Convert.ToString(list.GetRowCellValue(i, "dcc_id")) == id);
+                App.Call(Field<DataGridView>(Field<GridControl>(f, "gridControlList"), "Grid"), "OnDoubleClick", EventArgs.Empty);
+                App.Pump();
+                Assert.Equal(SplitPanelVisibility.Both, split.PanelVisibility);
+                Assert.Equal(id, Field<BaseEdit>(f, "dcc_idTextEdit").EditValue);
+                Assert.Equal(acc, Convert.ToString(Field<GridView>(f, "gridViewDetail").GetRowCellValue(0, "acc_id")));
+
+                App.Answer("Yes");
+                App.OnModal(d => { App.All<TextBox>(d).First().Text = "nota ganda"; return App.Click(d, "OK"); });
+                Click(f, "barButtonCancel");
+                Assert.Equal("1|nota ganda", string.Join("|", App.Query("SELECT is_cancel, cancel_remark FROM fa_dcc WHERE dcc_id = @p0", id).Rows[0].ItemArray));
+                Assert.Empty(App.Errors);
+            }
+            finally
+            {
+                f.Close();
+                App.Exec("DELETE FROM fa_dcc_c WHERE dcc_id = @p0; DELETE FROM fa_dcc WHERE dcc_id = @p0; DELETE FROM ms_account WHERE acc_id = @p1", id, acc);
+            }
+        }
+
         /// <summary>
         /// Opens an account lookup whose popup lists only the accounts of its filter: picks inside, checks outside is
         /// left out, and that the editor is back on its full list once the popup has closed.

@@ -14,7 +14,7 @@ namespace sybevan.BaseForms
     /// Base of the document and master forms. Layout: the tool bar (barList), a header strip (title and record
     /// navigator), and a split container whose Panel1 holds the list grid (added by the subclass designer) and
     /// whose Panel2 holds panelParent (header fields), panelChild (lines) and panelBottom.
-    /// States: browse (the designer's layout), view (actView: the record panel shown) and edit (a new record:
+    /// States: browse (the designer's layout), view (actView, or a double-click on a row of a list shown alone: the record panel shown) and edit (a new record:
     /// navigator off, enableControl(true)). The subclass fills and saves its tables in actRefresh and MyUpdateParent;
     /// the base saves (actSave), undoes, inserts, refreshes, closes and sets the document triggers
     /// (trigger_cancel / trigger_revise / trigger_valid) of the current row.
@@ -243,6 +243,12 @@ namespace sybevan.BaseForms
             // Mono binds the relation views to the current header's lines only after a reset.
             if (bindingSourceParent != null) bindingSourceParent.ResetBindings(false);
 
+            // A list shown alone (the record panel hidden by the designer): a double-click on a row views that record beside it.
+            foreach (Control c in splitContainer.Panel1.Controls)
+            {
+                GridView list = c is sybevan.BaseClasses.MWgridP ? ((GridControl)c).MainView as GridView : null;
+                if (list != null) list.DoubleClick += delegate { if (splitContainer.PanelVisibility == SplitPanelVisibility.Panel1) actView(); };
+            }
             if (view)
             {
                 splitContainer.PanelVisibility = SplitPanelVisibility.Panel2;
