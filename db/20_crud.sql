@@ -459,8 +459,8 @@ CREATE PROCEDURE `InsertFaBrv`(
 BEGIN
   DECLARE vuse VARCHAR(10) DEFAULT IFNULL(pupdate_use_id, SUBSTRING_INDEX(USER(), '@', 1));
   CALL FaCheckOpen();
+  IF pmethod = 'GIRO' AND EXISTS (SELECT 1 FROM fa_gri WHERE gri_id = pgri_id AND NOT (ref_type = 'BRV' AND ref_id <=> pbrv_id)) THEN CALL RaiseErr(CONCAT('No. Giro ', pgri_id, ' sudah ada')); END IF;
   IF pbrv_id IS NULL OR pbrv_id = '' THEN CALL NewDocId('BRV', pdate, pbrv_id); END IF;
-  IF pmethod = 'GIRO' AND EXISTS (SELECT 1 FROM fa_gri WHERE gri_id = pgri_id AND NOT (ref_type = 'BRV' AND ref_id = pbrv_id)) THEN CALL RaiseErr(CONCAT('No. Giro ', pgri_id, ' sudah ada')); END IF;
   INSERT INTO fa_brv (brv_id, `date`, `date_due`, `ban_id`, `dep_id`, `method`, `rec_from`, `gri_id`, `gri_bank_name`, `card_bank`, `card_holder`, `card_no`, `remark`, update_use_id, update_dt)
     VALUES (pbrv_id, pdate, pdate_due, pban_id, pdep_id, pmethod, prec_from, pgri_id, pgri_bank_name, pcard_bank, pcard_holder, pcard_no, premark, vuse, NOW());
   CALL RecalcFaBrv(pbrv_id);

@@ -217,12 +217,20 @@ namespace evvedor.Tests
                 App.Pump();
                 Assert.Equal(SplitPanelVisibility.Both, split.PanelVisibility);
                 Assert.Equal(id, Field<BaseEdit>(f, "dcc_idTextEdit").EditValue);
-                Assert.Equal(acc, Convert.ToString(Field<GridView>(f, "gridViewDetail").GetRowCellValue(0, "acc_id")));
+                GridView lines = Field<GridView>(f, "gridViewDetail");
+                Assert.Equal(acc, Convert.ToString(lines.GetRowCellValue(0, "acc_id")));
 
+                // Batal right after a line was typed (not yet committed): the line is saved and the note cancelled
+                GridControl grid = Field<GridControl>(f, "gridControlDetail");
+                App.All<DataGridView>(grid).First().Focus();
+                App.Pump();
+                grid.Navigate("Append");
+                lines.SetFocusedRowCellValue("acc_id", acc);
+                lines.SetFocusedRowCellValue("amt", 300m);
                 App.Answer("Yes");
                 App.OnModal(d => { App.All<TextBox>(d).First().Text = "nota ganda"; return App.Click(d, "OK"); });
                 Click(f, "barButtonCancel");
-                Assert.Equal("1|nota ganda", string.Join("|", App.Query("SELECT is_cancel, cancel_remark FROM fa_dcc WHERE dcc_id = @p0", id).Rows[0].ItemArray));
+                Assert.Equal("1|nota ganda|1000.00", string.Join("|", App.Query("SELECT is_cancel, cancel_remark, amt FROM fa_dcc WHERE dcc_id = @p0", id).Rows[0].ItemArray));
                 Assert.Empty(App.Errors);
             }
             finally

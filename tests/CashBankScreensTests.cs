@@ -231,6 +231,105 @@ namespace evvedor.Tests
         }
 
         [Fact]
+        public void Crv_ACodeTypedIntoTheAccountCellTakesThatAccountAndOneMatchingNoneTakesNothing()
+        {
+            string tag = Tag(), ban = "K" + tag, acc = "9.X3." + tag, other = acc + "9", id = null;
+            App.Start();
+            App.Exec("INSERT INTO ms_bank (ban_id, ban_name, type) VALUES (@p0, 'KAS UJI', 'CASH')", ban);
+            App.Exec("INSERT INTO ms_account (acc_id, acc_name) VALUES (@p0, @p1), (@p2, @p3)", acc, "AKUN UJI " + acc, other, "AKUN UJI " + other);
+            evvedor._system.FillDataTable("account");
+            frmMainRibbon main;
+            frmFaCrv f = Open<frmFaCrv>(out main, "CRV");
+            try
+            {
+                id = Document(f, "crv_id", ban, acc, 75000m);
+                GridControl grid = App.Field<GridControl>(f, "gridChild");
+                GridView view = App.Field<GridView>(f, "gridViewChild");
+                DataGridView g = App.All<DataGridView>(grid).First();
+                view.FocusedColumn = view.Columns.ColumnByFieldName("acc_id");
+                g.Focus();
+                App.Pump(50);
+                // typed as a user would: the first key in the cell (or its editor), the others in the open list; Enter
+                Action<string> type = text =>
+                {
+                    PopupBaseEdit ed = App.All<PopupBaseEdit>(grid).SingleOrDefault();
+                    App.Call((object)ed ?? g, "OnKeyPress", new KeyPressEventArgs(text[0]));
+                    ed = App.All<PopupBaseEdit>(grid).Single();
+                    Assert.True(ed.IsPopupOpen);
+                    foreach (char c in text.Substring(1)) App.Call(ed, "OnPopupKeyPress", new KeyPressEventArgs(c));
+                    ed.ClosePopup();
+                    App.Pump(300);
+                };
+                type(other);
+                Assert.Equal(other, view.GetFocusedRowCellValue("acc_id"));
+                type("zz" + tag);
+                Assert.Equal(other, view.GetFocusedRowCellValue("acc_id"));
+                grid.Navigate("EndEdit");
+                App.Pump(300);
+                Assert.Equal(other, App.Scalar("SELECT acc_id FROM fa_crv_c WHERE crv_id = @p0", id));
+                Assert.Empty(App.Errors);
+            }
+            finally
+            {
+                main.Close();
+                Cleanup("fa_crv", "crv_id", id, ban, acc);
+                App.Exec("DELETE FROM ms_account WHERE acc_id = @p0", other);
+            }
+        }
+
+        [Fact]
+        public void Brv_ARefusedGiroNumberKeepsTheNewReceiptAndItsNumberAndBatalEditShowsTheStoredOneAgain()
+        {
+            OnDocument<frmFaBrv>("BRV", "brv_id", (f, ban, acc) =>
+            {
+                Action<string, object> edit = (field, v) => App.Enter(App.Field<BaseEdit>(f, field), v);
+                string stored = Document(f, "brv_id", ban, acc, 1000m, () => { edit("cboMethod", "GIRO"); edit("gri_idTextEdit", "H" + ban); }), used = "G" + ban;
+                App.Exec("INSERT INTO fa_gri (gri_id, ref_type, ref_id) VALUES (@p0, 'BRV', 'LAIN')", used);
+                try
+                {
+                    const string counter = "SELECT last_no FROM sy_counter WHERE prefix = 'BRV' AND yymm = @p0";
+                    object last = App.Scalar(counter, stored.Substring(3, 4));
+                    StartTests.Button(f, "barButtonInsert").PerformClick();
+                    App.Pump();
+                    edit("cboMethod", "GIRO");
+                    edit("gri_idTextEdit", used);
+                    edit("rec_fromTextEdit", "Pak X3");
+                    // a click into the lines saves the header (refused there) and makes a blank line; the focus back in
+                    // the header drops the blank line, and the receipt stays as typed
+                    App.Clear();
+                    GridControl grid = App.Field<GridControl>(f, "gridChild");
+                    App.All<DataGridView>(grid).First().Focus();
+                    App.Pump();
+                    grid.Navigate("Append");
+                    App.Pump(50);
+                    App.Field<BaseEdit>(f, "rec_fromTextEdit").Focus();
+                    App.Pump(300);
+                    Assert.NotEmpty(App.Messages);
+                    Assert.All(App.Messages, m => Assert.Equal("No. Giro " + used + " sudah ada", m));
+                    DataRowView v = (DataRowView)f.bindingSourceParent.Current;
+                    Assert.Equal("Pak X3|" + used, v["rec_from"] + "|" + v["gri_id"]);
+                    Assert.Equal(last, App.Scalar(counter, stored.Substring(3, 4)));
+
+                    // Batal Edit drops it; a refused edit of the stored receipt, then Batal Edit: its editors show it
+                    // again, and Simpan keeps it as it was
+                    Action undo = () => { App.Answer("Yes"); StartTests.Button(f, "barButtonUndo").PerformClick(); App.Pump(); };
+                    undo();
+                    Assert.Equal(stored, ((DataRowView)f.bindingSourceParent.Current)["brv_id"]);
+                    edit("gri_idTextEdit", used);
+                    edit("rec_fromTextEdit", "Pak Y3");
+                    StartTests.Button(f, "barButtonSave").PerformClick();
+                    App.Pump();
+                    undo();
+                    Assert.Equal("", Convert.ToString(App.Field<BaseEdit>(f, "rec_fromTextEdit").EditValue) + App.Scalar("SELECT rec_from FROM fa_brv WHERE brv_id = @p0", stored));
+                    StartTests.Button(f, "barButtonSave").PerformClick();
+                    App.Pump();
+                    Assert.Equal("|H" + ban, App.Scalar("SELECT rec_from FROM fa_brv WHERE brv_id = @p0", stored) + "|" + App.Scalar("SELECT gri_id FROM fa_brv WHERE brv_id = @p0", stored));
+                }
+                finally { App.Exec("DELETE FROM fa_gri WHERE gri_id = @p0", used); }
+            });
+        }
+
+        [Fact]
         public void Bdv_LineEnteredInTheGridMakesTheTotal()
         {
             string tag = Tag(), ban = "B" + tag, acc = "9.X3." + tag, id = null;

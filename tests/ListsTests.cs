@@ -165,6 +165,49 @@ namespace evvedor.Tests
         }
 
         [Fact]
+        public void RpStruct_a_row_header_click_moves_to_its_row_and_a_refused_value_keeps_its_editor_there()
+        {
+            App.Start();
+            string a = Id + "A", b = Id + "B";
+            App.Exec("INSERT INTO rp_sub (sub_id, sub_name) VALUES (@p0, 'Sub A'), (@p1, 'Sub B')", a, b);
+            App.Exec("INSERT INTO rp_pl (rpt_id, sub_id) VALUES (@p0, @p0), (@p0, @p1)", a, b);
+            App.Exec("INSERT INTO rp_pl_base (sub_id, acc_code) VALUES (@p0, '1101'), (@p1, '5101'), (@p1, '5102')", a, b);
+            frmRpStruct f = Open<frmRpStruct>();
+            try
+            {
+                GridControl parent = Grid(f, "gridParent"), child = Grid(f, "gridChild");
+                GridView view = (GridView)parent.MainView;
+                DataGridView g = App.All<DataGridView>(parent).First();
+                Assert.True(Focus(parent, "sub_id", a));
+                App.Pump();
+                int rowA = view.FocusedRowHandle, rowB = Enumerable.Range(0, view.RowCount).First(i => Equals(view.GetRowCellValue(i, "sub_id"), b));
+                g.FirstDisplayedScrollingRowIndex = rowA;
+                App.Pump(50);
+                App.Call(g, "OnMouseDown", new MouseEventArgs(MouseButtons.Left, 1, 5, g.GetRowDisplayRectangle(rowB, false).Top + 5, 0));
+                App.Pump();
+                Assert.Equal(rowB, view.FocusedRowHandle);
+                Assert.Equal(2, ((GridView)child.MainView).RowCount);
+
+                // "abc" is no number: a move to the other row is refused, and the editor stays open on this row
+                view.FocusedColumn = view.Columns.ColumnByFieldName("group1_id");
+                parent.Navigate("Edit");
+                App.Pump(50);
+                App.All<TextBox>(parent).Single().Text = "abc";
+                g.CurrentCell = g[g.CurrentCell.ColumnIndex, rowA];
+                App.Pump();
+                Assert.Equal("Nilai tidak valid: abc", App.Messages.Single());
+                Assert.Equal(rowB + ":" + rowB, view.FocusedRowHandle + ":" + g.CurrentCell.RowIndex);
+                Assert.Equal("abc", App.All<TextBox>(parent).Single().Text);
+                Assert.Empty(App.Errors);
+            }
+            finally
+            {
+                f.Close();
+                App.Exec("DELETE FROM rp_pl_base WHERE sub_id IN (@p0, @p1); DELETE FROM rp_pl WHERE sub_id IN (@p0, @p1); DELETE FROM rp_sub WHERE sub_id IN (@p0, @p1)", a, b);
+            }
+        }
+
+        [Fact]
         public void SyConst_saves_the_company_record()
         {
             App.Start();

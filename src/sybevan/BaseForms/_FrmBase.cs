@@ -346,8 +346,16 @@ namespace sybevan.BaseForms
                 return;
             }
             MyRejectChanges();
+            ReadEditors(this);
             controlNavigator.Enabled = true;
             enableControl(false);
+        }
+
+        /// <summary>The bound editors show their data source's values again (after an undo they still hold the undone text).</summary>
+        static void ReadEditors(Control c)
+        {
+            foreach (Binding b in c.DataBindings) b.ReadValue();
+            foreach (Control child in c.Controls) ReadEditors(child);
         }
 
         /// <summary>Shows the record panel (the header fields and lines) beside the list, the focus in the header: a new
@@ -434,9 +442,11 @@ namespace sybevan.BaseForms
         /// <summary>Cancel / revise / validate: sets the trigger column of the current header to 1 and saves.</summary>
         void actTrigger(string column, string remarkColumn, string caption)
         {
-            DataRow row = CurrentRow;
-            if (row == null || !row.Table.Columns.Contains(column)) return;
+            if (CurrentRow == null || !CurrentRow.Table.Columns.Contains(column)) return;
             if (!actSave()) return;
+            // the save may have read the tables again (a line's commit refreshes the header): the header row is taken after it
+            DataRow row = CurrentRow;
+            if (row == null) return;
             if (MessageBox.Show(caption + " dokumen ini?", "Konfirmasi", MessageBoxButtons.YesNo, MessageBoxIcon.Question) != DialogResult.Yes) return;
             if (remarkColumn != null && row.Table.Columns.Contains(remarkColumn))
             {

@@ -178,6 +178,8 @@ namespace DevExpress.XtraGrid.Views.Grid
         GridColumn editCol;
         object editOriginal;
         object dirtyItem;
+        /// <summary>False while dirtyItem is a row added by the grid that no value was put into since (InitNewRow's aside).</summary>
+        bool dirtyTouched;
         bool commitQueued;
 
         public GridView()
@@ -590,6 +592,7 @@ namespace DevExpress.XtraGrid.Views.Grid
             if (row == null || d == null) return;
             d.SetValue(row, ToFieldType(value, d.PropertyType, Columns.ColumnByFieldName(fieldName)));
             dirtyItem = row;
+            dirtyTouched = true;
             if (control != null)
             {
                 if (rowHandle < control.Grid.Rows.Count) control.Grid.InvalidateRow(rowHandle);
@@ -807,7 +810,18 @@ namespace DevExpress.XtraGrid.Views.Grid
             TextRenderer.DrawText(e.Graphics, "Klik di sini untuk menambah baris baru", control.Grid.Font, new Rectangle(r.X + 4, r.Y, r.Width - 8, r.Height),
                 SystemColors.GrayText, TextFormatFlags.Left | TextFormatFlags.VerticalCenter | TextFormatFlags.EndEllipsis);
         }
-        void Grid_Scroll(object sender, ScrollEventArgs e) { CloseEditor(true); if (control != null) control.Footer.Invalidate(); }
+        /// <summary>The open cell editor follows its cell; it is ended when the cell is scrolled out of view.</summary>
+        void Grid_Scroll(object sender, ScrollEventArgs e)
+        {
+            DataGridView g = Dgv;
+            if (editor != null && g != null)
+            {
+                int ci = GridIndexOf(editCol);
+                Rectangle rect = ci >= 0 && editRow < g.Rows.Count ? g.GetCellDisplayRectangle(ci, editRow, false) : Rectangle.Empty;
+                if (rect.Width > 0 && rect.Height > 0) editor.Bounds = rect; else CloseEditor(true);
+            }
+            if (control != null) control.Footer.Invalidate();
+        }
         void Grid_ColumnWidthChanged(object sender, DataGridViewColumnEventArgs e) { if (control != null) control.Footer.Invalidate(); }
 
         void Grid_DataError(object sender, DataGridViewDataErrorEventArgs e)
@@ -942,7 +956,18 @@ namespace DevExpress.XtraGrid.Views.Grid
             if (g == null || e.Button != MouseButtons.Left) return;
             // a click on the new item row (drawn under the last row) adds a row
             Rectangle r = NewItemRect();
-            if (!r.IsEmpty && r.Contains(e.Location) && g.HitTest(e.X, e.Y).Type == DataGridViewHitTestType.None) AddNewRow();
+            DataGridView.HitTestInfo hit = g.HitTest(e.X, e.Y);
+            if (!r.IsEmpty && r.Contains(e.Location) && hit.Type == DataGridViewHitTestType.None) AddNewRow();
+            // a click on a row header makes that row the current one (its cell in the current column)
+            int row = hit.RowIndex;
+            if (hit.Type == DataGridViewHitTestType.RowHeader && row >= 0)
+                Later(delegate
+                {
+                    if (row >= g.Rows.Count || (g.CurrentCell != null && g.CurrentCell.RowIndex == row)) return;
+                    int ci = g.CurrentCell != null ? g.CurrentCell.ColumnIndex : -1;
+                    if (ci < 0) foreach (DataGridViewColumn dc in g.Columns) if (dc.Visible) { ci = dc.Index; break; }
+                    if (ci >= 0) try { g.CurrentCell = g[ci, row]; } catch (InvalidOperationException) { }
+                });
         }
 
         /// <summary>Where the new item row is drawn (empty when the view cannot add rows or it is scrolled away).</summary>
@@ -981,7 +1006,12 @@ namespace DevExpress.XtraGrid.Views.Grid
             DataGridView g = Dgv;
             if (syncing || g == null || g.CurrentCell == null || src == null) return;
             int row = g.CurrentCell.RowIndex;
-            if (editor != null && row != editRow) CloseEditor(true);
+            if (editor != null && row != editRow && !CloseEditor(true))
+            {
+                // a refused value keeps its editor, and the grid goes back to the editor's row
+                Later(delegate { SyncRows(); if (editor != null) editor.Focus(); });
+                return;
+            }
             if (row != src.Position && row < src.Count) src.Position = row;
         }
 
@@ -1010,6 +1040,7 @@ namespace DevExpress.XtraGrid.Views.Grid
             if (at >= 0 && src.Position != at) src.Position = at;
             dirtyItem = item;
             if (InitNewRow != null) InitNewRow(this, new InitNewRowEventArgs(src.Position));
+            dirtyTouched = false;
             DataGridView g = Dgv;
             InvalidateAll();
             if (g == null || g.Columns.Count == 0) return;
@@ -1054,7 +1085,7 @@ namespace DevExpress.XtraGrid.Views.Grid
             {
                 BaseEdit be = r.CreateEditor();
                 be.EditValue = value;
-                if (typed != null && r is RepositoryItemTextEdit) be.Text = typed;
+                if (typed != null && r is RepositoryItemTextEdit && !(be is LookUpEditBase)) be.Text = typed;
                 // a value picked in a popup (lookup, date, combo) is stored at once
                 if (r is RepositoryItemPopupBase) be.EditValueChanged += Editor_ValueChanged;
                 ed = be;
@@ -1076,6 +1107,8 @@ namespace DevExpress.XtraGrid.Views.Grid
             ed.Focus();
             TextBox t = ed as TextBox;
             if (t != null) { if (typed != null) t.SelectionStart = t.Text.Length; else t.SelectAll(); }
+            // a lookup searches its list with the key that opened it
+            if (typed != null && ed is LookUpEditBase) ((LookUpEditBase)ed).TypeKey(typed[0]);
         }
 
         static string EditText(GridColumn c, object value)
@@ -1187,6 +1220,7 @@ namespace DevExpress.XtraGrid.Views.Grid
             try { d.SetValue(item, ToFieldType(a.Value, d.PropertyType, c)); }
             catch (Exception ex) { MessageBox.Show(ex.Message, "Error", MessageBoxButtons.OK, MessageBoxIcon.Warning); return false; }
             dirtyItem = item;
+            dirtyTouched = true;
             if (control != null) { if (row < control.Grid.Rows.Count) control.Grid.InvalidateRow(row); control.Footer.Invalidate(); }
             return true;
         }
@@ -1224,6 +1258,14 @@ namespace DevExpress.XtraGrid.Views.Grid
             if (editor != null && src.Position == editRow) return;
             object item = dirtyItem;
             dirtyItem = null;
+            DataRowView added = item as DataRowView;
+            if (!dirtyTouched && added != null && added.IsNew)
+            {
+                // an added row the user put nothing into is dropped, not committed
+                added.CancelEdit();
+                InvalidateAll();
+                return;
+            }
             if (src.Count > 0 && src.Current == item)
             {
                 try { src.EndEdit(); }
