@@ -65,6 +65,14 @@ namespace evvedor.Tests
             App.Pump();
         }
 
+        /// <summary>Batal, Yes, and remark as the cancel's Keterangan.</summary>
+        static void Cancel(_FrmBase f, string remark)
+        {
+            App.Answer("Yes");
+            App.OnModal(d => { App.All<TextBox>(d).First().Text = remark; return App.Click(d, "OK"); });
+            Click(f, "barButtonCancel");
+        }
+
         [Fact]
         public void Dcs_SupplierNoteWithAccountLineAndSupplierView()
         {
@@ -180,9 +188,7 @@ namespace evvedor.Tests
                 Assert.Equal(cus + "|VIEW", viewed);
 
                 // Batal keeps the remark it asks for
-                App.Answer("Yes");
-                App.OnModal(d => { App.All<TextBox>(d).First().Text = "salah customer"; return App.Click(d, "OK"); });
-                Click(f, "barButtonCancel");
+                Cancel(f, "salah customer");
                 Assert.Equal("1|salah customer", string.Join("|", App.Query("SELECT is_cancel, cancel_remark FROM fa_dcc WHERE dcc_id = @p0", id).Rows[0].ItemArray));
                 Assert.Empty(App.Errors);
             }
@@ -227,9 +233,7 @@ namespace evvedor.Tests
                 grid.Navigate("Append");
                 lines.SetFocusedRowCellValue("acc_id", acc);
                 lines.SetFocusedRowCellValue("amt", 300m);
-                App.Answer("Yes");
-                App.OnModal(d => { App.All<TextBox>(d).First().Text = "nota ganda"; return App.Click(d, "OK"); });
-                Click(f, "barButtonCancel");
+                Cancel(f, "nota ganda");
                 Assert.Equal("1|nota ganda|1000.00", string.Join("|", App.Query("SELECT is_cancel, cancel_remark, amt FROM fa_dcc WHERE dcc_id = @p0", id).Rows[0].ItemArray));
                 Assert.Empty(App.Errors);
             }
