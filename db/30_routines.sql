@@ -320,8 +320,8 @@ BEGIN
 END $$
 
 -- pId: ACC accounts (+ cash/bank openings), AR open receivables + customers, AP open payables + suppliers,
--- CS open incentives (fa_inc) + sales people. The previous period's AR / AP / SL balances are recalculated first (its own
--- Recal*Bal), so what was paid or cancelled there after its last Rekalkulasi is carried. Run again, the rows carried
+-- CS open incentives (fa_inc) + sales people. The previous period's balances are recalculated first (its own Recal*Bal),
+-- so what was posted, paid, cancelled or opened there after its last Rekalkulasi / Posting is carried. Run again, the rows carried
 -- before follow the previous period (paid, changed or cancelled there; a receivable / payable gone there is cancelled here).
 DROP PROCEDURE IF EXISTS TransferBalance $$
 CREATE PROCEDURE TransferBalance(IN pId VARCHAR(5))
@@ -334,6 +334,7 @@ proc: BEGIN
   END IF;
   CALL FaCheckOpen();
   IF pId = 'ACC' THEN
+    EXECUTE IMMEDIATE CONCAT('CALL ', p, 'RecalAccBal()');
     EXECUTE IMMEDIATE CONCAT('UPDATE ms_bank b LEFT JOIN ', p, 'ms_bank x ON x.ban_id = b.ban_id SET b.amt_ob = IFNULL(x.amt, 0)');
     CALL TransferAcc(vprev, DATABASE());
     SELECT CONCAT('Transfer saldo perkiraan dari ', vprev, ' selesai: ', COUNT(*), ' perkiraan bersaldo awal.') AS info

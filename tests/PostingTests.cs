@@ -148,8 +148,9 @@ namespace evvedor.Tests
         public void TransfersRunAgainFollowThePreviousPeriod()
         {
             frmMainRibbon main = StartTests.OpenMain();
-            string sup = Id("T-S"), apn = Id("T-APN"), pys = Id("T-PYS"), arn = Id("T-ARN"), gone = arn + "G", doNo = Id("T-DO"), pyi = Id("T-PYI");
+            string acc = Id("T-ACC"), sup = Id("T-S"), apn = Id("T-APN"), pys = Id("T-PYS"), arn = Id("T-ARN"), gone = arn + "G", doNo = Id("T-DO"), pyi = Id("T-PYI");
             // December's documents after its last Rekalkulasi: a payable of 500 paid 200, an incentive of 1000 paid 300.
+            App.Exec("INSERT INTO ms_account (acc_id, acc_code, acc_name, dc) VALUES (@p0, @p0, 'Akun Uji', 'D')", acc);
             App.Exec("INSERT INTO ms_sup (sup_id, sup_name) VALUES (@p0, 'Supplier Uji'); INSERT INTO ms_sl_mkt (mkt_id, mkt_name) VALUES (@p0, 'Sales Uji')", sup);
             App.Exec("INSERT INTO fa_apn (apn_id, apn_type, sup_id, date, amt) VALUES (@p0, 'BUY', @p1, '2026-12-10', 500)", apn, sup);
             App.Exec("INSERT INTO fa_pys (pys_id, sup_id, date, amt) VALUES (@p0, @p1, '2026-12-11', 200); INSERT INTO fa_pys_c (pys_id, apn_id, amt) VALUES (@p0, @p2, 200)", pys, sup, apn);
@@ -163,16 +164,18 @@ namespace evvedor.Tests
                 Assert.Equal("500.00:200.00:300.00", string.Join(":", App.Query("SELECT a.amt, a.amt_paid, s.amt_ob FROM fa_apn a JOIN ms_sup s ON s.sup_id = a.sup_id WHERE apn_id = @p0", apn).Rows[0].ItemArray));
                 Assert.Equal("300.00:700.00", string.Join(":", App.Query("SELECT i.amt_inc_paid, m.amt_ob FROM fa_inc i JOIN ms_sl_mkt m ON m.mkt_id = i.mkt_id WHERE `do` = @p0", doNo).Rows[0].ItemArray));
 
-                // Late entries in December: the supplier payment cancelled and another of 100 made, the receivable paid in full,
+                // Late entries in December: an account's opening typed, the supplier payment cancelled and another of 100 made, the receivable paid in full,
                 // the note's row gone, the incentive payment cancelled and the incentive and its receivable changed.
+                App.Exec("UPDATE fa_202612.ms_account SET db_opn = 700 WHERE acc_id = @p0", acc);
                 App.Exec("UPDATE fa_202612.fa_pys SET is_cancel = 1 WHERE pys_id = @p0", pys);
                 App.Exec("INSERT INTO fa_202612.fa_pys (pys_id, sup_id, date, amt) VALUES (@p0, @p1, '2026-12-20', 100); INSERT INTO fa_202612.fa_pys_c (pys_id, apn_id, amt) VALUES (@p0, @p2, 100)", pys + "B", sup, apn);
                 App.Exec("INSERT INTO fa_202612.fa_pyc (pyc_id, date, amt) VALUES (@p0, '2026-12-20', 600); INSERT INTO fa_202612.fa_pyc_c (pyc_id, arn_id, amt) VALUES (@p0, @p1, 600)", pys + "C", arn);
                 App.Exec("DELETE FROM fa_202612.fa_arn WHERE arn_id = @p0", gone);
                 App.Exec("UPDATE fa_202612.fa_pyi SET is_cancel = 1 WHERE pyi_id = @p0", pyi);
                 App.Exec("UPDATE fa_202612.fa_inc SET amt_inc = 1200, amt_inc_sls = 150, amt_ar = 0 WHERE `do` = @p0", doNo);
-                foreach (string job in new[] { "AP", "AR", "SL" }) RoutinesTests.Click("TRANSFER-" + job, "OK");
+                foreach (string job in new[] { "ACC", "AP", "AR", "SL" }) RoutinesTests.Click("TRANSFER-" + job, "OK");
                 Assert.StartsWith("Transfer saldo SL", App.Messages.Last());
+                Assert.Equal("700.00:700.00", string.Join(":", App.Query("SELECT db_opn, db_cls FROM ms_account WHERE acc_id = @p0", acc).Rows[0].ItemArray));
                 Assert.Equal("100.00:400.00", string.Join(":", App.Query("SELECT a.amt_paid, s.amt_ob FROM fa_apn a JOIN ms_sup s ON s.sup_id = a.sup_id WHERE apn_id = @p0", apn).Rows[0].ItemArray));
                 Assert.Equal("0.00:0", string.Join(":", App.Query("SELECT amt - amt_pay_all, is_cancel FROM fa_arn WHERE arn_id = @p0", arn).Rows[0].ItemArray));
                 Assert.Equal(1, Convert.ToInt32(App.Scalar("SELECT is_cancel FROM fa_arn WHERE arn_id = @p0", gone)));
@@ -185,7 +188,7 @@ namespace evvedor.Tests
                 App.Exec("DROP DATABASE IF EXISTS fa_202701");
                 App.Exec("DELETE FROM fa_pys_c WHERE pys_id IN (@p0, @p1); DELETE FROM fa_pys WHERE pys_id IN (@p0, @p1); DELETE FROM fa_pyc_c WHERE pyc_id = @p2; DELETE FROM fa_pyc WHERE pyc_id = @p2", pys, pys + "B", pys + "C");
                 App.Exec("DELETE FROM fa_pyi_c WHERE pyi_id = @p0; DELETE FROM fa_pyi WHERE pyi_id = @p0; DELETE FROM fa_inc WHERE `do` = @p1; DELETE FROM ms_sl_mkt WHERE mkt_id = @p2", pyi, doNo, sup);
-                App.Exec("DELETE FROM fa_apn WHERE apn_id = @p0; DELETE FROM ms_sup WHERE sup_id = @p1; DELETE FROM fa_arn WHERE arn_id IN (@p2, @p3)", apn, sup, arn, gone);
+                App.Exec("DELETE FROM fa_apn WHERE apn_id = @p0; DELETE FROM ms_sup WHERE sup_id = @p1; DELETE FROM fa_arn WHERE arn_id IN (@p2, @p3); DELETE FROM ms_account WHERE acc_id = @p4", apn, sup, arn, gone, acc);
                 foreach (string job in new[] { "Ap", "Ar", "Sl" }) App.Exec("CALL Recal" + job + "(1)");
             }
         }

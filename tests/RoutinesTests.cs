@@ -79,28 +79,6 @@ namespace evvedor.Tests
         }
 
         [Fact]
-        public void TransferCarriesThePreviousPeriodsClosingBalances()
-        {
-            App.Start();
-            App.Exec("INSERT IGNORE INTO ms_account (acc_id, acc_code, acc_name, dc) VALUES ('T-KAS', 'T-KAS', 'Kas Uji', 'D')");
-            App.Exec("CREATE DATABASE IF NOT EXISTS fa_202611");
-            try
-            {
-                App.Exec("CREATE TABLE fa_202611.ms_account LIKE ms_account");
-                App.Exec("CREATE TABLE fa_202611.ms_bank LIKE ms_bank");
-                App.Exec("INSERT INTO fa_202611.ms_account (acc_id, acc_code, acc_name, db_cls) VALUES ('T-KAS', 'T-KAS', 'Kas Uji', 1234)");
-                Click("TRANSFER-ACC", "OK");
-                Assert.Equal(1234m, Convert.ToDecimal(App.Scalar("SELECT db_opn FROM ms_account WHERE acc_id = 'T-KAS'")));
-            }
-            finally
-            {
-                App.Exec("DROP DATABASE fa_202611");
-                App.Exec("UPDATE ms_account SET db_opn = 0, cr_opn = 0 WHERE acc_id = 'T-KAS'");
-                App.Exec("CALL RecalAcc()");
-            }
-        }
-
-        [Fact]
         public void ClosingTheAccountingClosesThePeriodToPostingAndUnposting()
         {
             string open = Journal(), bdv = open + "B";

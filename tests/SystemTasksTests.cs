@@ -174,7 +174,9 @@ namespace evvedor.Tests
             frmMainRibbon main = StartTests.OpenMain();
             App.Clear();
             string code = Unique("X2"), acc = "01.01." + code;
-            App.Exec("INSERT INTO ms_account (acc_id, cor_id, uni_id, acc_code, acc_name, dc, is_parent, db_opn, db_cls) VALUES (@p0, '01', '01', @p1, 'Akun X2', 'D', 0, 1234.56, 1234.56)", acc, code);
+            // An opening typed after the last Rekalkulasi (no closing stored yet) and a bank on that account.
+            App.Exec("INSERT INTO ms_account (acc_id, cor_id, uni_id, acc_code, acc_name, dc, is_parent, db_opn) VALUES (@p0, '01', '01', @p1, 'Akun X2', 'D', 0, 1234.56)", acc, code);
+            App.Exec("INSERT INTO ms_bank (ban_id, ban_name, acc_id, amt_ob) VALUES (@p0, 'Bank X2', @p1, 1234.56)", code, acc);
             App.Exec("INSERT INTO acc_old (acc_id_old, acc_id) VALUES (@p0, @p1)", code, acc);
             App.Exec("UPDATE post_trx SET count_all = 3");
             object types = App.Scalar("SELECT GROUP_CONCAT(trx_type, is_active ORDER BY trx_type) FROM post_trx");
@@ -188,6 +190,7 @@ namespace evvedor.Tests
                 Assert.Equal("FA Januari 2027", sybevan._system.cDbAlias);
                 Assert.Equal(1234.56m, App.Scalar("SELECT db_opn FROM ms_account WHERE acc_id = @p0", acc));
                 Assert.Equal(1234.56m, App.Scalar("SELECT db_cls FROM ms_account WHERE acc_id = @p0", acc));
+                Assert.Equal(1234.56m, App.Scalar("SELECT amt_ob FROM ms_bank WHERE ban_id = @p0", code));
                 // Posting ke Jurnal's transaction types (without December's counts) and the conversion masters come along.
                 Assert.Equal(types, App.Scalar("SELECT GROUP_CONCAT(trx_type, is_active ORDER BY trx_type) FROM post_trx"));
                 Assert.Equal(0m, App.Scalar("SELECT SUM(count_all) FROM post_trx"));
@@ -201,6 +204,7 @@ namespace evvedor.Tests
                 App.Exec("DROP DATABASE IF EXISTS fa_202701");
                 App.Exec("DELETE FROM acc_old WHERE acc_id_old = @p0", code);
                 App.Exec("DELETE FROM ms_account WHERE acc_id = @p0", acc);
+                App.Exec("DELETE FROM ms_bank WHERE ban_id = @p0", code);
                 App.Exec("UPDATE post_trx SET count_all = 0");
             }
         }
