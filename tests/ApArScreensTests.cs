@@ -207,9 +207,9 @@ namespace evvedor.Tests
         public void Dcc_DoubleClickOnAStoredNoteShowsItBesideTheList()
         {
             App.Start();
-            string id = "DCCV" + Stamp, acc = "9.X3V." + Stamp;
-            App.Exec("INSERT INTO ms_account (acc_id, acc_name) VALUES (@p0, 'Pendapatan Lama')", acc);
-            App.Exec("INSERT INTO fa_dcc (dcc_id, date, remark, amt) VALUES (@p0, '2026-12-03', 'nota lama', 700); INSERT INTO fa_dcc_c (dcc_id, acc_id, amt) VALUES (@p0, @p1, 700)", id, acc);
+            string id = "DCCV" + Stamp, acc = "9.X3V." + Stamp, cus = "CV" + Stamp;
+            App.Exec("INSERT INTO ms_account (acc_id, acc_name) VALUES (@p0, 'Pendapatan Lama'); INSERT INTO ms_cus (cus_id, cus_name) VALUES (@p1, 'Budi Uji')", acc, cus);
+            App.Exec("INSERT INTO fa_dcc (dcc_id, date, cus_id, remark, amt) VALUES (@p0, '2026-12-03', @p2, 'nota lama', 700); INSERT INTO fa_dcc_c (dcc_id, acc_id, amt) VALUES (@p0, @p1, 700)", id, acc, cus);
             frmFaDcc f = new frmFaDcc();
             f.Show();
             App.Pump();
@@ -223,6 +223,8 @@ namespace evvedor.Tests
                 App.Pump();
                 Assert.Equal(SplitPanelVisibility.Both, split.PanelVisibility);
                 Assert.Equal(id, Field<BaseEdit>(f, "dcc_idTextEdit").EditValue);
+                // the customer list, read after the note was bound, gives the customer's name
+                Assert.Equal("Budi Uji - " + cus, Field<BaseEdit>(f, "cus_idGridLookUpEdit").Text);
                 GridView lines = Field<GridView>(f, "gridViewDetail");
                 Assert.Equal(acc, Convert.ToString(lines.GetRowCellValue(0, "acc_id")));
 
@@ -240,7 +242,7 @@ namespace evvedor.Tests
             finally
             {
                 f.Close();
-                App.Exec("DELETE FROM fa_dcc_c WHERE dcc_id = @p0; DELETE FROM fa_dcc WHERE dcc_id = @p0; DELETE FROM ms_account WHERE acc_id = @p1", id, acc);
+                App.Exec("DELETE FROM fa_dcc_c WHERE dcc_id = @p0; DELETE FROM fa_dcc WHERE dcc_id = @p0; DELETE FROM ms_account WHERE acc_id = @p1; DELETE FROM ms_cus WHERE cus_id = @p2", id, acc, cus);
             }
         }
 
@@ -298,6 +300,15 @@ namespace evvedor.Tests
                 Assert.Equal(ar, c.Rows[0]["acc_id_ar"]);
                 Assert.Equal(exp, c.Rows[0]["acc_id"]);
                 Assert.Equal("ADMIN", c.Rows[0]["update_use_id"]);
+                // opened again, the screen shows the accounts with their names
+                f.Close();
+                evvedor._system.FillDataTable("account");
+                f = new frmMsCusFa();
+                f.Show();
+                App.Pump();
+                f.bindingSourceParent.Position = f.bindingSourceParent.Find("cus_id", cus);
+                App.Pump();
+                Assert.Equal(ar + " - Piutang Uji", Field<BaseEdit>(f, "acc_id_arLookUpEdit").Text);
                 Assert.Empty(App.Errors);
             }
             finally
