@@ -236,6 +236,30 @@ namespace evvedor.Tests
                 App.Pump(300);
                 Assert.Equal(1250m, App.Scalar("SELECT db FROM fa_jou_c WHERE jou_id = @p0", id));
                 Assert.Empty(App.Messages);
+                // a line added and left untouched by a click on another line is dropped, with no message
+                grid.Navigate("Append");
+                App.Pump(50);
+                lines.CurrentCell = lines[lines.CurrentCell.ColumnIndex, 0];
+                App.Pump(300);
+                Assert.Equal(1, view.RowCount);
+                Assert.Empty(App.Messages);
+                // a refused amount, after Tab and after Simpan: its editor keeps the text and the focus, and Simpan stops
+                CashBankScreensTests.Type(grid, view, "db", "abc");
+                App.Call(lines, "ProcessDialogKey", Keys.Tab);
+                App.Pump(300);
+                TextBox ed = App.All<TextBox>(grid).Single();
+                Assert.True(ed.ContainsFocus);
+                StartTests.Button(f, "barButtonSave").PerformClick();
+                App.Pump(300);
+                Assert.Same(ed, App.All<TextBox>(grid).Single());
+                Assert.Equal("abc", ed.Text);
+                Assert.True(ed.ContainsFocus);
+                Assert.Equal(new[] { "Nilai tidak valid: abc", "Nilai tidak valid: abc" }, App.Messages);
+                ed.Text = "2000";
+                StartTests.Button(f, "barButtonSave").PerformClick();
+                App.Pump(300);
+                Assert.Equal(2000m, App.Scalar("SELECT db FROM fa_jou_c WHERE jou_id = @p0", id));
+                Assert.Equal(2, App.Messages.Count);
                 Assert.Empty(App.Errors);
             }
             finally

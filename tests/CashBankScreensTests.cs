@@ -249,21 +249,31 @@ namespace evvedor.Tests
                 view.FocusedColumn = view.Columns.ColumnByFieldName("acc_id");
                 g.Focus();
                 App.Pump(50);
-                // typed as a user would: the first key in the cell (or its editor), the others in the open list; Enter
-                Action<string> type = text =>
+                // typed as a user would: the first key in the cell (or its editor) unless the list is open, the others in the
+                // open list; then Enter or Tab in the list
+                Action<string, Keys> type = (text, end) =>
                 {
                     PopupBaseEdit ed = App.All<PopupBaseEdit>(grid).SingleOrDefault();
-                    App.Call((object)ed ?? g, "OnKeyPress", new KeyPressEventArgs(text[0]));
+                    int first = ed != null && ed.IsPopupOpen ? 0 : 1;
+                    if (first == 1) App.Call((object)ed ?? g, "OnKeyPress", new KeyPressEventArgs(text[0]));
                     ed = App.All<PopupBaseEdit>(grid).Single();
                     Assert.True(ed.IsPopupOpen);
-                    foreach (char c in text.Substring(1)) App.Call(ed, "OnPopupKeyPress", new KeyPressEventArgs(c));
-                    ed.ClosePopup();
+                    foreach (char c in text.Substring(first)) App.Call(ed, "OnPopupKeyPress", new KeyPressEventArgs(c));
+                    App.Field<Func<Keys, bool>>(App.Field<Form>(ed, "popup"), "KeyHandler")(end);
                     App.Pump(300);
                 };
-                type(other);
+                type(other, Keys.Enter);
                 Assert.Equal(other, view.GetFocusedRowCellValue("acc_id"));
-                type("zz" + tag);
+                type("zz" + tag, Keys.Enter);
                 Assert.Equal(other, view.GetFocusedRowCellValue("acc_id"));
+                // the list opened by its button starts a new search
+                App.All<PopupBaseEdit>(grid).Single().ShowPopup();
+                type(acc, Keys.Enter);
+                Assert.Equal(acc, view.GetFocusedRowCellValue("acc_id"));
+                // Tab takes the row found and moves to the next cell
+                type(other, Keys.Tab);
+                Assert.Equal(other, view.GetFocusedRowCellValue("acc_id"));
+                Assert.NotEqual("acc_id", view.FocusedColumn.FieldName);
                 grid.Navigate("EndEdit");
                 App.Pump(300);
                 Assert.Equal(other, App.Scalar("SELECT acc_id FROM fa_crv_c WHERE crv_id = @p0", id));
@@ -294,18 +304,16 @@ namespace evvedor.Tests
                     edit("cboMethod", "GIRO");
                     edit("gri_idTextEdit", used);
                     edit("rec_fromTextEdit", "Pak X3");
-                    // a click into the lines saves the header (refused there) and makes a blank line; the focus back in
-                    // the header drops the blank line, and the receipt stays as typed
+                    // a click on the lines' new row saves the header, refused there with one message: no line is added, and
+                    // the receipt stays as typed
                     App.Clear();
                     GridControl grid = App.Field<GridControl>(f, "gridChild");
-                    App.All<DataGridView>(grid).First().Focus();
-                    App.Pump();
-                    grid.Navigate("Append");
-                    App.Pump(50);
-                    App.Field<BaseEdit>(f, "rec_fromTextEdit").Focus();
+                    DataGridView g = App.All<DataGridView>(grid).First();
+                    g.Focus();
+                    App.Call(g, "OnMouseDown", new MouseEventArgs(MouseButtons.Left, 1, 50, g.ColumnHeadersHeight + 5, 0));
                     App.Pump(300);
-                    Assert.NotEmpty(App.Messages);
-                    Assert.All(App.Messages, m => Assert.Equal("No. Giro " + used + " sudah ada", m));
+                    Assert.Equal(new[] { "No. Giro " + used + " sudah ada" }, App.Messages);
+                    Assert.Equal(0, App.Field<GridView>(f, "gridViewChild").RowCount);
                     DataRowView v = (DataRowView)f.bindingSourceParent.Current;
                     Assert.Equal("Pak X3|" + used, v["rec_from"] + "|" + v["gri_id"]);
                     Assert.Equal(last, App.Scalar(counter, stored.Substring(3, 4)));

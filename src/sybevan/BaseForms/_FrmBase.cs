@@ -301,7 +301,8 @@ namespace sybevan.BaseForms
         {
             try
             {
-                WriteActiveEditor();
+                // a cell value the grid refused stops the save: its editor stays open for the correction
+                if (!WriteActiveEditor()) return false;
                 if (bindingSourceParent != null) bindingSourceParent.EndEdit();
                 // The procedures stamp their audit columns (update, print, out, valid, ...) with the row's user.
                 DataRow row = CurrentRow;
@@ -325,8 +326,8 @@ namespace sybevan.BaseForms
         }
 
         /// <summary>Writes the value of the editor that has the focus into its data source (a tool bar click leaves the focus there);
-        /// in a grid the cell edit is ended and the changed row committed.</summary>
-        void WriteActiveEditor()
+        /// in a grid the cell edit is ended and the changed row committed. False when the grid refused the cell's value.</summary>
+        bool WriteActiveEditor()
         {
             Control c = ActiveControl;
             while (c is ContainerControl && ((ContainerControl)c).ActiveControl != null) c = ((ContainerControl)c).ActiveControl;
@@ -334,8 +335,12 @@ namespace sybevan.BaseForms
             {
                 foreach (Binding b in c.DataBindings) b.WriteValue();
                 GridView view = c is GridControl ? ((GridControl)c).MainView as GridView : null;
-                if (view != null) { view.CloseEditor(); view.UpdateCurrentRow(); }
+                if (view == null) continue;
+                view.CloseEditor();
+                if (view.IsEditing) return false;
+                view.UpdateCurrentRow();
             }
+            return true;
         }
 
         /// <summary>Drops the pending changes (a new record disappears); with pask the user is asked first.</summary>

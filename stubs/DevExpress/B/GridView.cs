@@ -545,7 +545,7 @@ namespace DevExpress.XtraGrid.Views.Grid
         public int FocusedRowHandle
         {
             get { return src != null && src.Count > 0 ? src.Position : GridControlConst.InvalidRowHandle; }
-            set { if (src != null && value >= 0 && value < src.Count) { if (editor != null) CloseEditor(true); src.Position = value; } }
+            set { if (src != null && value >= 0 && value < src.Count) { if (editor != null) CloseEditor(true); if (value != src.Position) DropUntouchedRow(); src.Position = value; } }
         }
 
         object RowObject(int rowHandle)
@@ -651,7 +651,7 @@ namespace DevExpress.XtraGrid.Views.Grid
             return null;
         }
 
-        public void MoveFirst() { if (src != null && src.Count > 0) { CloseEditor(true); src.MoveFirst(); } }
+        public void MoveFirst() { if (src != null && src.Count > 0) { CloseEditor(true); DropUntouchedRow(); src.MoveFirst(); } }
         public void MoveNext() { if (src != null && src.Position < src.Count - 1) { CloseEditor(true); src.MoveNext(); } }
 
         /// <summary>Deletes the row's underlying data row (marks it Deleted; a new row is discarded).</summary>
@@ -954,10 +954,11 @@ namespace DevExpress.XtraGrid.Views.Grid
         {
             DataGridView g = Dgv;
             if (g == null || e.Button != MouseButtons.Left) return;
-            // a click on the new item row (drawn under the last row) adds a row
+            // a click on the new item row (drawn under the last row) adds a row, unless the control's Enter handler sent the
+            // focus elsewhere (e.g. a refused header save)
             Rectangle r = NewItemRect();
             DataGridView.HitTestInfo hit = g.HitTest(e.X, e.Y);
-            if (!r.IsEmpty && r.Contains(e.Location) && hit.Type == DataGridViewHitTestType.None) AddNewRow();
+            if (!r.IsEmpty && r.Contains(e.Location) && hit.Type == DataGridViewHitTestType.None && g.ContainsFocus) AddNewRow();
             // a click on a row header makes that row the current one (its cell in the current column)
             int row = hit.RowIndex;
             if (hit.Type == DataGridViewHitTestType.RowHeader && row >= 0)
@@ -1012,7 +1013,16 @@ namespace DevExpress.XtraGrid.Views.Grid
                 Later(delegate { SyncRows(); if (editor != null) editor.Focus(); });
                 return;
             }
+            if (row != src.Position) DropUntouchedRow();
             if (row != src.Position && row < src.Count) src.Position = row;
+        }
+
+        /// <summary>Before the position leaves an added row the user put nothing into, that row is dropped (the data
+        /// source would commit it).</summary>
+        void DropUntouchedRow()
+        {
+            DataRowView added = dirtyItem as DataRowView;
+            if (!dirtyTouched && added != null && added.IsNew) CommitRow();
         }
 
         void Grid_Leave(object sender, EventArgs e)
@@ -1051,7 +1061,8 @@ namespace DevExpress.XtraGrid.Views.Grid
                 int ci = 0;
                 foreach (DataGridViewColumn dc in g.Columns) if (CanEdit((GridColumn)dc.Tag)) { ci = dc.Index; break; }
                 try { g.CurrentCell = g[ci, pos]; } catch (InvalidOperationException) { }
-                if (g.CanFocus) g.Focus();
+                // not when the control's Enter handler sent the focus elsewhere (it would enter again)
+                if (g.CanFocus && control.ContainsFocus) g.Focus();
             });
         }
 
@@ -1161,6 +1172,9 @@ namespace DevExpress.XtraGrid.Views.Grid
         /// <summary>Closes the open cell editor, storing its value in the row.</summary>
         public void CloseEditor() { CloseEditor(true); }
 
+        /// <summary>True while a cell editor is open (after CloseEditor: its value was refused).</summary>
+        public bool IsEditing { get { return editor != null; } }
+
         /// <summary>Ends the edit of the changed row (its editor closed) and tells the control, as leaving the row does;
         /// false when it is not committed.</summary>
         public bool UpdateCurrentRow() { CommitRow(); return dirtyItem == null; }
@@ -1180,9 +1194,9 @@ namespace DevExpress.XtraGrid.Views.Grid
                 {
                     PropertyDescriptor d = Prop(editCol.FieldName);
                     try { v = d == null ? ed.Text : ToFieldType(ed.Text, d.PropertyType, editCol); }
-                    catch (Exception) { MessageBox.Show("Nilai tidak valid: " + ed.Text, "Error", MessageBoxButtons.OK, MessageBoxIcon.Warning); return false; }
+                    catch (Exception) { MessageBox.Show("Nilai tidak valid: " + ed.Text, "Error", MessageBoxButtons.OK, MessageBoxIcon.Warning); return Refused(ed); }
                 }
-                if (!PostValue(editRow, editCol, v, editOriginal)) return false;
+                if (!PostValue(editRow, editCol, v, editOriginal)) return Refused(ed);
             }
             editor = null;
             if (ed is BaseEdit) ((BaseEdit)ed).EditValueChanged -= Editor_ValueChanged;
@@ -1198,6 +1212,13 @@ namespace DevExpress.XtraGrid.Views.Grid
                 if (commit && !focused && !control.Grid.ContainsFocus) QueueCommit();
             }
             return true;
+        }
+
+        /// <summary>A refused value: its editor stays open and takes the focus back once the message is closed.</summary>
+        bool Refused(Control ed)
+        {
+            Later(delegate { if (editor == ed) ed.Focus(); });
+            return false;
         }
 
         /// <summary>Stores an edited value: ValidatingEditor (e.Value may be replaced) then the data row.</summary>
@@ -1301,7 +1322,7 @@ namespace DevExpress.XtraGrid.Views.Grid
             switch (where)
             {
                 case "First": MoveFirst(); break;
-                case "Prev": if (src.Position > 0) { CloseEditor(true); src.MovePrevious(); } break;
+                case "Prev": if (src.Position > 0) { CloseEditor(true); int to = src.Position - 1; DropUntouchedRow(); src.Position = to; } break;
                 case "Next": MoveNext(); break;
                 case "Last": if (src.Count > 0) { CloseEditor(true); src.MoveLast(); } break;
                 case "PrevPage": FocusedRowHandle = Math.Max(0, src.Position - PageRows()); break;
