@@ -1010,20 +1010,27 @@ namespace DevExpress.XtraGrid.Views.Grid
             if (editor != null && row != editRow && !CloseEditor(true))
             {
                 // a refused value keeps its editor, and the grid goes back to the editor's row
-                Later(delegate { SyncRows(); if (editor != null) editor.Focus(); });
+                // (the refused editor takes the focus back itself)
+                Later(SyncRows);
                 return;
             }
-            if (row != src.Position) DropUntouchedRow();
-            if (row != src.Position && row < src.Count) src.Position = row;
+            if (row == src.Position) return;
+            DropUntouchedRow();
+            if (row < src.Count) src.Position = row;
         }
 
-        /// <summary>Before the position leaves an added row the user put nothing into, that row is dropped (the data
-        /// source would commit it).</summary>
-        void DropUntouchedRow()
+        /// <summary>The row the grid added that the user put nothing into yet (InitNewRow's values aside), or null.</summary>
+        DataRowView UntouchedRow
         {
-            DataRowView added = dirtyItem as DataRowView;
-            if (!dirtyTouched && added != null && added.IsNew) CommitRow();
+            get
+            {
+                DataRowView added = dirtyItem as DataRowView;
+                return !dirtyTouched && added != null && added.IsNew ? added : null;
+            }
         }
+
+        /// <summary>Before the position leaves an untouched added row, that row is dropped (the data source would commit it).</summary>
+        void DropUntouchedRow() { if (UntouchedRow != null) CommitRow(); }
 
         void Grid_Leave(object sender, EventArgs e)
         {
@@ -1277,10 +1284,10 @@ namespace DevExpress.XtraGrid.Views.Grid
         {
             if (dirtyItem == null || src == null) return;
             if (editor != null && src.Position == editRow) return;
+            DataRowView added = UntouchedRow;
             object item = dirtyItem;
             dirtyItem = null;
-            DataRowView added = item as DataRowView;
-            if (!dirtyTouched && added != null && added.IsNew)
+            if (added != null)
             {
                 // an added row the user put nothing into is dropped, not committed
                 added.CancelEdit();
