@@ -47,15 +47,7 @@ namespace evvedor.Tests
             App.Clear();
             sybevan._system.dPeriodCurrent = DateTime.MinValue;
             sybevan._system.UserName = "";
-            string[] listed = null;
-            App.OnModal(f =>
-            {
-                ComboBoxEdit cbo = App.All<ComboBoxEdit>(f).First();
-                listed = cbo.Properties.Items.Cast<object>().Select(Convert.ToString).ToArray();
-                cbo.EditValue = "fa_202612";
-                f.BeginInvoke(new MethodInvoker(() => App.Click(f, "OK")));
-                return true;
-            });
+            var listed = AnswerPeriod("fa_202612");
             DialogResult r;
             using (Form d = new sybevan.Forms.sy_period()) r = d.ShowDialog();
             _system.SetConnection();
@@ -66,6 +58,21 @@ namespace evvedor.Tests
             Assert.Equal("fa_202612", sybevan._system.cDbName);
             Assert.Equal(new DateTime(2026, 12, 1), sybevan._system.dPeriodCurrent);
             Assert.Equal("Administrator", sybevan._system.UserName);
+        }
+
+        /// <summary>Answers the next period dialog with db and OK; the list returned gets the database names it offered.</summary>
+        internal static System.Collections.Generic.List<string> AnswerPeriod(string db)
+        {
+            var listed = new System.Collections.Generic.List<string>();
+            App.OnModal(f =>
+            {
+                ComboBoxEdit cbo = App.All<ComboBoxEdit>(f).First();
+                listed.AddRange(cbo.Properties.Items.Cast<object>().Select(Convert.ToString));
+                cbo.EditValue = db;
+                f.BeginInvoke(new MethodInvoker(() => App.Click(f, "OK")));
+                return true;
+            });
+            return listed;
         }
 
         [Fact]

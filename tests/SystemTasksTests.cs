@@ -154,18 +154,10 @@ namespace evvedor.Tests
             App.Answer("Yes", "OK");
             StartTests.Item(main, "CLOSE").PerformClick();
             App.Pump();
-            string[] listed = null;
-            App.OnModal(d =>
-            {
-                ComboBoxEdit cbo = App.All<ComboBoxEdit>(d).First();
-                listed = cbo.Properties.Items.Cast<object>().Select(Convert.ToString).ToArray();
-                cbo.EditValue = "fa_202701";
-                d.BeginInvoke(new MethodInvoker(() => App.Click(d, "OK")));
-                return true;
-            });
+            var listed = SystemFormsTests.AnswerPeriod("fa_202701");
             StartTests.Item(main, "CHANGE").PerformClick();
             App.Pump();
-            return listed;
+            return listed.ToArray();
         }
 
         [Fact]
