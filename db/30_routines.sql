@@ -301,7 +301,8 @@ BEGIN
 END $$
 
 -- ---------------------------------------------------------------- balance transfer from the previous period
--- account openings of pcur_db = closings of pprev_db (also used by Impor Data for the consolidation database)
+-- account openings of pcur_db = closings of pprev_db, recalculated first by its own RecalAccBal (also used by Impor Data
+-- for the consolidation database)
 DROP PROCEDURE IF EXISTS TransferAcc $$
 CREATE PROCEDURE TransferAcc(IN pprev_db VARCHAR(64), IN pcur_db VARCHAR(64))
 BEGIN
@@ -309,6 +310,7 @@ BEGIN
     OR NOT EXISTS (SELECT 1 FROM information_schema.SCHEMATA WHERE SCHEMA_NAME = pcur_db) THEN
     CALL RaiseErr(CONCAT('Database ', IFNULL(pprev_db, ''), ' / ', IFNULL(pcur_db, ''), ' tidak ada'));
   END IF;
+  EXECUTE IMMEDIATE CONCAT('CALL `', REPLACE(pprev_db, '`', '``'), '`.RecalAccBal()');
   EXECUTE IMMEDIATE CONCAT('UPDATE `', REPLACE(pcur_db, '`', '``'), '`.ms_account a LEFT JOIN `', REPLACE(pprev_db, '`', '``'),
     '`.ms_account p ON p.acc_id = a.acc_id SET a.db_opn = IFNULL(p.db_cls, 0), a.cr_opn = IFNULL(p.cr_cls, 0)');
   IF pcur_db = DATABASE() THEN
@@ -334,9 +336,9 @@ proc: BEGIN
   END IF;
   CALL FaCheckOpen();
   IF pId = 'ACC' THEN
-    EXECUTE IMMEDIATE CONCAT('CALL ', p, 'RecalAccBal()');
-    EXECUTE IMMEDIATE CONCAT('UPDATE ms_bank b LEFT JOIN ', p, 'ms_bank x ON x.ban_id = b.ban_id SET b.amt_ob = IFNULL(x.amt, 0)');
     CALL TransferAcc(vprev, DATABASE());
+    EXECUTE IMMEDIATE CONCAT('UPDATE ms_bank b LEFT JOIN ', p, 'ms_bank x ON x.ban_id = b.ban_id SET b.amt_ob = IFNULL(x.amt, 0)');
+    UPDATE ms_bank SET amt = amt_ob + amt_in - amt_out;
     SELECT CONCAT('Transfer saldo perkiraan dari ', vprev, ' selesai: ', COUNT(*), ' perkiraan bersaldo awal.') AS info
       FROM ms_account WHERE is_parent = 0 AND (db_opn <> 0 OR cr_opn <> 0);
   ELSEIF pId = 'AR' THEN

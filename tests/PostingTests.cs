@@ -180,6 +180,10 @@ namespace evvedor.Tests
                 Assert.Equal("0.00:0", string.Join(":", App.Query("SELECT amt - amt_pay_all, is_cancel FROM fa_arn WHERE arn_id = @p0", arn).Rows[0].ItemArray));
                 Assert.Equal(1, Convert.ToInt32(App.Scalar("SELECT is_cancel FROM fa_arn WHERE arn_id = @p0", gone)));
                 Assert.Equal("1200.00:150.00:0.00:0.00:1200.00:1200.00", string.Join(":", App.Query("SELECT amt_inc, amt_inc_sls, amt_ar, amt_inc_paid, amt_due, m.amt_ob FROM fa_inc i JOIN ms_sl_mkt m ON m.mkt_id = i.mkt_id WHERE `do` = @p0", doNo).Rows[0].ItemArray));
+                // Impor Data's account transfer (its own call) carries the opening changed later as well
+                App.Exec("UPDATE fa_202612.ms_account SET db_opn = 900 WHERE acc_id = @p0", acc);
+                App.Exec("CALL TransferAcc('fa_202612', 'fa_202701')");
+                Assert.Equal("900.00:900.00", string.Join(":", App.Query("SELECT db_opn, db_cls FROM ms_account WHERE acc_id = @p0", acc).Rows[0].ItemArray));
             }
             finally
             {
