@@ -8,6 +8,7 @@ command -v xauth >/dev/null 2>&1 || need="$need xauth"
 command -v mysqld >/dev/null 2>&1 || [ -x /usr/sbin/mysqld ] || need="$need mariadb-server"
 command -v mysqldump >/dev/null 2>&1 || need="$need mariadb-client"
 command -v curl >/dev/null 2>&1 || need="$need curl"
+command -v xdotool >/dev/null 2>&1 || need="$need xdotool"
 if [ -n "$need" ]; then
   export DEBIAN_FRONTEND=noninteractive
   apt-get update -qq

@@ -255,11 +255,20 @@ namespace evvedor.Tests
                 Assert.Equal("abc", ed.Text);
                 Assert.True(ed.ContainsFocus);
                 Assert.Equal(new[] { "Nilai tidak valid: abc", "Nilai tidak valid: abc" }, App.Messages);
+                // then a click on another cell, and on a header field: one message each, and the editor gets the focus back
+                lines.Focus();
+                App.Call(lines, "OnCellClick", new DataGridViewCellEventArgs(0, 0));
+                App.Pump(300);
+                Assert.Equal(3, App.Messages.Count);
+                App.Field<BaseEdit>(f, "memoEdit1").Focus();
+                App.Pump(300);
+                Assert.True(ed.ContainsFocus);
+                Assert.Equal(4, App.Messages.Count);
                 ed.Text = "2000";
                 StartTests.Button(f, "barButtonSave").PerformClick();
                 App.Pump(300);
                 Assert.Equal(2000m, App.Scalar("SELECT db FROM fa_jou_c WHERE jou_id = @p0", id));
-                Assert.Equal(2, App.Messages.Count);
+                Assert.Equal(4, App.Messages.Count);
                 Assert.Empty(App.Errors);
             }
             finally

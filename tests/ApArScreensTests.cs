@@ -326,6 +326,7 @@ namespace evvedor.Tests
             App.Clear();
             string sup = "X3P" + Stamp, bank = "BNI", ap = "9.201.X3" + Letters, other = "9.402.X3" + Letters;
             App.Exec("INSERT INTO ms_account (acc_id, acc_name) VALUES (@p0, 'Hutang Uji'), (@p1, 'Biaya Uji')", ap, other);
+            App.Exec("INSERT INTO ms_sup (sup_id, sup_name) VALUES (@p0, 'Supplier Lain')", sup + "L");
             frmMsSupFa f = new frmMsSupFa();
             f.Show();
             App.Pump();
@@ -357,13 +358,19 @@ namespace evvedor.Tests
                 Assert.Equal(1, a.Rows.Count);
                 Assert.Equal(bank, a.Rows[0]["bank_name"]);
                 Assert.Equal("123-456", a.Rows[0]["account_no"]);
+                // the name changed, its editor still open, then a click on another supplier in the list: the change is saved first
+                CashBankScreensTests.Type(Field<GridControl>(f, "gridControlAcc"), Field<GridView>(f, "gridView1"), "account_name", "Nama Rekening");
+                App.All<DataGridView>(Field<GridControl>(f, "gridParent")).First().Focus();
+                f.bindingSourceParent.Position = f.bindingSourceParent.Find("sup_id", sup + "L");
+                App.Pump();
+                Assert.Equal("Nama Rekening", App.Scalar("SELECT account_name FROM ms_sup_acc WHERE sup_id = @p0", sup));
                 Assert.Empty(App.Errors);
             }
             finally
             {
                 f.Close();
                 App.Exec("DELETE FROM ms_sup_acc WHERE sup_id = @p0", sup);
-                App.Exec("DELETE FROM ms_sup WHERE sup_id = @p0", sup);
+                App.Exec("DELETE FROM ms_sup WHERE sup_id IN (@p0, @p1)", sup, sup + "L");
                 App.Exec("DELETE FROM ms_account WHERE acc_id IN (@p0, @p1)", ap, other);
             }
         }

@@ -309,9 +309,11 @@ namespace evvedor.Tests
                     App.Clear();
                     GridControl grid = App.Field<GridControl>(f, "gridChild");
                     DataGridView g = App.All<DataGridView>(grid).First();
-                    g.Focus();
-                    App.Call(g, "OnMouseDown", new MouseEventArgs(MouseButtons.Left, 1, 50, g.ColumnHeadersHeight + 5, 0));
-                    App.Pump(300);
+                    App.ClickAt(g, new System.Drawing.Point(50, g.ColumnHeadersHeight + 5));
+                    // the next click goes where it is made (the message took the button's release: the grid kept the mouse)
+                    BaseEdit date = App.Field<BaseEdit>(f, "dateDateEdit");
+                    App.ClickAt(date, new System.Drawing.Point(5, 5));
+                    Assert.True(date.ContainsFocus);
                     Assert.Equal(new[] { "No. Giro " + used + " sudah ada" }, App.Messages);
                     Assert.Equal(0, App.Field<GridView>(f, "gridViewChild").RowCount);
                     DataRowView v = (DataRowView)f.bindingSourceParent.Current;

@@ -104,6 +104,14 @@ namespace evvedor.Tests
             return fi == null ? null : (string)fi.GetValue(f);
         }
 
+        /// <summary>A real click at point p of control c (xdotool on the tests' X display), then the events are pumped.</summary>
+        public static void ClickAt(Control c, System.Drawing.Point p)
+        {
+            System.Drawing.Point s = c.PointToScreen(p);
+            using (System.Diagnostics.Process x = System.Diagnostics.Process.Start("xdotool", "mousemove " + s.X + " " + s.Y + " click 1")) x.WaitForExit();
+            Pump(300);
+        }
+
         /// <summary>Types value into the editor as a user would: focus, value, written into its bound row.</summary>
         public static void Enter(DevExpress.XtraEditors.BaseEdit editor, object value)
         {

@@ -135,6 +135,43 @@ namespace evvedor.Tests
         }
 
         [Fact]
+        public void DeptRowAddedAndLeftEmptyIsDroppedWhereverTheFocusWas()
+        {
+            App.Exec("DELETE FROM ms_dept WHERE dep_id = ''");
+            using (frmMsDept f = Open(new frmMsDept()))
+            {
+                MWgridD g = Grid(f, "gridControlDetail");
+                GridView v = (GridView)g.MainView;
+                DataGridView dgv = App.All<DataGridView>(g).First();
+                int n = v.RowCount;
+                dgv.Focus();
+                App.Pump(50);
+                // a click on the new item row while another window holds the focus adds a row; its first cell's editor
+                // opened and closed with nothing typed, then OK: the row is dropped
+                using (Form other = new Form())
+                {
+                    other.Show();
+                    App.Pump(50);
+                    int y = n == 0 ? dgv.ColumnHeadersHeight : dgv.GetRowDisplayRectangle(n - 1, false).Bottom;
+                    App.Call(dgv, "OnMouseDown", new MouseEventArgs(MouseButtons.Left, 1, 30, y + 5, 0));
+                    App.Pump(50);
+                    Assert.Equal(n + 1, v.RowCount);
+                }
+                App.Call(dgv, "OnKeyDown", new KeyEventArgs(Keys.F2));
+                g.Navigate("EndEdit");
+                App.Pump();
+                // "+" then OK
+                g.Navigate("Append");
+                App.Pump(50);
+                g.Navigate("EndEdit");
+                App.Pump();
+                Assert.Equal(n, v.RowCount);
+                Assert.Empty(App.Messages);
+            }
+            Assert.Equal(0L, Db("SELECT COUNT(*) FROM ms_dept WHERE dep_id = '' OR dep_id IS NULL"));
+        }
+
+        [Fact]
         public void AccClsAddsAClass()
         {
             string cls = Id("Q", 1);

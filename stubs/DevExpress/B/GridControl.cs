@@ -105,7 +105,7 @@ namespace DevExpress.XtraGrid
         object dataSource;
         BaseView mainView;
         int initCount;
-        bool entered;
+        internal bool entered;
 
         public GridControl()
         {
@@ -148,7 +148,29 @@ namespace DevExpress.XtraGrid
 
         // Mono raises Enter again when the focus moves from the control itself (Tab, Focus()) to its DataGridView or
         // an editor: only the first Enter after a Leave reaches the handlers.
-        protected override void OnEnter(EventArgs e) { if (entered) return; entered = true; base.OnEnter(e); }
+        protected override void OnEnter(EventArgs e)
+        {
+            if (entered) return;
+            entered = true;
+            base.OnEnter(e);
+            // a message the Enter handler showed (e.g. a refused header save): the part pressed (the grid, a navigator button)
+            ReleaseMouseLater(this);
+        }
+
+        /// <summary>After a message shown while the mouse press is handled (it takes the button's release), the control
+        /// pressed keeps the mouse: once the press is handled, the controls under root that still hold it let it go.</summary>
+        internal static void ReleaseMouseLater(Control root)
+        {
+            if (root != null && root.IsHandleCreated)
+                root.BeginInvoke(new MethodInvoker(delegate { if (MouseButtons == MouseButtons.None) ReleaseMouse(root); }));
+        }
+
+        static void ReleaseMouse(Control c)
+        {
+            if (c.Capture) c.Capture = false;
+            foreach (Control child in c.Controls) ReleaseMouse(child);
+        }
+
         protected override void OnLeave(EventArgs e) { entered = false; base.OnLeave(e); }
 
         public ControlNavigator EmbeddedNavigator { get { return navigator; } }

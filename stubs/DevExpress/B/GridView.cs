@@ -181,6 +181,8 @@ namespace DevExpress.XtraGrid.Views.Grid
         /// <summary>False while dirtyItem is a row added by the grid that no value was put into since (InitNewRow's aside).</summary>
         bool dirtyTouched;
         bool commitQueued;
+        /// <summary>True while CloseEditor posts the editor's value (and shows its refusal).</summary>
+        bool closingEditor;
 
         public GridView()
         {
@@ -954,11 +956,11 @@ namespace DevExpress.XtraGrid.Views.Grid
         {
             DataGridView g = Dgv;
             if (g == null || e.Button != MouseButtons.Left) return;
-            // a click on the new item row (drawn under the last row) adds a row, unless the control's Enter handler sent the
-            // focus elsewhere (e.g. a refused header save)
+            // a click on the new item row (drawn under the last row) adds a row, unless the control's Enter handler made
+            // another control the form's active one (e.g. a refused header save)
             Rectangle r = NewItemRect();
             DataGridView.HitTestInfo hit = g.HitTest(e.X, e.Y);
-            if (!r.IsEmpty && r.Contains(e.Location) && hit.Type == DataGridViewHitTestType.None && g.ContainsFocus) AddNewRow();
+            if (!r.IsEmpty && r.Contains(e.Location) && hit.Type == DataGridViewHitTestType.None && HoldsActiveControl()) AddNewRow();
             // a click on a row header makes that row the current one (its cell in the current column)
             int row = hit.RowIndex;
             if (hit.Type == DataGridViewHitTestType.RowHeader && row >= 0)
@@ -970,6 +972,20 @@ namespace DevExpress.XtraGrid.Views.Grid
                     if (ci >= 0) try { g.CurrentCell = g[ci, row]; } catch (InvalidOperationException) { }
                 });
         }
+
+        /// <summary>The form's active control (inside its nested containers), or the form.</summary>
+        Control ActiveLeaf()
+        {
+            Control a = control.FindForm();
+            while (a is ContainerControl && ((ContainerControl)a).ActiveControl != null) a = ((ContainerControl)a).ActiveControl;
+            return a;
+        }
+
+        /// <summary>Whether the form's active control is inside the grid control.</summary>
+        bool HoldsActiveControl() { Control a = ActiveLeaf(); return a != null && control.Contains(a); }
+
+        /// <summary>Whether another control of the form became the active one (during Leave the focus is still here).</summary>
+        bool FocusLeftControl() { Control a = ActiveLeaf(); return a != null && !(a is Form) && !control.Contains(a); }
 
         /// <summary>Where the new item row is drawn (empty when the view cannot add rows or it is scrolled away).</summary>
         Rectangle NewItemRect()
@@ -1035,7 +1051,9 @@ namespace DevExpress.XtraGrid.Views.Grid
         void Grid_Leave(object sender, EventArgs e)
         {
             if (editor != null && editor.ContainsFocus) return;
-            QueueCommit();
+            if (!FocusLeftControl()) { QueueCommit(); return; }
+            CommitRow();
+            GridControl.ReleaseMouseLater(control.FindForm());
         }
 
         void Later(MethodInvoker m)
@@ -1069,7 +1087,7 @@ namespace DevExpress.XtraGrid.Views.Grid
                 foreach (DataGridViewColumn dc in g.Columns) if (CanEdit((GridColumn)dc.Tag)) { ci = dc.Index; break; }
                 try { g.CurrentCell = g[ci, pos]; } catch (InvalidOperationException) { }
                 // not when the control's Enter handler sent the focus elsewhere (it would enter again)
-                if (g.CanFocus && control.ContainsFocus) g.Focus();
+                if (g.CanFocus && HoldsActiveControl()) g.Focus();
             });
         }
 
@@ -1166,9 +1184,17 @@ namespace DevExpress.XtraGrid.Views.Grid
 
         void Editor_Leave(object sender, EventArgs e)
         {
-            // a popup window of the editor (lookup list, calendar) is another form: the edit goes on
             Control ed = (Control)sender;
             if (editor != ed || control == null) return;
+            // the focus went to another control of the form (clicked, tabbed to): the row is committed now, before that
+            // control's click takes effect (e.g. a list click that loads other rows)
+            if (FocusLeftControl())
+            {
+                if (CloseEditor(true, false)) CommitRow();
+                GridControl.ReleaseMouseLater(control.FindForm());
+                return;
+            }
+            // a popup window of the editor (lookup list, calendar) is another form: the edit goes on
             control.BeginInvoke(new MethodInvoker(delegate
             {
                 Control top = ed.TopLevelControl;
@@ -1186,28 +1212,38 @@ namespace DevExpress.XtraGrid.Views.Grid
         /// false when it is not committed.</summary>
         public bool UpdateCurrentRow() { CommitRow(); return dirtyItem == null; }
 
+        bool CloseEditor(bool commit) { return CloseEditor(commit, true); }
+
         /// <summary>Closes the open editor; with commit the value goes through ValidatingEditor into the row.
-        /// False when the value was refused (the editor stays open).</summary>
-        bool CloseEditor(bool commit)
+        /// False when the value was refused (the editor stays open). Without keepFocus the grid does not take the focus
+        /// (it is going to another control).</summary>
+        bool CloseEditor(bool commit, bool keepFocus)
         {
             Control ed = editor;
             if (ed == null) return true;
+            // while its refusal's message is open (the editor left, the grid clicked), the editor stays open
+            if (closingEditor) return false;
             if (commit)
             {
-                object v;
-                BaseEdit be = ed as BaseEdit;
-                if (be != null) v = be.EditValue;
-                else
+                closingEditor = true;
+                try
                 {
-                    PropertyDescriptor d = Prop(editCol.FieldName);
-                    try { v = d == null ? ed.Text : ToFieldType(ed.Text, d.PropertyType, editCol); }
-                    catch (Exception) { MessageBox.Show("Nilai tidak valid: " + ed.Text, "Error", MessageBoxButtons.OK, MessageBoxIcon.Warning); return Refused(ed); }
+                    object v;
+                    BaseEdit be = ed as BaseEdit;
+                    if (be != null) v = be.EditValue;
+                    else
+                    {
+                        PropertyDescriptor d = Prop(editCol.FieldName);
+                        try { v = d == null ? ed.Text : ToFieldType(ed.Text, d.PropertyType, editCol); }
+                        catch (Exception) { MessageBox.Show("Nilai tidak valid: " + ed.Text, "Error", MessageBoxButtons.OK, MessageBoxIcon.Warning); return Refused(ed); }
+                    }
+                    if (!PostValue(editRow, editCol, v, editOriginal)) return Refused(ed);
                 }
-                if (!PostValue(editRow, editCol, v, editOriginal)) return Refused(ed);
+                finally { closingEditor = false; }
             }
             editor = null;
             if (ed is BaseEdit) ((BaseEdit)ed).EditValueChanged -= Editor_ValueChanged;
-            bool focused = ed.ContainsFocus;
+            bool focused = keepFocus && ed.ContainsFocus;
             ed.Leave -= Editor_Leave;
             // the grid takes the focus before the editor goes: Mono would otherwise select the next control and
             // raise Enter on the grid control again
@@ -1224,7 +1260,15 @@ namespace DevExpress.XtraGrid.Views.Grid
         /// <summary>A refused value: its editor stays open and takes the focus back once the message is closed.</summary>
         bool Refused(Control ed)
         {
-            Later(delegate { if (editor == ed) ed.Focus(); });
+            // the focus comes back without a new Enter of the control: its handler (e.g. a header save) would close it again
+            Later(delegate
+            {
+                if (editor != ed) return;
+                bool left = !control.entered;
+                control.entered = true;
+                ed.Focus();
+                if (left && !control.ContainsFocus) control.entered = false;
+            });
             return false;
         }
 
@@ -1237,7 +1281,9 @@ namespace DevExpress.XtraGrid.Views.Grid
             object typed;
             try { typed = ToFieldType(value, d.PropertyType, c); }
             catch (Exception ex) { MessageBox.Show(ex.Message, "Error", MessageBoxButtons.OK, MessageBoxIcon.Warning); return false; }
-            if (Equals(typed, original ?? DBNull.Value)) return true;
+            // an editor closed with no text over an empty cell changes nothing
+            string text = typed as string;
+            if (Equals(typed, original ?? DBNull.Value) || (text != null && text.Trim().Length == 0 && (original == null || original == DBNull.Value))) return true;
             BaseContainerValidateEditorEventArgs a = new BaseContainerValidateEditorEventArgs(value);
             if (ValidatingEditor != null) ValidatingEditor(this, a);
             if (a.Cancel)
@@ -1306,6 +1352,7 @@ namespace DevExpress.XtraGrid.Views.Grid
         void EndEditRow()
         {
             if (!CloseEditor(true) || src == null) return;
+            if (UntouchedRow != null) { CommitRow(); return; }
             try { src.EndEdit(); }
             catch (Exception ex) { MessageBox.Show(ex.Message, "Error", MessageBoxButtons.OK, MessageBoxIcon.Warning); return; }
             dirtyItem = null;
