@@ -1376,7 +1376,7 @@ namespace DevExpress.XtraGrid.Views.Grid
             switch (where)
             {
                 case "First": MoveFirst(); break;
-                case "Prev": if (src.Position > 0) { CloseEditor(true); int to = src.Position - 1; DropUntouchedRow(); src.Position = to; } break;
+                case "Prev": if (src.Position > 0) FocusedRowHandle = src.Position - 1; break;
                 case "Next": MoveNext(); break;
                 case "Last": if (src.Count > 0) { CloseEditor(true); src.MoveLast(); } break;
                 case "PrevPage": FocusedRowHandle = Math.Max(0, src.Position - PageRows()); break;
