@@ -106,6 +106,8 @@ namespace DevExpress.XtraGrid
         BaseView mainView;
         int initCount;
         internal bool entered;
+        /// <summary>True while the press that entered the control is handled after its release was taken by a message.</summary>
+        internal bool PressTaken;
 
         public GridControl()
         {
@@ -152,17 +154,26 @@ namespace DevExpress.XtraGrid
         {
             if (entered) return;
             entered = true;
+            bool pressed = (MouseButtons & MouseButtons.Left) != 0;
             base.OnEnter(e);
-            // a message the Enter handler showed (e.g. a refused header save): the part pressed (the grid, a navigator button)
+            // a message the Enter handler showed (e.g. a refused header save) took the release of the press that entered:
+            // that press adds no row, and the part pressed (the grid, a navigator button) lets the mouse go
+            PressTaken = pressed && (MouseButtons & MouseButtons.Left) == 0;
             ReleaseMouseLater(this);
         }
 
         /// <summary>After a message shown while the mouse press is handled (it takes the button's release), the control
-        /// pressed keeps the mouse: once the press is handled, the controls under root that still hold it let it go.</summary>
+        /// pressed keeps the mouse: once the press is handled, the controls under root that still hold it let it go (and a
+        /// grid control's press taken on entering is over).</summary>
         internal static void ReleaseMouseLater(Control root)
         {
             if (root != null && root.IsHandleCreated)
-                root.BeginInvoke(new MethodInvoker(delegate { if (MouseButtons == MouseButtons.None) ReleaseMouse(root); }));
+                root.BeginInvoke(new MethodInvoker(delegate
+                {
+                    GridControl g = root as GridControl;
+                    if (g != null) g.PressTaken = false;
+                    if (MouseButtons == MouseButtons.None) ReleaseMouse(root);
+                }));
         }
 
         static void ReleaseMouse(Control c)

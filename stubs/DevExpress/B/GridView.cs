@@ -956,11 +956,11 @@ namespace DevExpress.XtraGrid.Views.Grid
         {
             DataGridView g = Dgv;
             if (g == null || e.Button != MouseButtons.Left) return;
-            // a click on the new item row (drawn under the last row) adds a row, unless the control's Enter handler made
-            // another control the form's active one (e.g. a refused header save)
+            // a click on the new item row (drawn under the last row) adds a row, unless the control's Enter handler refused
+            // (e.g. a header save): it made another control the form's active one, or its message took the press
             Rectangle r = NewItemRect();
             DataGridView.HitTestInfo hit = g.HitTest(e.X, e.Y);
-            if (!r.IsEmpty && r.Contains(e.Location) && hit.Type == DataGridViewHitTestType.None && HoldsActiveControl()) AddNewRow();
+            if (!r.IsEmpty && r.Contains(e.Location) && hit.Type == DataGridViewHitTestType.None && HoldsActiveControl() && !control.PressTaken) AddNewRow();
             // a click on a row header makes that row the current one (its cell in the current column)
             int row = hit.RowIndex;
             if (hit.Type == DataGridViewHitTestType.RowHeader && row >= 0)
@@ -1139,6 +1139,7 @@ namespace DevExpress.XtraGrid.Views.Grid
             ed.Font = g.Font;
             HookKeys(ed);
             ed.Leave += Editor_Leave;
+            ed.Validating += Editor_Validating;
             g.Controls.Add(ed);
             ed.Focus();
             TextBox t = ed as TextBox;
@@ -1184,22 +1185,30 @@ namespace DevExpress.XtraGrid.Views.Grid
 
         void Editor_Leave(object sender, EventArgs e)
         {
+            // a popup window of the editor (lookup list, calendar) is another form: the edit goes on
             Control ed = (Control)sender;
             if (editor != ed || control == null) return;
-            // the focus went to another control of the form (clicked, tabbed to): the row is committed now, before that
-            // control's click takes effect (e.g. a list click that loads other rows)
-            if (FocusLeftControl())
-            {
-                if (CloseEditor(true, false)) CommitRow();
-                GridControl.ReleaseMouseLater(control.FindForm());
-                return;
-            }
-            // a popup window of the editor (lookup list, calendar) is another form: the edit goes on
             control.BeginInvoke(new MethodInvoker(delegate
             {
                 Control top = ed.TopLevelControl;
                 if (editor == ed && !ed.ContainsFocus && (top == null || top.ContainsFocus)) CloseEditor(true);
             }));
+        }
+
+        /// <summary>The focus goes to another control of the form (clicked, tabbed to), or the form validates its controls
+        /// as it closes: the value is stored and the row committed now, before that control's click or the closing goes
+        /// on. A refused value cancels, as a Validating control does: the editor keeps the focus (without a new Enter of
+        /// the grid control), the click is dropped and the form stays open.</summary>
+        void Editor_Validating(object sender, CancelEventArgs e)
+        {
+            Control ed = (Control)sender, a = ActiveLeaf();
+            bool inEditor = a == ed || ed.Contains(a);
+            // a move inside the grid control (a cell, a navigator button) closes the editor its own way
+            if (editor != ed || control == null || (control.Contains(a) && !inEditor)) return;
+            bool closed = CloseEditor(true, inEditor);
+            GridControl.ReleaseMouseLater(control.FindForm());
+            if (!closed) { control.entered = true; e.Cancel = true; return; }
+            CommitRow();
         }
 
         /// <summary>Closes the open cell editor, storing its value in the row.</summary>
@@ -1245,6 +1254,7 @@ namespace DevExpress.XtraGrid.Views.Grid
             if (ed is BaseEdit) ((BaseEdit)ed).EditValueChanged -= Editor_ValueChanged;
             bool focused = keepFocus && ed.ContainsFocus;
             ed.Leave -= Editor_Leave;
+            ed.Validating -= Editor_Validating;
             // the grid takes the focus before the editor goes: Mono would otherwise select the next control and
             // raise Enter on the grid control again
             if (focused && control != null) control.Grid.Focus();
@@ -1345,7 +1355,22 @@ namespace DevExpress.XtraGrid.Views.Grid
                 try { src.EndEdit(); }
                 catch (Exception ex) { MessageBox.Show(ex.Message, "Error", MessageBoxButtons.OK, MessageBoxIcon.Warning); dirtyItem = item; return; }
             }
+            RaiseRowCommitted();
+        }
+
+        /// <summary>Tells the control that the row was committed. Its save handler may read the rows again, which puts the
+        /// data source back on the first row: the row and cell the user is on stay the current ones.</summary>
+        void RaiseRowCommitted()
+        {
+            DataGridView g = Dgv;
+            int row = src.Position, ci = g.CurrentCell != null ? g.CurrentCell.ColumnIndex : -1;
             control.RaiseRowCommitted();
+            if (control != null && src != null && row >= 0 && row < src.Count)
+            {
+                if (src.Position != row) src.Position = row;
+                if (ci >= 0 && ci < g.ColumnCount && row < g.RowCount && (g.CurrentCell == null || g.CurrentCell.ColumnIndex != ci))
+                    try { g.CurrentCell = g[ci, row]; } catch (InvalidOperationException) { }
+            }
             InvalidateAll();
         }
 
@@ -1356,8 +1381,7 @@ namespace DevExpress.XtraGrid.Views.Grid
             try { src.EndEdit(); }
             catch (Exception ex) { MessageBox.Show(ex.Message, "Error", MessageBoxButtons.OK, MessageBoxIcon.Warning); return; }
             dirtyItem = null;
-            control.RaiseRowCommitted();
-            InvalidateAll();
+            RaiseRowCommitted();
         }
 
         void CancelEditRow()
@@ -1386,7 +1410,7 @@ namespace DevExpress.XtraGrid.Views.Grid
                     if (CanDelete && src.Count > 0 && src.Position >= 0)
                     {
                         DeleteRow(src.Position);
-                        control.RaiseRowCommitted();
+                        RaiseRowCommitted();
                     }
                     break;
                 case "Edit": if (src.Position >= 0 && src.Count > 0) ShowEditor(src.Position, FocusedColumn, null); break;
