@@ -220,6 +220,16 @@ namespace evvedor.Tests
                 App.Pump(50);
                 lines.Focus();
                 App.Pump();
+                // its remark changed, then a click on the lines' new item row: the save is refused with one message, and no
+                // line is added
+                App.Enter(App.Field<BaseEdit>(f, "memoEdit1"), "diubah");
+                App.ClickAt(lines, new System.Drawing.Point(30, lines.GetRowDisplayRectangle(0, false).Bottom + 5));
+                Assert.Equal(new[] { "Jurnal sudah diposting" }, App.Messages);
+                Assert.Equal(1, view.RowCount);
+                App.Answer("Yes");
+                StartTests.Button(f, "barButtonUndo").PerformClick();
+                App.Pump();
+                App.Messages.Clear();
                 // Baru, then straight into the lines: the header is saved
                 StartTests.Button(f, "barButtonInsert").PerformClick();
                 App.Pump();

@@ -1,5 +1,7 @@
 using System;
+using System.Collections.Generic;
 using System.Data;
+using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
 using DevExpress.XtraBars;
@@ -139,15 +141,70 @@ namespace evvedor.Tests
         }
 
         [Fact]
+        public void Dcs_NextNoteIsSavedOnEnteringItsLinesAndAClickedLineStaysCurrentAfterTheSave()
+        {
+            App.Start();
+            App.Clear();
+            string sup = "X6S" + Stamp, acc = "9.X6S." + Stamp;
+            List<string> ids = new List<string>();
+            App.Exec("INSERT INTO ms_sup (sup_id, sup_name, is_validated) VALUES (@p0, 'Supplier Baris', 1)", sup);
+            App.Exec("INSERT INTO ms_account (acc_id, acc_name) VALUES (@p0, 'Biaya Baris')", acc);
+            frmFaDcs f = new frmFaDcs { Size = new Size(1250, 700) };
+            f.Show();
+            App.Pump();
+            try
+            {
+                GridControl grid = Field<GridControl>(f, "gridControlDetail");
+                GridView v = Field<GridView>(f, "gridViewDetail");
+                DataGridView g = App.All<DataGridView>(grid).First();
+                BaseEdit remark = Field<BaseEdit>(f, "memoEdit1");
+                Action newLine = () => App.ClickAt(g, new Point(30, (v.RowCount == 0 ? g.ColumnHeadersHeight : g.GetRowDisplayRectangle(v.RowCount - 1, false).Bottom) + 5));
+                Action<string> line = amt => { newLine(); CashBankScreensTests.Type(grid, v, "acc_id", acc); CashBankScreensTests.Type(grid, v, "amt", amt); };
+                int amtColumn = g.Columns.Cast<DataGridViewColumn>().First(c => c.HeaderText == "Jumlah").Index;
+                Action<int> clickAmount = row => { Rectangle r = g.GetCellDisplayRectangle(amtColumn, row, false); App.ClickAt(g, new Point(r.X + 5, r.Y + 5)); };
+                // a note whose line's amount editor is left for the remark, Simpan, Baru: entering the lines saves the new note
+                foreach (string amt in new[] { "1000", "2000" })
+                {
+                    Click(f, "barButtonInsert");
+                    Pick(Field<GridLookUpEdit>(f, "sup_idGridLookUpEdit"), sup);
+                    App.Enter(remark, "nota x6");
+                    line(amt);
+                    ids.Add(Convert.ToString(Current(f)["dcs_id"]));
+                    App.ClickAt(remark, new Point(5, 5));
+                    Click(f, "barButtonSave");
+                }
+                Assert.StartsWith("DCS", ids[1]);
+                Assert.Equal("1000.00|2000.00", string.Join("|", ids.Select(id => App.Scalar("SELECT amt FROM fa_dcs_c WHERE dcs_id = @p0", id))));
+                // a second line, then the first edited and a click on the second: the first is saved and the clicked one is current
+                line("3000");
+                clickAmount(0);
+                App.All<TextBox>(g).Single().Text = "2500";
+                clickAmount(1);
+                Assert.Equal(2500m, App.Scalar("SELECT amt FROM fa_dcs_c WHERE dcs_id = @p0 AND amt <> 3000", ids[1]));
+                Assert.Equal(1, v.FocusedRowHandle);
+                Assert.True(v.IsEditing);
+                Assert.Empty(App.Messages);
+            }
+            finally
+            {
+                f.Close();
+                foreach (string id in ids) App.Exec("DELETE FROM fa_dcs_c WHERE dcs_id = @p0; DELETE FROM fa_dcs WHERE dcs_id = @p0", id);
+                App.Exec("DELETE FROM ms_account WHERE acc_id = @p0", acc);
+                App.Exec("DELETE FROM ms_sup WHERE sup_id = @p0", sup);
+            }
+        }
+
+        [Fact]
         public void Dcc_CustomerNoteWithAccountLineAndCustomerView()
         {
             App.Start();
             App.Clear();
-            string cus = "X3C" + Stamp, acc = "9.X3C." + Stamp, dep = "X3A", id = null;
+            string cus = "X3C" + Stamp, acc = "9.X3C." + Stamp, dep = "X3A", id = null, other = "DCCX6" + Stamp;
             App.Exec("INSERT INTO ms_cus (cus_id, cus_name, address) VALUES (@p0, 'Customer Nota', 'Jl. Nota 2')", cus);
+            App.Exec("INSERT INTO fa_dcc (dcc_id, date, cus_id, remark) VALUES (@p0, '2026-12-03', @p1, 'nota lain')", other, cus);
             App.Exec("INSERT INTO ms_account (acc_id, acc_name) VALUES (@p0, 'Pendapatan Nota')", acc);
             App.Exec("INSERT IGNORE INTO ms_dept (dep_id, dep_name) VALUES (@p0, 'Dept Uji')", dep);
-            frmFaDcc f = new frmFaDcc();
+            frmFaDcc f = new frmFaDcc { Size = new Size(1250, 700) };
             f.Show();
             App.Pump();
             try
@@ -174,6 +231,22 @@ namespace evvedor.Tests
                 Assert.Equal(acc, App.Scalar("SELECT acc_id FROM fa_dcc_c WHERE dcc_id = @p0", id));
                 Assert.Equal(64000m, Convert.ToDecimal(Current(f)["amt"]));
 
+                // a refused amount on a new line, then a click on another note of the list: one message, and the line's
+                // editor keeps its note and the focus
+                GridControl lines = Field<GridControl>(f, "gridControlDetail");
+                GridView lineView = Field<GridView>(f, "gridViewDetail"), list = Field<GridView>(f, "gridViewList");
+                lines.Navigate("Append");
+                App.Pump(50);
+                lineView.SetFocusedRowCellValue("acc_id", acc);
+                CashBankScreensTests.Type(lines, lineView, "amt", "zz");
+                DataGridView listGrid = App.All<DataGridView>(Field<GridControl>(f, "gridControlList")).First();
+                int otherRow = Enumerable.Range(0, list.RowCount).First(i => Convert.ToString(list.GetRowCellValue(i, "dcc_id")) == other);
+                App.ClickAt(listGrid, new Point(30, listGrid.GetRowDisplayRectangle(otherRow, false).Y + 5));
+                Assert.Equal(new[] { "Nilai tidak valid: zz" }, App.Messages);
+                Assert.Equal(id, Current(f)["dcc_id"]);
+                Assert.True(App.All<TextBox>(lines).Single().ContainsFocus);
+                App.All<TextBox>(lines).Single().Text = "1000";
+
                 string viewed = null;
                 App.OnModal(d =>
                 {
@@ -196,7 +269,7 @@ namespace evvedor.Tests
             {
                 f.Close();
                 App.Exec("DELETE FROM fa_dcc_c WHERE dcc_id = @p0", id);
-                App.Exec("DELETE FROM fa_dcc WHERE dcc_id = @p0", id);
+                App.Exec("DELETE FROM fa_dcc WHERE dcc_id IN (@p0, @p1)", id, other);
                 App.Exec("DELETE FROM ms_account WHERE acc_id = @p0", acc);
                 App.Exec("DELETE FROM ms_dept WHERE dep_id = @p0", dep);
                 App.Exec("DELETE FROM ms_cus WHERE cus_id = @p0", cus);

@@ -229,11 +229,23 @@ namespace evvedor.Tests
             string acc = Id("W3A", 5);
             using (frmMsAccount f = Open(new frmMsAccount()))
             {
-                Add(Grid(f, "gridControlDetail"), "acc_id", acc, "cor_id", "01", "uni_id", "01", "acc_name", "Perkiraan Uji", "db_opn", 1500m);
+                MWgridD g = Grid(f, "gridControlDetail");
+                Add(g, "acc_id", acc, "cor_id", "01", "uni_id", "01", "acc_name", "Perkiraan Uji", "db_opn", 1500m);
+                // a refused value stops the closing with one message, its editor keeping the focus; a valid one is stored
+                CashBankScreensTests.Type(g, (GridView)g.MainView, "db_opn", "abc");
+                f.Close();
+                App.Pump(300);
+                Assert.True(f.Visible);
+                Assert.Equal(new[] { "Nilai tidak valid: abc" }, App.Messages);
+                Assert.True(App.All<TextBox>(g).Single().ContainsFocus);
+                App.All<TextBox>(g).Single().Text = "1700";
+                f.Close();
+                App.Pump();
+                Assert.True(f.IsDisposed);
             }
             DataRow r = App.Query("SELECT acc_name, db_opn, dc FROM ms_account WHERE acc_id = @p0", acc).Rows[0];
             Assert.Equal("Perkiraan Uji", r["acc_name"]);
-            Assert.Equal(1500m, r["db_opn"]);
+            Assert.Equal(1700m, r["db_opn"]);
             Assert.Equal("D", r["dc"]);
             App.Exec("DELETE FROM ms_account WHERE acc_id = @p0", acc);
         }
