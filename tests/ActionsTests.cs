@@ -270,8 +270,7 @@ namespace evvedor.Tests
                 App.Call(lines, "OnCellClick", new DataGridViewCellEventArgs(0, 0));
                 App.Pump(300);
                 Assert.Equal(3, App.Messages.Count);
-                App.Field<BaseEdit>(f, "memoEdit1").Focus();
-                App.Pump(300);
+                App.ClickAt(App.Field<BaseEdit>(f, "jou_idTextEdit"), new System.Drawing.Point(5, 5));
                 Assert.True(ed.ContainsFocus);
                 Assert.Equal(4, App.Messages.Count);
                 ed.Text = "2000";

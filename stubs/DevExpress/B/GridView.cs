@@ -183,6 +183,8 @@ namespace DevExpress.XtraGrid.Views.Grid
         bool commitQueued;
         /// <summary>True while CloseEditor posts the editor's value (and shows its refusal).</summary>
         bool closingEditor;
+        /// <summary>The editor whose value was refused, until it has the focus back.</summary>
+        Control refused;
 
         public GridView()
         {
@@ -1205,6 +1207,9 @@ namespace DevExpress.XtraGrid.Views.Grid
             bool inEditor = a == ed || ed.Contains(a);
             // a move inside the grid control (a cell, a navigator button) closes the editor its own way
             if (editor != ed || control == null || (control.Contains(a) && !inEditor)) return;
+            // Mono's text box takes the focus before its press is handled, which validates again: until the refused editor
+            // has the focus back, that is refused with no second message
+            if (refused == ed) { control.entered = true; e.Cancel = true; return; }
             bool closed = CloseEditor(true, inEditor);
             GridControl.ReleaseMouseLater(control.FindForm());
             if (!closed) { control.entered = true; e.Cancel = true; return; }
@@ -1271,8 +1276,10 @@ namespace DevExpress.XtraGrid.Views.Grid
         bool Refused(Control ed)
         {
             // the focus comes back without a new Enter of the control: its handler (e.g. a header save) would close it again
+            refused = ed;
             Later(delegate
             {
+                refused = null;
                 if (editor != ed) return;
                 bool left = !control.entered;
                 control.entered = true;
