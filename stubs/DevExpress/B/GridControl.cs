@@ -107,7 +107,7 @@ namespace DevExpress.XtraGrid
         int initCount;
         internal bool entered;
         /// <summary>True while the press that entered the control is handled after its release was taken by a message.</summary>
-        internal bool PressTaken;
+        internal bool pressTaken;
 
         public GridControl()
         {
@@ -158,7 +158,7 @@ namespace DevExpress.XtraGrid
             base.OnEnter(e);
             // a message the Enter handler showed (e.g. a refused header save) took the release of the press that entered:
             // that press adds no row, and the part pressed (the grid, a navigator button) lets the mouse go
-            PressTaken = pressed && (MouseButtons & MouseButtons.Left) == 0;
+            pressTaken = pressed && (MouseButtons & MouseButtons.Left) == 0;
             ReleaseMouseLater(this);
         }
 
@@ -171,7 +171,7 @@ namespace DevExpress.XtraGrid
                 root.BeginInvoke(new MethodInvoker(delegate
                 {
                     GridControl g = root as GridControl;
-                    if (g != null) g.PressTaken = false;
+                    if (g != null) g.pressTaken = false;
                     if (MouseButtons == MouseButtons.None) ReleaseMouse(root);
                 }));
         }

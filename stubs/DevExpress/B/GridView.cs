@@ -962,7 +962,7 @@ namespace DevExpress.XtraGrid.Views.Grid
             // (e.g. a header save): it made another control the form's active one, or its message took the press
             Rectangle r = NewItemRect();
             DataGridView.HitTestInfo hit = g.HitTest(e.X, e.Y);
-            if (!r.IsEmpty && r.Contains(e.Location) && hit.Type == DataGridViewHitTestType.None && HoldsActiveControl() && !control.PressTaken) AddNewRow();
+            if (!r.IsEmpty && r.Contains(e.Location) && hit.Type == DataGridViewHitTestType.None && HoldsActiveControl() && !control.pressTaken) AddNewRow();
             // a click on a row header makes that row the current one (its cell in the current column)
             int row = hit.RowIndex;
             if (hit.Type == DataGridViewHitTestType.RowHeader && row >= 0)
