@@ -223,7 +223,7 @@ namespace evvedor.Tests
                 // its remark changed, then a click on the lines' new item row: the save is refused with one message, and no
                 // line is added
                 App.Enter(App.Field<BaseEdit>(f, "memoEdit1"), "diubah");
-                App.ClickAt(lines, new System.Drawing.Point(30, lines.GetRowDisplayRectangle(0, false).Bottom + 5));
+                App.ClickAt(lines, App.NewItemRow(lines));
                 Assert.Equal(new[] { "Jurnal sudah diposting" }, App.Messages);
                 Assert.Equal(1, view.RowCount);
                 App.Answer("Yes");

@@ -158,8 +158,7 @@ namespace evvedor.Tests
                 GridView v = Field<GridView>(f, "gridViewDetail");
                 DataGridView g = App.All<DataGridView>(grid).First();
                 BaseEdit remark = Field<BaseEdit>(f, "memoEdit1");
-                Action newLine = () => App.ClickAt(g, new Point(30, (v.RowCount == 0 ? g.ColumnHeadersHeight : g.GetRowDisplayRectangle(v.RowCount - 1, false).Bottom) + 5));
-                Action<string> line = amt => { newLine(); CashBankScreensTests.Type(grid, v, "acc_id", acc); CashBankScreensTests.Type(grid, v, "amt", amt); };
+                Action<string> line = amt => { App.ClickAt(g, App.NewItemRow(g)); CashBankScreensTests.Type(grid, v, "acc_id", acc); CashBankScreensTests.Type(grid, v, "amt", amt); };
                 int amtColumn = g.Columns.Cast<DataGridViewColumn>().First(c => c.HeaderText == "Jumlah").Index;
                 Action<int> clickAmount = row => { Rectangle r = g.GetCellDisplayRectangle(amtColumn, row, false); App.ClickAt(g, new Point(r.X + 5, r.Y + 5)); };
                 // a note whose line's amount editor is left for the remark, Simpan, Baru: entering the lines saves the new note

@@ -309,7 +309,7 @@ namespace evvedor.Tests
                     App.Clear();
                     GridControl grid = App.Field<GridControl>(f, "gridChild");
                     DataGridView g = App.All<DataGridView>(grid).First();
-                    App.ClickAt(g, new System.Drawing.Point(50, g.ColumnHeadersHeight + 5));
+                    App.ClickAt(g, App.NewItemRow(g));
                     // the next click goes where it is made (the message took the button's release: the grid kept the mouse)
                     BaseEdit date = App.Field<BaseEdit>(f, "dateDateEdit");
                     App.ClickAt(date, new System.Drawing.Point(5, 5));

@@ -112,6 +112,12 @@ namespace evvedor.Tests
             Pump(300);
         }
 
+        /// <summary>A point on grid g's new item row (drawn under its last row).</summary>
+        public static System.Drawing.Point NewItemRow(DataGridView g)
+        {
+            return new System.Drawing.Point(30, (g.RowCount == 0 ? g.ColumnHeadersHeight : g.GetRowDisplayRectangle(g.RowCount - 1, false).Bottom) + 5);
+        }
+
         /// <summary>Types value into the editor as a user would: focus, value, written into its bound row.</summary>
         public static void Enter(DevExpress.XtraEditors.BaseEdit editor, object value)
         {

@@ -89,8 +89,8 @@ namespace evvedor.Tests
                     else
                     {
                         // a click under the last row (on the new item row)
-                        System.Drawing.Rectangle last = dgv.GetRowDisplayRectangle(((GridView)g.MainView).RowCount - 1, false);
-                        App.Call(dgv, "OnMouseDown", new MouseEventArgs(MouseButtons.Left, 1, 40, last.Bottom + 5, 0));
+                        System.Drawing.Point p = App.NewItemRow(dgv);
+                        App.Call(dgv, "OnMouseDown", new MouseEventArgs(MouseButtons.Left, 1, p.X, p.Y, 0));
                     }
                     App.Pump();
                     Type(dgv, "W3", uni[i], "Unit " + uni[i]);
@@ -152,8 +152,8 @@ namespace evvedor.Tests
                 {
                     other.Show();
                     App.Pump(50);
-                    int y = n == 0 ? dgv.ColumnHeadersHeight : dgv.GetRowDisplayRectangle(n - 1, false).Bottom;
-                    App.Call(dgv, "OnMouseDown", new MouseEventArgs(MouseButtons.Left, 1, 30, y + 5, 0));
+                    System.Drawing.Point p = App.NewItemRow(dgv);
+                    App.Call(dgv, "OnMouseDown", new MouseEventArgs(MouseButtons.Left, 1, p.X, p.Y, 0));
                     App.Pump(50);
                     Assert.Equal(n + 1, v.RowCount);
                 }

@@ -1209,8 +1209,7 @@ namespace DevExpress.XtraGrid.Views.Grid
             if (editor != ed || control == null || (control.Contains(a) && !inEditor)) return;
             // Mono's text box takes the focus before its press is handled, which validates again: until the refused editor
             // has the focus back, that is refused with no second message
-            if (refused == ed) { control.entered = true; e.Cancel = true; return; }
-            bool closed = CloseEditor(true, inEditor);
+            bool closed = refused != ed && CloseEditor(true, inEditor);
             GridControl.ReleaseMouseLater(control.FindForm());
             if (!closed) { control.entered = true; e.Cancel = true; return; }
             CommitRow();
