@@ -103,9 +103,9 @@ namespace evvedor.Forms
         }
         protected override void actClose()
         {
-            // Closing is allowed when is_balance is null or 1. Only an explicit 0 keeps the form
-            // open.
-            if (((DataRowView)faJouBindingSource.Current).Row["is_balance"] == DBNull.Value || Convert.ToByte(((DataRowView)faJouBindingSource.Current).Row["is_balance"])==1)
+            // Closing is allowed with no current journal, or when is_balance is null or 1. Only an
+            // explicit 0 keeps the form open.
+            if (faJouBindingSource.Current == null || ((DataRowView)faJouBindingSource.Current).Row["is_balance"] == DBNull.Value || Convert.ToByte(((DataRowView)faJouBindingSource.Current).Row["is_balance"])==1)
             {
                 base.actClose();
             }

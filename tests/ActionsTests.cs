@@ -483,5 +483,24 @@ namespace evvedor.Tests
                 DeleteJournal(id ?? "");
             }
         }
+
+        [Fact]
+        public void Jou_TutupClosesTheClosingJournalScreenWithNoJournal()
+        {
+            frmMainRibbon main = StartTests.OpenMain();
+            App.Clear();
+            try
+            {
+                Assert.Equal(0L, App.Scalar("SELECT COUNT(*) FROM fa_jou WHERE jou_type = 'CLOSE'"));
+                StartTests.Item(main, "JC").PerformClick();
+                App.Pump();
+                Form f = main.MdiChildren.Single(x => x is frmFaJou);
+                StartTests.Button(f, "barButtonClose").PerformClick();
+                App.Pump();
+                Assert.True(f.IsDisposed);
+                Assert.Empty(App.Errors);
+            }
+            finally { main.Close(); }
+        }
     }
 }
