@@ -261,6 +261,21 @@ namespace DevExpress.XtraGrid
         /// <summary>Lets the view take dialog keys (Enter, Tab, Esc) before the DataGridView does.</summary>
         internal Func<Keys, bool> KeyHook;
 
+        /// <summary>How far the columns are scrolled. Mono's HorizontalScrollingOffset setter does not scroll: its DataGridView
+        /// takes its scroll bar's value when it is resized.</summary>
+        internal int ColumnsOffset
+        {
+            get { return HorizontalScrollingOffset; }
+            set
+            {
+                ScrollBar b = HorizontalScrollBar;
+                value = Math.Max(b.Minimum, Math.Min(b.Maximum, value));
+                if (HorizontalScrollingOffset == value) return;
+                b.Value = value;
+                OnResize(EventArgs.Empty);
+            }
+        }
+
         protected override bool ProcessDialogKey(Keys keyData)
         {
             if (KeyHook != null && KeyHook(keyData)) return true;

@@ -328,9 +328,10 @@ namespace DevExpress.XtraGrid.Views.Grid
             {
                 int n = src != null && g.Columns.Count > 0 ? src.Count : 0;
                 if (g.RowCount != n) g.RowCount = n;
-                int p = src != null ? src.Position : -1;
-                if (p >= 0 && p < n && (g.CurrentCell == null || g.CurrentCell.RowIndex != p))
-                    try { g.CurrentCell = g[g.CurrentCell != null ? g.CurrentCell.ColumnIndex : 0, p]; } catch (InvalidOperationException) { }
+                // an open editor's cell stays the current one (Tab goes on from there after a refused value is corrected)
+                int p = src != null ? src.Position : -1, ci = editor != null && editRow == p ? GridIndexOf(editCol) : -1;
+                if (ci < 0) ci = g.CurrentCell != null ? g.CurrentCell.ColumnIndex : 0;
+                if (p >= 0 && p < n && (g.CurrentCell == null || g.CurrentCell.RowIndex != p || g.CurrentCell.ColumnIndex != ci)) SetCurrentCell(ci, p);
             }
             finally { syncing = false; }
         }
@@ -971,7 +972,7 @@ namespace DevExpress.XtraGrid.Views.Grid
                     if (row >= g.Rows.Count || (g.CurrentCell != null && g.CurrentCell.RowIndex == row)) return;
                     int ci = g.CurrentCell != null ? g.CurrentCell.ColumnIndex : -1;
                     if (ci < 0) foreach (DataGridViewColumn dc in g.Columns) if (dc.Visible) { ci = dc.Index; break; }
-                    if (ci >= 0) try { g.CurrentCell = g[ci, row]; } catch (InvalidOperationException) { }
+                    if (ci >= 0) SetCurrentCell(ci, row);
                 });
         }
 
@@ -1027,7 +1028,7 @@ namespace DevExpress.XtraGrid.Views.Grid
             int row = g.CurrentCell.RowIndex;
             if (editor != null && row != editRow && !CloseEditor(true))
             {
-                // a refused value keeps its editor, and the grid goes back to the editor's row
+                // a refused value keeps its editor, and the grid goes back to the editor's cell
                 // (the refused editor takes the focus back itself)
                 Later(SyncRows);
                 return;
@@ -1063,6 +1064,26 @@ namespace DevExpress.XtraGrid.Views.Grid
             if (control != null && control.IsHandleCreated) control.BeginInvoke(m); else m();
         }
 
+        /// <summary>Makes cell (ci, row) the current one, its row scrolled into view, with the same columns shown: Mono scrolls a
+        /// partly shown column in by a whole column, which would move every column under the pointer.</summary>
+        void SetCurrentCell(int ci, int row)
+        {
+            GridDataGridView g = control.Grid;
+            int x = g.ColumnsOffset;
+            try { g.CurrentCell = g[ci, row]; } catch (InvalidOperationException) { }
+            g.ColumnsOffset = x;
+        }
+
+        /// <summary>Whether another screen (MDI child) is in front of the grid's own.</summary>
+        bool Behind
+        {
+            get
+            {
+                Form f = control.FindForm(), front = f != null && f.IsMdiChild ? f.MdiParent.ActiveMdiChild : null;
+                return front != null && front != f;
+            }
+        }
+
         /// <summary>Adds a row to the data source, makes it focused and raises InitNewRow.</summary>
         void AddNewRow()
         {
@@ -1087,7 +1108,7 @@ namespace DevExpress.XtraGrid.Views.Grid
                 if (control == null || src == null || pos >= g.Rows.Count) return;
                 int ci = 0;
                 foreach (DataGridViewColumn dc in g.Columns) if (CanEdit((GridColumn)dc.Tag)) { ci = dc.Index; break; }
-                try { g.CurrentCell = g[ci, pos]; } catch (InvalidOperationException) { }
+                SetCurrentCell(ci, pos);
                 // not when the control's Enter handler sent the focus elsewhere (it would enter again)
                 if (g.CanFocus && HoldsActiveControl()) g.Focus();
             });
@@ -1193,7 +1214,7 @@ namespace DevExpress.XtraGrid.Views.Grid
             control.BeginInvoke(new MethodInvoker(delegate
             {
                 Control top = ed.TopLevelControl;
-                if (editor == ed && !ed.ContainsFocus && (top == null || top.ContainsFocus)) CloseEditor(true);
+                if (editor == ed && !ed.ContainsFocus && (top == null || top.ContainsFocus) && !Behind) CloseEditor(true);
             }));
         }
 
@@ -1207,12 +1228,36 @@ namespace DevExpress.XtraGrid.Views.Grid
             bool inEditor = a == ed || ed.Contains(a);
             // a move inside the grid control (a cell, a navigator button) closes the editor its own way
             if (editor != ed || control == null || (control.Contains(a) && !inEditor)) return;
+            if (Behind) { FocusWhenBack(ed); return; }
             // Mono's text box takes the focus before its press is handled, which validates again: until the refused editor
             // has the focus back, that is refused with no second message
             bool closed = refused != ed && CloseEditor(true, inEditor);
             GridControl.ReleaseMouseLater(control.FindForm());
             if (!closed) { control.entered = true; e.Cancel = true; return; }
             CommitRow();
+        }
+
+        /// <summary>Another screen is brought to the front (a ribbon item, its title bar, ctrl+F6): the switch goes on and the value
+        /// waits in its editor, which has the focus again, with no new Enter of the grid control, once this screen is in front.</summary>
+        void FocusWhenBack(Control ed)
+        {
+            Form f = control.FindForm();
+            EventHandler back = null;
+            back = delegate
+            {
+                f.Activated -= back;
+                if (editor != ed || control == null) return;
+                // the form selects a control first (Mono cleared its active one when it was left): entering the grid control
+                // runs no handler, and the editor has the focus once that is done
+                control.entered = true;
+                Later(delegate
+                {
+                    if (control == null) return;
+                    if (editor == ed) ed.Focus();
+                    if (!control.ContainsFocus) control.entered = false;
+                });
+            };
+            f.Activated += back;
         }
 
         /// <summary>Closes the open cell editor, storing its value in the row.</summary>
@@ -1365,11 +1410,11 @@ namespace DevExpress.XtraGrid.Views.Grid
         }
 
         /// <summary>Tells the control that the row was committed. Its save handler may read the rows again, which puts the
-        /// data source back on the first row: the row and cell the user is on stay the current ones.</summary>
+        /// data source back on the first row: the row and cell the user is on stay the current ones, with the same columns shown.</summary>
         void RaiseRowCommitted()
         {
-            DataGridView g = Dgv;
-            int row = src.Position, ci = g.CurrentCell != null ? g.CurrentCell.ColumnIndex : -1;
+            GridDataGridView g = control.Grid;
+            int row = src.Position, ci = g.CurrentCell != null ? g.CurrentCell.ColumnIndex : -1, x = g.ColumnsOffset;
             control.RaiseRowCommitted();
             if (control != null && src != null && row >= 0 && row < src.Count)
             {
@@ -1377,6 +1422,7 @@ namespace DevExpress.XtraGrid.Views.Grid
                 if (ci >= 0 && ci < g.ColumnCount && row < g.RowCount && (g.CurrentCell == null || g.CurrentCell.ColumnIndex != ci))
                     try { g.CurrentCell = g[ci, row]; } catch (InvalidOperationException) { }
             }
+            g.ColumnsOffset = x;
             InvalidateAll();
         }
 
