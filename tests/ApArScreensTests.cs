@@ -149,7 +149,9 @@ namespace evvedor.Tests
             List<string> ids = new List<string>();
             App.Exec("INSERT INTO ms_sup (sup_id, sup_name, is_validated) VALUES (@p0, 'Supplier Baris', 1)", sup);
             App.Exec("INSERT INTO ms_account (acc_id, acc_name) VALUES (@p0, 'Biaya Baris')", acc);
-            frmFaDcs f = new frmFaDcs { Size = new Size(1250, 700) };
+            // at the screen's corner: a form at the default place moves right with each form opened before it, and its
+            // amount cells would fall off the screen
+            frmFaDcs f = new frmFaDcs { Size = new Size(1250, 700), StartPosition = FormStartPosition.Manual, Location = Point.Empty };
             f.Show();
             App.Pump();
             try

@@ -88,8 +88,9 @@ namespace evvedor.Tests
                     if (i == 1) { plus.Focus(); plus.PerformClick(); }
                     else
                     {
-                        // a click under the last row (on the new item row)
+                        // a click under the last row (on the new item row), which focuses the grid first
                         System.Drawing.Point p = App.NewItemRow(dgv);
+                        dgv.Focus();
                         App.Call(dgv, "OnMouseDown", new MouseEventArgs(MouseButtons.Left, 1, p.X, p.Y, 0));
                     }
                     App.Pump();

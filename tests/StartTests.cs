@@ -28,7 +28,8 @@ namespace evvedor.Tests
         public static frmMainRibbon OpenMain()
         {
             App.Start();
-            frmMainRibbon main = new frmMainRibbon();
+            // at the screen's corner (a window at the default place moves right with each one opened before it)
+            frmMainRibbon main = new frmMainRibbon { StartPosition = FormStartPosition.Manual, Location = System.Drawing.Point.Empty };
             main.Show();
             App.Pump();
             return main;
