@@ -339,6 +339,125 @@ namespace evvedor.Tests
             });
         }
 
+        /// <summary>Screen f is narrowed (or widened) until the column headed header of its grid g is shown in part, at the grid's
+        /// right edge; returns the column's index.</summary>
+        static int ShownInPart(Form f, DataGridView g, string header)
+        {
+            int i = g.Columns.Cast<DataGridViewColumn>().First(c => c.HeaderText == header).Index;
+            System.Drawing.Rectangle r = g.GetColumnDisplayRectangle(i, false);
+            f.Width -= g.ClientSize.Width - (r.X + r.Width / 2);
+            App.Pump();
+            return i;
+        }
+
+        /// <summary>A real click in cell (column, row) of grid g.</summary>
+        static void ClickCell(DataGridView g, int column, int row)
+        {
+            System.Drawing.Rectangle r = g.GetCellDisplayRectangle(column, row, true);
+            App.ClickAt(g, new System.Drawing.Point(r.X + 5, r.Y + 5));
+        }
+
+        [Fact]
+        public void Brv_AStoredLineKeepsTheColumnsShown()
+        {
+            OnDocument<frmFaBrv>("BRV", "brv_id", (f, ban, acc) =>
+            {
+                string id = Document(f, "brv_id", ban, acc, 1000m);
+                GridControl grid = App.Field<GridControl>(f, "gridChild");
+                DataGridView g = App.All<DataGridView>(grid).First();
+                // the amount, shown in part, is changed, then the line is stored (OK), which reads the lines again
+                ClickCell(g, ShownInPart(f, g, "Jumlah (Rp.)"), 0);
+                App.All<TextBox>(g).Single().Text = "2000";
+                grid.Navigate("EndEdit");
+                App.Pump();
+                Assert.Equal(2000m, App.Scalar("SELECT amt FROM fa_brv_c WHERE brv_id = @p0", id));
+                Assert.Equal(0, g.HorizontalScrollingOffset);
+            });
+        }
+
+        [Fact]
+        public void Brv_TabAfterACorrectedRefusalGoesOnFromTheCorrectedCell()
+        {
+            OnDocument<frmFaBrv>("BRV", "brv_id", (f, ban, acc) =>
+            {
+                string id = Document(f, "brv_id", ban, acc, 1000m);
+                GridControl grid = App.Field<GridControl>(f, "gridChild");
+                GridView view = App.Field<GridView>(f, "gridViewChild");
+                DataGridView g = App.All<DataGridView>(grid).First();
+                grid.Navigate("Append");
+                view.SetFocusedRowCellValue("amt", 2000m);
+                grid.Navigate("EndEdit");
+                App.Pump();
+                // "abc" in the first line's amount is refused by a click on the second line's remark; corrected, Tab goes on
+                // from the amount to the second line
+                view.FocusedRowHandle = 0;
+                Type(grid, view, "amt", "abc");
+                ClickCell(g, g.Columns.Cast<DataGridViewColumn>().First(c => c.HeaderText == "Keterangan").Index, 1);
+                Assert.Equal(new[] { "Nilai tidak valid: abc" }, App.Messages);
+                TextBox box = App.All<TextBox>(g).Single();
+                box.Text = "1500";
+                App.Call(box, "ProcessDialogKey", Keys.Tab);
+                App.Pump();
+                Assert.Equal(1, view.FocusedRowHandle);
+                Assert.Equal(1500m, App.Scalar("SELECT amt FROM fa_brv_c WHERE brv_id = @p0 AND acc_id = @p1", id, acc));
+            });
+        }
+
+        /// <summary>Opens Kas / Bank from the ribbon with a bank of its own and runs body (screen, its grid); then closes it.</summary>
+        static void OnBanks(Action<frmMainRibbon, frmMsBank, MWgridD> body)
+        {
+            string ban = "K" + Tag();
+            App.Start();
+            App.Exec("INSERT INTO ms_bank (ban_id, ban_name, type) VALUES (@p0, 'KAS UJI', 'KAS')", ban);
+            frmMainRibbon main;
+            frmMsBank f = Open<frmMsBank>(out main, "KAS");
+            try { body(main, f, App.Field<MWgridD>(f, "gridControlDetail")); }
+            finally
+            {
+                main.Close();
+                App.Exec("DELETE FROM ms_bank WHERE ban_id = @p0", ban);
+            }
+        }
+
+        [Fact]
+        public void Bank_AClickOnTheNewItemRowOpensTheColumnClicked()
+        {
+            OnBanks((main, f, grid) =>
+            {
+                GridView view = (GridView)grid.MainView;
+                DataGridView g = App.All<DataGridView>(grid).First();
+                // Saldo Awal, shown in part, is the current cell; then a click on the new item row under Kode
+                ClickCell(g, ShownInPart(f, g, "Saldo Awal"), 0);
+                App.ClickAt(g, new System.Drawing.Point(g.GetCellDisplayRectangle(0, 0, true).X + 5, App.NewItemRow(g).Y));
+                Assert.True(view.IsEditing);
+                Assert.Equal("ban_id", view.FocusedColumn.FieldName);
+                grid.Navigate("CancelEdit");
+            });
+        }
+
+        [Fact]
+        public void Bank_ARefusedValueWaitsInItsEditorWhileAnotherScreenIsInFront()
+        {
+            OnBanks((main, f, grid) =>
+            {
+                Type(grid, (GridView)grid.MainView, "amt_ob", "abc");
+                TextBox box = App.All<TextBox>(grid).Single();
+                // another screen opened from the ribbon comes to the front and takes the keys; back on Kas / Bank, the value
+                // waits in its editor, which has the focus, and no message was shown
+                StartTests.Item(main, "DEP").PerformClick();
+                App.Pump();
+                Assert.Equal("frmMsDept", main.ActiveMdiChild.Name);
+                Assert.True(main.ActiveMdiChild.ContainsFocus);
+                StartTests.Item(main, "KAS").PerformClick();
+                App.Pump();
+                Assert.Same(f, main.ActiveMdiChild);
+                Assert.True(box.ContainsFocus);
+                Assert.Equal("abc", box.Text);
+                Assert.Empty(App.Messages);
+                box.Text = "0";
+            });
+        }
+
         [Fact]
         public void Bdv_LineEnteredInTheGridMakesTheTotal()
         {
