@@ -519,13 +519,15 @@ namespace DevExpress.XtraBars.Ribbon
         }
     }
 
-    /// <summary>The ribbon: a strip of tabs (pages) docked at the top of its form. Manager.Items are all its items.</summary>
-    public class RibbonControl : Control, ISupportInitialize
+    /// <summary>The ribbon: a strip of tabs (pages) docked at the top of its form. Manager.Items are all its items. It takes no
+    /// focus (as the container of its tabs it keeps no active control): a click on a page leaves a screen's editor as it is.</summary>
+    public class RibbonControl : Control, ISupportInitialize, IContainerControl
     {
         readonly TabControl tabs = new TabControl();
 
         public RibbonControl()
         {
+            SetStyle(ControlStyles.ContainerControl, true);
             Manager = new BarManager();
             ExpandCollapseItem = new BarButtonItem();
             Pages = new RibbonPageCollection();
@@ -550,6 +552,9 @@ namespace DevExpress.XtraBars.Ribbon
 
         public void BeginInit() { }
         public void EndInit() { Dock = DockStyle.Top; Height = 128; }
+
+        Control IContainerControl.ActiveControl { get { return null; } set { } }
+        bool IContainerControl.ActivateControl(Control active) { return false; }
     }
 
     /// <summary>The status bar at the bottom of a RibbonForm; its BarStaticItem captions are the status texts.</summary>
