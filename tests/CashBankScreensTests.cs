@@ -442,8 +442,12 @@ namespace evvedor.Tests
             {
                 Type(grid, (GridView)grid.MainView, "amt_ob", "abc");
                 TextBox box = App.All<TextBox>(grid).Single();
-                // another screen opened from the ribbon comes to the front and takes the keys; back on Kas / Bank, the value
-                // waits in its editor, which has the focus, and no message was shown
+                // another screen opened from the ribbon (its page clicked first) comes to the front and takes the keys; back on
+                // Kas / Bank, the value waits in its editor, which has the focus, and no message was shown
+                TabControl pages = App.All<TabControl>(main.Ribbon).First();
+                System.Drawing.Rectangle master = pages.GetTabRect(0);
+                App.ClickAt(pages, new System.Drawing.Point(master.X + 5, master.Y + 5));
+                Assert.Equal(0, pages.SelectedIndex);
                 StartTests.Item(main, "DEP").PerformClick();
                 App.Pump();
                 Assert.Equal("frmMsDept", main.ActiveMdiChild.Name);
