@@ -162,7 +162,6 @@ namespace evvedor.Tests
                 BaseEdit remark = Field<BaseEdit>(f, "memoEdit1");
                 Action<string> line = amt => { App.ClickAt(g, App.NewItemRow(g)); CashBankScreensTests.Type(grid, v, "acc_id", acc); CashBankScreensTests.Type(grid, v, "amt", amt); };
                 int amtColumn = g.Columns.Cast<DataGridViewColumn>().First(c => c.HeaderText == "Jumlah").Index;
-                Action<int> clickAmount = row => { Rectangle r = g.GetCellDisplayRectangle(amtColumn, row, false); App.ClickAt(g, new Point(r.X + 5, r.Y + 5)); };
                 // a note whose line's amount editor is left for the remark, Simpan, Baru: entering the lines saves the new note
                 foreach (string amt in new[] { "1000", "2000" })
                 {
@@ -178,9 +177,9 @@ namespace evvedor.Tests
                 Assert.Equal("1000.00|2000.00", string.Join("|", ids.Select(id => App.Scalar("SELECT amt FROM fa_dcs_c WHERE dcs_id = @p0", id))));
                 // a second line, then the first edited and a click on the second: the first is saved and the clicked one is current
                 line("3000");
-                clickAmount(0);
+                CashBankScreensTests.ClickCell(g, amtColumn, 0);
                 App.All<TextBox>(g).Single().Text = "2500";
-                clickAmount(1);
+                CashBankScreensTests.ClickCell(g, amtColumn, 1);
                 Assert.Equal(2500m, App.Scalar("SELECT amt FROM fa_dcs_c WHERE dcs_id = @p0 AND amt <> 3000", ids[1]));
                 Assert.Equal(1, v.FocusedRowHandle);
                 Assert.True(v.IsEditing);

@@ -351,7 +351,7 @@ namespace evvedor.Tests
         }
 
         /// <summary>A real click in cell (column, row) of grid g.</summary>
-        static void ClickCell(DataGridView g, int column, int row)
+        internal static void ClickCell(DataGridView g, int column, int row)
         {
             System.Drawing.Rectangle r = g.GetCellDisplayRectangle(column, row, true);
             App.ClickAt(g, new System.Drawing.Point(r.X + 5, r.Y + 5));
