@@ -262,7 +262,7 @@ namespace DevExpress.XtraGrid
         internal Func<Keys, bool> KeyHook;
 
         /// <summary>How far the columns are scrolled. Mono's HorizontalScrollingOffset setter does not scroll: its DataGridView
-        /// takes its scroll bar's value when it is resized.</summary>
+        /// takes its scroll bar's value when it is resized (its own resize: a value set here is not clamped as a widened grid's is).</summary>
         internal int ColumnsOffset
         {
             get { return HorizontalScrollingOffset; }
@@ -272,14 +272,47 @@ namespace DevExpress.XtraGrid
                 value = Math.Max(b.Minimum, Math.Min(b.Maximum, value));
                 if (HorizontalScrollingOffset == value) return;
                 b.Value = value;
-                OnResize(EventArgs.Empty);
+                base.OnResize(EventArgs.Empty);
             }
+        }
+
+        /// <summary>Scrolls the columns so that column ci is shown whole, and no further (Mono scrolls a partly shown column in
+        /// by at most one column's width, and shows its columns from the one its scroll bar's value falls in).</summary>
+        internal void ShowColumn(int ci)
+        {
+            Rectangle r = GetColumnDisplayRectangle(ci, false);
+            int right = ClientSize.Width - (VerticalScrollBar.Visible ? VerticalScrollBar.Width : 0), start = ColumnStart(int.MaxValue, ci);
+            if (r.Width > 0 && r.Right <= right) return;
+            // a column left of the view is shown first; one right of it last, from the first column that leaves it room
+            ColumnsOffset = ColumnStart(r.Width > 0 ? start + Columns[ci].Width - (right - (RowHeadersVisible ? RowHeadersWidth : 0)) : start, ci);
+        }
+
+        /// <summary>Where the first column that starts at min or further begins (at the most, where column upTo does).</summary>
+        int ColumnStart(int min, int upTo)
+        {
+            int x = 0;
+            for (int i = 0; i < upTo && x < min; i++) if (Columns[i].Visible) x += Columns[i].Width;
+            return x;
+        }
+
+        // Mono keeps its scroll bar's value when the grid is made wider, even once the bar is hidden: the columns are scrolled
+        // no further than the last one needs (columns that all fit are shown from the first one)
+        protected override void OnResize(EventArgs e)
+        {
+            int x = ColumnStart(ColumnStart(int.MaxValue, Columns.Count) + (RowHeadersVisible ? RowHeadersWidth : 0) - Width, Columns.Count);
+            if (HorizontalScrollBar.Value > x) HorizontalScrollBar.Value = x;
+            base.OnResize(e);
         }
 
         protected override bool ProcessDialogKey(Keys keyData)
         {
             if (KeyHook != null && KeyHook(keyData)) return true;
-            return base.ProcessDialogKey(keyData);
+            if ((keyData & ~Keys.Shift) != Keys.Tab || CurrentCell == null) return base.ProcessDialogKey(keyData);
+            // the cell Tab moves to is shown whole
+            int x = ColumnsOffset;
+            bool moved = base.ProcessDialogKey(keyData);
+            if (moved && CurrentCell != null) { ColumnsOffset = x; ShowColumn(CurrentCell.ColumnIndex); }
+            return moved;
         }
     }
 

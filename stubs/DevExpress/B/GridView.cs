@@ -917,13 +917,16 @@ namespace DevExpress.XtraGrid.Views.Grid
             if (KeyDown != null) KeyDown(this, e);
             if (e.Handled) return;
             GridColumn c = FocusedColumn;
-            if (e.KeyCode == Keys.F2 || (e.KeyCode == Keys.Space && c != null && IsCheck(c)))
+            bool drop = e.KeyCode == Keys.F4 || (e.Alt && e.KeyCode == Keys.Down);
+            if (e.KeyCode == Keys.F2 || drop || (e.KeyCode == Keys.Space && c != null && IsCheck(c)))
             {
                 if (src != null && src.Position >= 0 && src.Count > 0 && CanEdit(c)) { ShowEditor(src.Position, c, null); e.Handled = true; }
+                // F4 and Alt+Down open the cell's list (lookup, date, combo) with its editor
+                if (drop && editor is PopupBaseEdit) ((PopupBaseEdit)editor).ShowPopup();
             }
             else if (e.KeyCode == Keys.Down && src != null && src.Position == src.Count - 1 && OptionsView.NewItemRowPosition != NewItemRowPosition.None && CanAdd)
             {
-                AddNewRow(); e.Handled = true;
+                AddNewRow(false); e.Handled = true;
             }
         }
 
@@ -952,7 +955,7 @@ namespace DevExpress.XtraGrid.Views.Grid
             if (g == null || g.CurrentCell == null) return;
             int ci = g.CurrentCell.ColumnIndex + 1, row = g.CurrentCell.RowIndex;
             if (ci >= g.Columns.Count) { ci = 0; row++; }
-            if (row < g.RowCount) try { g.CurrentCell = g[ci, row]; } catch (InvalidOperationException) { }
+            if (row < g.RowCount) { SetCurrentCell(ci, row); control.Grid.ShowColumn(ci); }
         }
 
         void Grid_MouseDown(object sender, MouseEventArgs e)
@@ -963,7 +966,7 @@ namespace DevExpress.XtraGrid.Views.Grid
             // (e.g. a header save): it made another control the form's active one, or its message took the press
             Rectangle r = NewItemRect();
             DataGridView.HitTestInfo hit = g.HitTest(e.X, e.Y);
-            if (!r.IsEmpty && r.Contains(e.Location) && hit.Type == DataGridViewHitTestType.None && HoldsActiveControl() && !control.pressTaken) AddNewRow();
+            if (!r.IsEmpty && r.Contains(e.Location) && hit.Type == DataGridViewHitTestType.None && HoldsActiveControl() && !control.pressTaken) AddNewRow(true);
             // a click on a row header makes that row the current one (its cell in the current column)
             int row = hit.RowIndex;
             if (hit.Type == DataGridViewHitTestType.RowHeader && row >= 0)
@@ -1084,8 +1087,9 @@ namespace DevExpress.XtraGrid.Views.Grid
             }
         }
 
-        /// <summary>Adds a row to the data source, makes it focused and raises InitNewRow.</summary>
-        void AddNewRow()
+        /// <summary>Adds a row to the data source, makes it focused and raises InitNewRow. Its first editable cell takes the keys
+        /// and is shown whole, unless the new item row was clicked: the columns stay, and the click opens the column it is on.</summary>
+        void AddNewRow(bool clicked)
         {
             if (!CanAdd || !CloseEditor(true)) return;
             CommitRow();
@@ -1109,6 +1113,7 @@ namespace DevExpress.XtraGrid.Views.Grid
                 int ci = 0;
                 foreach (DataGridViewColumn dc in g.Columns) if (CanEdit((GridColumn)dc.Tag)) { ci = dc.Index; break; }
                 SetCurrentCell(ci, pos);
+                if (!clicked) control.Grid.ShowColumn(ci);
                 // not when the control's Enter handler sent the focus elsewhere (it would enter again)
                 if (g.CanFocus && HoldsActiveControl()) g.Focus();
             });
@@ -1457,7 +1462,7 @@ namespace DevExpress.XtraGrid.Views.Grid
                 case "Last": if (src.Count > 0) { CloseEditor(true); src.MoveLast(); } break;
                 case "PrevPage": FocusedRowHandle = Math.Max(0, src.Position - PageRows()); break;
                 case "NextPage": FocusedRowHandle = Math.Min(src.Count - 1, src.Position + PageRows()); break;
-                case "Append": AddNewRow(); break;
+                case "Append": AddNewRow(false); break;
                 case "Remove":
                     if (CanDelete && src.Count > 0 && src.Position >= 0)
                     {
