@@ -376,6 +376,26 @@ namespace evvedor.Tests
         }
 
         [Fact]
+        public void Brv_AWidenedGridShowsItsColumnsFromTheFirst()
+        {
+            OnDocument<frmFaBrv>("BRV", "brv_id", (f, ban, acc) =>
+            {
+                Document(f, "brv_id", ban, acc, 1000m);
+                GridControl grid = App.Field<GridControl>(f, "gridChild");
+                DataGridView g = App.All<DataGridView>(grid).First();
+                // Tab from Keterangan into Jumlah, shown in part, scrolls the columns; maximised, they all fit again
+                ShownInPart(f, g, "Jumlah (Rp.)");
+                Type(grid, App.Field<GridView>(f, "gridViewChild"), "remark", "baris");
+                App.Call(App.All<TextBox>(g).Single(), "ProcessDialogKey", Keys.Tab);
+                App.Pump();
+                Assert.NotEqual(0, g.HorizontalScrollingOffset);
+                f.WindowState = FormWindowState.Maximized;
+                App.Pump();
+                Assert.Equal(0, g.HorizontalScrollingOffset);
+            });
+        }
+
+        [Fact]
         public void Brv_TabAfterACorrectedRefusalGoesOnFromTheCorrectedCell()
         {
             OnDocument<frmFaBrv>("BRV", "brv_id", (f, ban, acc) =>
@@ -431,6 +451,38 @@ namespace evvedor.Tests
                 App.ClickAt(g, new System.Drawing.Point(g.GetCellDisplayRectangle(0, 0, true).X + 5, App.NewItemRow(g).Y));
                 Assert.True(view.IsEditing);
                 Assert.Equal("ban_id", view.FocusedColumn.FieldName);
+                grid.Navigate("CancelEdit");
+            });
+        }
+
+        [Fact]
+        public void Bank_TheCellThatTakesTheKeysAfterTabOrPlusIsShownWholeAndF4OpensItsList()
+        {
+            OnBanks((main, f, grid) =>
+            {
+                GridView view = (GridView)grid.MainView;
+                DataGridView g = App.All<DataGridView>(grid).First();
+                Func<bool> whole = () =>
+                {
+                    System.Drawing.Rectangle r = g.GetColumnDisplayRectangle(g.CurrentCell.ColumnIndex, false);
+                    return r.Width > 0 && r.Right <= g.ClientSize.Width;
+                };
+                // Tab from Departemen into "% Fee Kartu Kredit", shown in part, and on into "% Fee Kartu Debit"
+                ShownInPart(f, g, "% Fee Kartu Kredit");
+                view.FocusedColumn = view.Columns.ColumnByFieldName("dep_id");
+                App.Call(g, "ProcessDialogKey", Keys.Tab);
+                Assert.True(whole());
+                App.Call(g, "ProcessDialogKey", Keys.Tab);
+                Assert.Equal("per_fee_dc", view.FocusedColumn.FieldName);
+                Assert.True(whole());
+                // "+" with the columns scrolled: the new row's Kode; then F4 on Tipe opens its list
+                grid.Navigate("Append");
+                App.Pump();
+                Assert.Equal("ban_id", view.FocusedColumn.FieldName);
+                Assert.True(whole());
+                view.FocusedColumn = view.Columns.ColumnByFieldName("type");
+                App.Call(g, "OnKeyDown", new KeyEventArgs(Keys.F4));
+                Assert.True(App.All<PopupBaseEdit>(grid).Single().IsPopupOpen);
                 grid.Navigate("CancelEdit");
             });
         }
