@@ -281,8 +281,9 @@ namespace DevExpress.XtraGrid
         internal void ShowColumn(int ci)
         {
             Rectangle r = GetColumnDisplayRectangle(ci, false);
-            int right = ClientSize.Width - (VerticalScrollBar.Visible ? VerticalScrollBar.Width : 0), start = ColumnStart(int.MaxValue, ci);
+            int right = ClientSize.Width - (VerticalScrollBar.Visible ? VerticalScrollBar.Width : 0);
             if (r.Width > 0 && r.Right <= right) return;
+            int start = ColumnStart(int.MaxValue, ci);
             // a column left of the view is shown first; one right of it last, from the first column that leaves it room
             ColumnsOffset = ColumnStart(r.Width > 0 ? start + Columns[ci].Width - (right - (RowHeadersVisible ? RowHeadersWidth : 0)) : start, ci);
         }
@@ -295,11 +296,14 @@ namespace DevExpress.XtraGrid
             return x;
         }
 
+        /// <summary>The width of the row headers and every visible column.</summary>
+        internal int ColumnsWidth { get { return (RowHeadersVisible ? RowHeadersWidth : 0) + ColumnStart(int.MaxValue, Columns.Count); } }
+
         // Mono keeps its scroll bar's value when the grid is made wider, even once the bar is hidden: the columns are scrolled
         // no further than the last one needs (columns that all fit are shown from the first one)
         protected override void OnResize(EventArgs e)
         {
-            int x = ColumnStart(ColumnStart(int.MaxValue, Columns.Count) + (RowHeadersVisible ? RowHeadersWidth : 0) - Width, Columns.Count);
+            int x = ColumnStart(ColumnsWidth - Width, Columns.Count);
             if (HorizontalScrollBar.Value > x) HorizontalScrollBar.Value = x;
             base.OnResize(e);
         }

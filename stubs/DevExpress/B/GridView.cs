@@ -1005,9 +1005,7 @@ namespace DevExpress.XtraGrid.Views.Grid
                 if (last.Height == 0) return Rectangle.Empty;
                 y = last.Bottom;
             }
-            int w = g.RowHeadersVisible ? g.RowHeadersWidth : 0;
-            foreach (DataGridViewColumn dc in g.Columns) if (dc.Visible) w += dc.Width;
-            w = Math.Min(g.ClientSize.Width, w);
+            int w = Math.Min(g.ClientSize.Width, control.Grid.ColumnsWidth);
             return y + 20 <= g.ClientSize.Height ? new Rectangle(0, y, w, 20) : Rectangle.Empty;
         }
 
