@@ -558,13 +558,30 @@ namespace DevExpress.XtraEditors
             {
                 if (!nb.Visible) continue;
                 NavigatorButtonBase target = nb;
-                Button b = new Button { Text = nb.Glyph ?? "", Enabled = nb.Enabled, Margin = new Padding(0), Height = 22, TabStop = false };
+                Button b = new NavButton(this) { Text = nb.Glyph ?? "", Enabled = nb.Enabled, Margin = new Padding(0), Height = 22, TabStop = false };
                 b.Width = Math.Max(26, TextRenderer.MeasureText(b.Text, b.Font).Width + 10);
                 b.Click += delegate { PerformClick(target); };
                 if (!string.IsNullOrEmpty(nb.Hint)) tip.SetToolTip(b, nb.Hint);
                 panel.Controls.Add(b);
             }
             panel.ResumeLayout();
+        }
+
+        /// <summary>A button pressed while the navigated control has the focus leaves it there (a cell editor stays open until the
+        /// button's command: X cancels its value); pressed from elsewhere, it takes the focus, and the control is entered.</summary>
+        class NavButton : Button
+        {
+            readonly ControlNavigator owner;
+            public NavButton(ControlNavigator owner) { this.owner = owner; }
+
+            protected override void WndProc(ref Message m)
+            {
+                Control c = owner.NavigatableControl as Control;
+                bool keep = m.Msg == 0x201 && c != null && c.ContainsFocus; // WM_LBUTTONDOWN
+                if (keep) SetStyle(ControlStyles.Selectable, false);
+                try { base.WndProc(ref m); }
+                finally { if (keep) SetStyle(ControlStyles.Selectable, true); }
+            }
         }
 
         /// <summary>Acts as if the button were clicked.</summary>

@@ -256,23 +256,38 @@ namespace DevExpress.XtraGrid
             ColumnHeadersHeightSizeMode = DataGridViewColumnHeadersHeightSizeMode.DisableResizing;
             ColumnHeadersHeight = 22;
             DoubleBuffered = true;
+            // the view moves between cells with Tab; past its last cell, Tab goes on to the next control
+            StandardTab = true;
+            // the scroll bar's end shows the last column whole (its range ends inside a column)
+            HorizontalScrollBar.Scroll += delegate(object s, ScrollEventArgs e)
+            {
+                if (ColumnCount > 0 && e.NewValue + HorizontalScrollBar.LargeChange > HorizontalScrollBar.Maximum) ShowColumn(ColumnCount - 1);
+            };
         }
 
         /// <summary>Lets the view take dialog keys (Enter, Tab, Esc) before the DataGridView does.</summary>
         internal Func<Keys, bool> KeyHook;
 
         /// <summary>How far the columns are scrolled. Mono's HorizontalScrollingOffset setter does not scroll: its DataGridView
-        /// takes its scroll bar's value when it is resized (its own resize: a value set here is not clamped as a widened grid's is).</summary>
+        /// takes its scroll bar's value when it is resized (its own resize: a value set here is not clamped as a widened grid's is),
+        /// and shows its columns from the one that value falls in.</summary>
         internal int ColumnsOffset
         {
             get { return HorizontalScrollingOffset; }
             set
             {
                 ScrollBar b = HorizontalScrollBar;
-                value = Math.Max(b.Minimum, Math.Min(b.Maximum, value));
-                if (HorizontalScrollingOffset == value) return;
-                b.Value = value;
-                base.OnResize(EventArgs.Empty);
+                // Mono sets the scroll bar's range when it paints: a grid made narrower may not have it yet
+                b.Maximum = Math.Max(b.Maximum, ColumnsWidth);
+                b.Value = Math.Max(0, Math.Min(b.Maximum, value));
+                // Mono moves its first column no further than the columns it showed fit: it moves again until that is the one
+                int want = 0, shown = -1;
+                for (int x = 0; want < ColumnCount - 1 && x + Columns[want].Width <= b.Value; want++) x += Columns[want].Width;
+                for (int i = 0; i <= ColumnCount && shown != want; i++)
+                {
+                    base.OnResize(EventArgs.Empty);
+                    for (shown = 0; shown < ColumnCount - 1 && GetColumnDisplayRectangle(shown, false).Width == 0; shown++) { }
+                }
             }
         }
 
@@ -300,23 +315,26 @@ namespace DevExpress.XtraGrid
         internal int ColumnsWidth { get { return (RowHeadersVisible ? RowHeadersWidth : 0) + ColumnStart(int.MaxValue, Columns.Count); } }
 
         // Mono keeps its scroll bar's value when the grid is made wider, even once the bar is hidden: the columns are scrolled
-        // no further than the last one needs (columns that all fit are shown from the first one)
+        // no further than the last one needs (columns that all fit are shown from the first one); the cell that takes the keys
+        // is then shown whole, in a grid made narrower too
         protected override void OnResize(EventArgs e)
         {
             int x = ColumnStart(ColumnsWidth - Width, Columns.Count);
             if (HorizontalScrollBar.Value > x) HorizontalScrollBar.Value = x;
             base.OnResize(e);
+            if (CurrentCell != null) ShowColumn(CurrentCell.ColumnIndex);
+        }
+
+        protected override void OnKeyDown(KeyEventArgs e)
+        {
+            // with no row marked, Down marks the first one (Mono's would mark none)
+            if (e.KeyCode == Keys.Down && CurrentCell == null && RowCount > 0 && ColumnCount > 0) { CurrentCell = this[0, 0]; e.Handled = true; return; }
+            base.OnKeyDown(e);
         }
 
         protected override bool ProcessDialogKey(Keys keyData)
         {
-            if (KeyHook != null && KeyHook(keyData)) return true;
-            if ((keyData & ~Keys.Shift) != Keys.Tab || CurrentCell == null) return base.ProcessDialogKey(keyData);
-            // the cell Tab moves to is shown whole
-            int x = ColumnsOffset;
-            bool moved = base.ProcessDialogKey(keyData);
-            if (moved && CurrentCell != null) { ColumnsOffset = x; ShowColumn(CurrentCell.ColumnIndex); }
-            return moved;
+            return (KeyHook != null && KeyHook(keyData)) || base.ProcessDialogKey(keyData);
         }
     }
 

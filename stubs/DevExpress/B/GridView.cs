@@ -550,7 +550,7 @@ namespace DevExpress.XtraGrid.Views.Grid
         public int FocusedRowHandle
         {
             get { return src != null && src.Count > 0 ? src.Position : GridControlConst.InvalidRowHandle; }
-            set { if (src != null && value >= 0 && value < src.Count) { if (editor != null) CloseEditor(true); if (value != src.Position) DropUntouchedRow(); src.Position = value; } }
+            set { if (src != null && value >= 0 && value < src.Count) { if (editor != null) CloseEditor(true); if (value != src.Position) DropUntouchedRow(); src.Position = value; SyncRows(); } }
         }
 
         object RowObject(int rowHandle)
@@ -690,6 +690,12 @@ namespace DevExpress.XtraGrid.Views.Grid
         }
 
         public List<GridColumn> VisibleColumns { get { return VisibleList(); } }
+
+        /// <summary>No row is marked (a lookup's list opened with no value); the first Down marks the first row.</summary>
+        internal void MarkNone() { DataGridView g = Dgv; if (g != null) { g.CurrentCell = null; g.ClearSelection(); } }
+
+        /// <summary>Whether a row is marked.</summary>
+        internal bool Marked { get { return Dgv != null && Dgv.CurrentCell != null; } }
 
         // ================= filter, sizing, hit test =================
         /// <summary>A row filter in criteria form ("amt_ar + amt_lsg_ar <> 0", "[col] = 'x'"), applied as the
@@ -889,8 +895,11 @@ namespace DevExpress.XtraGrid.Views.Grid
 
         bool CanEdit(GridColumn c)
         {
-            return c != null && ViewEditable && c.OptionsColumn.AllowEdit && !c.OptionsColumn.ReadOnly && !IsUnbound(c) && Prop(c.FieldName) != null;
+            return Focusable(c) && ViewEditable && c.OptionsColumn.AllowEdit && !c.OptionsColumn.ReadOnly && !IsUnbound(c) && Prop(c.FieldName) != null;
         }
+
+        /// <summary>Whether keys and clicks may make the column's cells the focused ones (a click on another makes only its row current).</summary>
+        static bool Focusable(GridColumn c) { return c != null && c.OptionsColumn.AllowFocus; }
 
         bool CanAdd { get { return src != null && ViewEditable && OptionsBehavior.AllowAddRows != DefaultBoolean.False && src.AllowNew; } }
         bool CanDelete { get { return src != null && ViewEditable && OptionsBehavior.AllowDeleteRows != DefaultBoolean.False && src.AllowRemove; } }
@@ -932,13 +941,18 @@ namespace DevExpress.XtraGrid.Views.Grid
 
         bool Grid_DialogKey(Keys key)
         {
+            bool tab = (key & ~Keys.Shift) == Keys.Tab, forward = key != (Keys.Tab | Keys.Shift);
             if (editor != null)
             {
-                // Tab and Enter end the cell edit and move to the next cell
-                if (key != Keys.Tab && key != Keys.Enter) return false;
-                if (CloseEditor(true)) NextCell();
+                // Tab and Shift+Tab end the cell edit and move to the next (previous) cell; Enter stays on the cell, but on a
+                // row added and not yet stored it moves on
+                if (!tab && key != Keys.Enter) return false;
+                DataRowView added = src.Current as DataRowView;
+                if (CloseEditor(true) && (tab || (added != null && added.IsNew))) MoveCell(forward);
                 return true;
             }
+            // past the last cell Tab goes on to the next control (the grid's StandardTab)
+            if (tab) return MoveCell(forward);
             if (key == Keys.Enter || key == Keys.F2)
             {
                 GridColumn c = FocusedColumn;
@@ -948,14 +962,21 @@ namespace DevExpress.XtraGrid.Views.Grid
             return false;
         }
 
-        /// <summary>Moves to the next cell (after the last one of a row: the first of the next row).</summary>
-        void NextCell()
+        /// <summary>Moves to the next (previous) cell that takes the focus, past a row's end to the next (previous) row, and shows
+        /// it whole; false when there is none.</summary>
+        bool MoveCell(bool forward)
         {
             DataGridView g = Dgv;
-            if (g == null || g.CurrentCell == null) return;
-            int ci = g.CurrentCell.ColumnIndex + 1, row = g.CurrentCell.RowIndex;
-            if (ci >= g.Columns.Count) { ci = 0; row++; }
-            if (row < g.RowCount) { SetCurrentCell(ci, row); control.Grid.ShowColumn(ci); }
+            if (g == null || g.CurrentCell == null) return false;
+            int n = g.ColumnCount, step = forward ? 1 : -1;
+            for (int i = g.CurrentCell.RowIndex * n + g.CurrentCell.ColumnIndex + step; i >= 0 && i < g.RowCount * n; i += step)
+            {
+                if (!Focusable(ColumnAt(i % n))) continue;
+                SetCurrentCell(i % n, i / n);
+                control.Grid.ShowColumn(i % n);
+                return true;
+            }
+            return false;
         }
 
         void Grid_MouseDown(object sender, MouseEventArgs e)
@@ -1135,6 +1156,8 @@ namespace DevExpress.XtraGrid.Views.Grid
             object value = GetRowCellValue(row, c);
             if (r is RepositoryItemCheckEdit) { ToggleCheck(row, c, (RepositoryItemCheckEdit)r, value); return; }
 
+            // the cell that takes the keys is shown whole (a click on one shown in part)
+            control.Grid.ShowColumn(ci);
             Rectangle rect = g.GetCellDisplayRectangle(ci, row, false);
             if (rect.Width <= 0 || rect.Height <= 0)
             {
