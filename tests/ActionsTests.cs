@@ -393,19 +393,12 @@ namespace evvedor.Tests
             frmReport f = new frmReport();
             try
             {
-                f.Show();
-                App.Pump();
-                TreeList tree = App.Field<TreeList>(f, "treeList1");
-                DataGridView rows = App.All<DataGridView>(tree).First();
-                for (int i = 0; i < rows.Rows.Count && Convert.ToString((tree.GetDataRecordByNode(tree.FocusedNode) as DataRowView)?["rpt_id"]) != "FA-02-01"; i++)
-                    rows.CurrentCell = rows.Rows[i].Cells[0];
-                App.Pump();
-                GridView filters = App.Field<GridView>(f, "gridView1");
+                GridView filters = LedgerFilters(f);
                 Assert.Equal(2, filters.RowCount);
-                filters.FocusedRowHandle = Enumerable.Range(0, filters.RowCount).First(i => Convert.ToString(filters.GetRowCellValue(i, "col_name")) == "Kode Perkiraan");
+                FilterRow(filters, "Kode Perkiraan");
                 filters.SetFocusedRowCellValue("value_from", acc);
                 filters.SetFocusedRowCellValue("value_to", acc);
-                filters.FocusedRowHandle = Enumerable.Range(0, filters.RowCount).First(i => Convert.ToString(filters.GetRowCellValue(i, "col_name")) == "Tanggal");
+                FilterRow(filters, "Tanggal");
                 filters.SetFocusedRowCellValue("value_from", "");
                 filters.SetFocusedRowCellValue("value_to", "");
 
@@ -436,6 +429,78 @@ namespace evvedor.Tests
                 foreach (DataRow r in saved.Rows)
                     App.Exec("UPDATE rp_filter SET value_from = @p1, value_to = @p2 WHERE rpt_id = 'FA-02-01' AND col_name = @p0", r["col_name"], r["value_from"], r["value_to"]);
                 DeleteJournal(id, acc);
+            }
+        }
+
+        /// <summary>Shows the report screen f with the ledger (FA-02-01) chosen in its tree; returns the view of its filters.</summary>
+        static GridView LedgerFilters(frmReport f)
+        {
+            f.Show();
+            App.Pump();
+            TreeList tree = App.Field<TreeList>(f, "treeList1");
+            DataGridView rows = App.All<DataGridView>(tree).First();
+            for (int i = 0; i < rows.Rows.Count && Convert.ToString((tree.GetDataRecordByNode(tree.FocusedNode) as DataRowView)?["rpt_id"]) != "FA-02-01"; i++)
+                rows.CurrentCell = rows.Rows[i].Cells[0];
+            App.Pump();
+            return App.Field<GridView>(f, "gridView1");
+        }
+
+        static void FilterRow(GridView filters, string column)
+        {
+            filters.FocusedRowHandle = Enumerable.Range(0, filters.RowCount).First(i => Convert.ToString(filters.GetRowCellValue(i, "col_name")) == column);
+        }
+
+        [Fact]
+        public void Report_AFilterCellsListOpensAtItsValueOrWithNoneMarkedAndItsCalendarAtItsDate()
+        {
+            App.Start();
+            App.Clear();
+            string id = Tag(), acc = "1.X1." + id, first = "1.X0." + id;
+            DataTable saved = App.Query("SELECT col_name, value_from, value_to FROM rp_filter WHERE rpt_id = 'FA-02-01'");
+            App.Exec("INSERT INTO ms_account (acc_id, acc_name) VALUES (@p0, 'AKUN A'), (@p1, 'AKUN B')", first, acc);
+            frmReport f = new frmReport();
+            try
+            {
+                GridView filters = LedgerFilters(f);
+                DataGridView g = App.All<DataGridView>(App.Field<GridControl>(f, "gridControl1")).First();
+                // F4 on the row's cell, then the keys in its list (Down in the list, Enter takes its row)
+                Func<string, string, Keys[], PopupBaseEdit> list = (row, field, keys) =>
+                {
+                    FilterRow(filters, row);
+                    filters.FocusedColumn = filters.Columns.ColumnByFieldName(field);
+                    App.Call(g, "OnKeyDown", new KeyEventArgs(Keys.F4));
+                    App.Pump();
+                    PopupBaseEdit ed = App.All<PopupBaseEdit>(g).Single();
+                    Form popup = App.Field<Form>(ed, "popup");
+                    foreach (Keys k in keys)
+                    {
+                        if (k == Keys.Down) App.Call(App.All<DataGridView>(popup).First(), "OnKeyDown", new KeyEventArgs(k));
+                        else App.Field<Func<Keys, bool>>(popup, "KeyHandler")(k);
+                        App.Pump(50);
+                    }
+                    return ed;
+                };
+                FilterRow(filters, "Kode Perkiraan");
+                filters.SetFocusedRowCellValue("value_from", acc);
+                filters.SetFocusedRowCellValue("value_to", "");
+                list("Kode Perkiraan", "value_from", new[] { Keys.Enter });
+                Assert.Equal(acc, filters.GetFocusedRowCellValue("value_from"));
+                GridLookUpEdit accounts = (GridLookUpEdit)list("Kode Perkiraan", "value_to", new[] { Keys.Down, Keys.Enter });
+                Assert.Equal(accounts.Properties.View.GetRowCellValue(0, "acc_id"), filters.GetFocusedRowCellValue("value_to"));
+
+                FilterRow(filters, "Tanggal");
+                filters.SetFocusedRowCellValue("value_from", "05/03/2024");
+                PopupBaseEdit date = list("Tanggal", "value_from", new Keys[0]);
+                Assert.Equal(new DateTime(2024, 3, 5), App.Field<DateTime>(App.Field<Control>(date, "calendar"), "selected"));
+                date.CancelPopup();
+                Assert.Empty(App.Errors);
+            }
+            finally
+            {
+                f.Close();
+                foreach (DataRow r in saved.Rows)
+                    App.Exec("UPDATE rp_filter SET value_from = @p1, value_to = @p2 WHERE rpt_id = 'FA-02-01' AND col_name = @p0", r["col_name"], r["value_from"], r["value_to"]);
+                App.Exec("DELETE FROM ms_account WHERE acc_id IN (@p0, @p1)", first, acc);
             }
         }
 

@@ -365,13 +365,15 @@ namespace evvedor.Tests
                 string id = Document(f, "brv_id", ban, acc, 1000m);
                 GridControl grid = App.Field<GridControl>(f, "gridChild");
                 DataGridView g = App.All<DataGridView>(grid).First();
-                // the amount, shown in part, is changed, then the line is stored (OK), which reads the lines again
+                // the amount, shown in part, is clicked (which shows it whole) and changed, then the line is stored (OK), which
+                // reads the lines again
                 ClickCell(g, ShownInPart(f, g, "Jumlah (Rp.)"), 0);
+                int shown = g.HorizontalScrollingOffset;
                 App.All<TextBox>(g).Single().Text = "2000";
                 grid.Navigate("EndEdit");
                 App.Pump();
                 Assert.Equal(2000m, App.Scalar("SELECT amt FROM fa_brv_c WHERE brv_id = @p0", id));
-                Assert.Equal(0, g.HorizontalScrollingOffset);
+                Assert.Equal(shown, g.HorizontalScrollingOffset);
             });
         }
 
@@ -423,6 +425,127 @@ namespace evvedor.Tests
             });
         }
 
+        /// <summary>Kas/Bank Masuk with one stored line: body gets the screen, the lines' grid, view and DataGridView, and the receipt's id.</summary>
+        static void OnLines(Action<frmFaBrv, GridControl, GridView, DataGridView, string> body)
+        {
+            OnDocument<frmFaBrv>("BRV", "brv_id", (f, ban, acc) =>
+            {
+                string id = Document(f, "brv_id", ban, acc, 1000m);
+                GridControl grid = App.Field<GridControl>(f, "gridChild");
+                body(f, grid, App.Field<GridView>(f, "gridViewChild"), App.All<DataGridView>(grid).First(), id);
+            });
+        }
+
+        /// <summary>Types text into the editor of field's cell, then presses key in it.</summary>
+        static void Press(GridControl grid, GridView view, string field, string text, Keys key)
+        {
+            Type(grid, view, field, text);
+            App.Call(App.All<TextBox>(grid).Single(), "ProcessDialogKey", key);
+        }
+
+        [Fact]
+        public void Brv_ShiftTabInAnOpenEditorStoresItsValueAndWhatIsTypedNextLandsInTheCellBefore()
+        {
+            OnLines((f, grid, view, g, id) =>
+            {
+                Press(grid, view, "amt", "2500", Keys.Tab | Keys.Shift);
+                App.Call(g, "OnKeyPress", new KeyPressEventArgs('z'));
+                grid.Navigate("EndEdit");
+                App.Pump();
+                Assert.Equal("z|2500.00", Rows("SELECT remark, amt FROM fa_brv_c WHERE brv_id = @p0", id));
+            });
+        }
+
+        [Fact]
+        public void Brv_TabPassesOverNamaPerkiraanWhereAClickMakesTheRowCurrentWithNoEditor()
+        {
+            OnLines((f, grid, view, g, id) =>
+            {
+                grid.Navigate("Append");
+                view.SetFocusedRowCellValue("amt", 2000m);
+                grid.Navigate("EndEdit");
+                App.Pump();
+                view.FocusedRowHandle = 0;
+                view.FocusedColumn = view.Columns.ColumnByFieldName("acc_id");
+                App.Call(g, "ProcessDialogKey", Keys.Tab);
+                Assert.Equal("remark", view.FocusedColumn.FieldName);
+                App.Call(g, "ProcessDialogKey", Keys.Tab | Keys.Shift);
+                Assert.Equal("acc_id", view.FocusedColumn.FieldName);
+                ClickCell(g, view.Columns.ColumnByFieldName("acc_name").VisibleIndex, 1);
+                Assert.Equal(1, view.FocusedRowHandle);
+                Assert.False(view.IsEditing);
+            });
+        }
+
+        [Fact]
+        public void Brv_EnterInAnOpenEditorStoresItsValueAndStaysOnTheCellButMovesOnInANewLine()
+        {
+            OnLines((f, grid, view, g, id) =>
+            {
+                Press(grid, view, "remark", "baris satu", Keys.Enter);
+                Assert.False(view.IsEditing);
+                Assert.Equal("remark", view.FocusedColumn.FieldName);
+                grid.Navigate("Append");
+                App.Pump(50);
+                Press(grid, view, "remark", "baris dua", Keys.Enter);
+                Assert.Equal("amt", view.FocusedColumn.FieldName);
+                grid.Navigate("CancelEdit");
+                App.Pump();
+                Assert.Equal("baris satu", Rows("SELECT remark FROM fa_brv_c WHERE brv_id = @p0", id));
+            });
+        }
+
+        [Fact]
+        public void Brv_TheCellThatTakesTheKeysIsShownWholeInAGridMadeNarrowerAndAtTheScrollBarsEnd()
+        {
+            OnLines((f, grid, view, g, id) =>
+            {
+                // the amount's editor is open while the screen is made narrower: the amount and its editor are shown whole
+                f.MdiParent.Height = 900; // the lines' scroll bar is in the main window
+                Type(grid, view, "amt", "1500");
+                int amt = view.Columns.ColumnByFieldName("amt").VisibleIndex;
+                ShownInPart(f, g, "Jumlah (Rp.)");
+                System.Drawing.Rectangle r = g.GetCellDisplayRectangle(amt, 0, false);
+                Assert.True(r.Width > 0 && r.Right <= g.ClientSize.Width);
+                TextBox box = App.All<TextBox>(g).Single();
+                Assert.Equal(r.X + "|" + r.Width, box.Left + "|" + box.Width);
+                // five clicks on its arrow take the scroll bar to its end, which shows the last column whole
+                grid.Navigate("EndEdit");
+                view.FocusedColumn = view.Columns.ColumnByFieldName("acc_id");
+                HScrollBar bar = App.All<HScrollBar>(g).Single();
+                for (int i = 0; i < 5; i++) App.ClickAt(bar, new System.Drawing.Point(bar.Width - 5, bar.Height / 2));
+                Assert.True(g.GetColumnDisplayRectangle(amt, false).Right <= g.ClientSize.Width);
+            });
+        }
+
+        [Fact]
+        public void Dept_BatalWithAnOpenEditorCancelsTheValueInIt()
+        {
+            string dep = "Q" + (DateTime.Now.Ticks / 10000 % 90 + 10);
+            App.Start();
+            App.Exec("DELETE FROM ms_dept WHERE dep_id = @p0; INSERT INTO ms_dept (dep_id, dep_name) VALUES (@p0, 'Dept Uji')", dep);
+            frmMainRibbon main;
+            frmMsDept f = Open<frmMsDept>(out main, "DEP");
+            try
+            {
+                // maximised, its navigator is in the main window
+                f.WindowState = FormWindowState.Maximized;
+                MWgridD grid = App.Field<MWgridD>(f, "gridControlDetail");
+                GridView view = (GridView)grid.MainView;
+                view.FocusedRowHandle = RowOf(view, "dep_id", dep);
+                Type(grid, view, "dep_name", "Dept Uji BATAL");
+                App.ClickAt(App.All<Button>(grid).First(b => b.Text == "X"), new System.Drawing.Point(5, 5), true);
+                Assert.False(view.IsEditing);
+                Assert.Equal("Dept Uji|Dept Uji", view.GetFocusedRowCellValue("dep_name") + "|" + App.Scalar("SELECT dep_name FROM ms_dept WHERE dep_id = @p0", dep));
+                Assert.Empty(App.Errors);
+            }
+            finally
+            {
+                main.Close();
+                App.Exec("DELETE FROM ms_dept WHERE dep_id = @p0", dep);
+            }
+        }
+
         /// <summary>Opens Kas / Bank from the ribbon with a bank of its own and runs body (screen, its grid); then closes it.</summary>
         static void OnBanks(Action<frmMainRibbon, frmMsBank, MWgridD> body)
         {
@@ -446,11 +569,13 @@ namespace evvedor.Tests
             {
                 GridView view = (GridView)grid.MainView;
                 DataGridView g = App.All<DataGridView>(grid).First();
-                // Saldo Awal, shown in part, is the current cell; then a click on the new item row under Kode
+                // Saldo Awal, shown in part, is clicked, which scrolls it whole; then a click on the new item row under the first
+                // column shown
                 ClickCell(g, ShownInPart(f, g, "Saldo Awal"), 0);
-                App.ClickAt(g, new System.Drawing.Point(g.GetCellDisplayRectangle(0, 0, true).X + 5, App.NewItemRow(g).Y));
+                int first = g.Columns.Cast<DataGridViewColumn>().First(c => g.GetColumnDisplayRectangle(c.Index, false).Width > 0).Index;
+                App.ClickAt(g, new System.Drawing.Point(g.GetCellDisplayRectangle(first, 0, true).X + 5, App.NewItemRow(g).Y));
                 Assert.True(view.IsEditing);
-                Assert.Equal("ban_id", view.FocusedColumn.FieldName);
+                Assert.Equal(((DevExpress.XtraGrid.Columns.GridColumn)g.Columns[first].Tag).FieldName, view.FocusedColumn.FieldName);
                 grid.Navigate("CancelEdit");
             });
         }

@@ -104,11 +104,14 @@ namespace evvedor.Tests
             return fi == null ? null : (string)fi.GetValue(f);
         }
 
-        /// <summary>A real click at point p of control c (xdotool on the tests' X display), then the events are pumped.</summary>
-        public static void ClickAt(Control c, System.Drawing.Point p)
+        /// <summary>A real click at point p of control c (xdotool on the tests' X display; held 150 ms, as at a user's pace, when
+        /// held), with the events pumped meanwhile and after.</summary>
+        public static void ClickAt(Control c, System.Drawing.Point p, bool held = false)
         {
             System.Drawing.Point s = c.PointToScreen(p);
-            using (System.Diagnostics.Process x = System.Diagnostics.Process.Start("xdotool", "mousemove " + s.X + " " + s.Y + " click 1")) x.WaitForExit();
+            string press = held ? " mousedown 1 sleep 0.15 mouseup 1" : " click 1";
+            using (System.Diagnostics.Process x = System.Diagnostics.Process.Start("xdotool", "mousemove " + s.X + " " + s.Y + press))
+                while (!x.HasExited) Pump(10);
             Pump(300);
         }
 
