@@ -279,15 +279,26 @@ namespace DevExpress.XtraGrid
                 ScrollBar b = HorizontalScrollBar;
                 // Mono sets the scroll bar's range when it paints: a grid made narrower may not have it yet
                 b.Maximum = Math.Max(b.Maximum, ColumnsWidth);
-                b.Value = Math.Max(0, Math.Min(b.Maximum, value));
+                value = Math.Max(0, Math.Min(b.Maximum, value));
+                int want = 0;
+                for (int x = 0; want < ColumnCount - 1 && x + Columns[want].Width <= value; want++) x += Columns[want].Width;
                 // Mono moves its first column no further than the columns it showed fit: it moves again until that is the one
-                int want = 0, shown = -1;
-                for (int x = 0; want < ColumnCount - 1 && x + Columns[want].Width <= b.Value; want++) x += Columns[want].Width;
-                for (int i = 0; i <= ColumnCount && shown != want; i++)
+                for (int i = 0; i <= ColumnCount && (HorizontalScrollingOffset != value || FirstShown != want); i++)
                 {
+                    b.Value = value;
                     base.OnResize(EventArgs.Empty);
-                    for (shown = 0; shown < ColumnCount - 1 && GetColumnDisplayRectangle(shown, false).Width == 0; shown++) { }
                 }
+            }
+        }
+
+        /// <summary>The first column shown (Mono gives the columns left of it no width).</summary>
+        int FirstShown
+        {
+            get
+            {
+                int c = 0;
+                while (c < ColumnCount - 1 && GetColumnDisplayRectangle(c, false).Width == 0) c++;
+                return c;
             }
         }
 
