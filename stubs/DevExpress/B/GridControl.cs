@@ -345,7 +345,8 @@ namespace DevExpress.XtraGrid
 
         protected override bool ProcessDialogKey(Keys keyData)
         {
-            return (KeyHook != null && KeyHook(keyData)) || base.ProcessDialogKey(keyData);
+            if (KeyHook != null && KeyHook(keyData)) return true;
+            return base.ProcessDialogKey(keyData);
         }
     }
 
