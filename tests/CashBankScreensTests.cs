@@ -350,6 +350,13 @@ namespace evvedor.Tests
             return i;
         }
 
+        /// <summary>Whether column of grid g is shown whole.</summary>
+        static bool Whole(DataGridView g, int column)
+        {
+            System.Drawing.Rectangle r = g.GetColumnDisplayRectangle(column, false);
+            return r.Width > 0 && r.Right <= g.ClientSize.Width;
+        }
+
         /// <summary>A real click in cell (column, row) of grid g.</summary>
         internal static void ClickCell(DataGridView g, int column, int row)
         {
@@ -505,8 +512,8 @@ namespace evvedor.Tests
                 Type(grid, view, "amt", "1500");
                 int amt = view.Columns.ColumnByFieldName("amt").VisibleIndex;
                 ShownInPart(f, g, "Jumlah (Rp.)");
+                Assert.True(Whole(g, amt));
                 System.Drawing.Rectangle r = g.GetCellDisplayRectangle(amt, 0, false);
-                Assert.True(r.Width > 0 && r.Right <= g.ClientSize.Width);
                 TextBox box = App.All<TextBox>(g).Single();
                 Assert.Equal(r.X + "|" + r.Width, box.Left + "|" + box.Width);
                 // five clicks on its arrow take the scroll bar to its end, which shows the last column whole
@@ -514,7 +521,7 @@ namespace evvedor.Tests
                 view.FocusedColumn = view.Columns.ColumnByFieldName("acc_id");
                 HScrollBar bar = App.All<HScrollBar>(g).Single();
                 for (int i = 0; i < 5; i++) App.ClickAt(bar, new System.Drawing.Point(bar.Width - 5, bar.Height / 2));
-                Assert.True(g.GetColumnDisplayRectangle(amt, false).Right <= g.ClientSize.Width);
+                Assert.True(Whole(g, amt));
             });
         }
 
@@ -587,11 +594,7 @@ namespace evvedor.Tests
             {
                 GridView view = (GridView)grid.MainView;
                 DataGridView g = App.All<DataGridView>(grid).First();
-                Func<bool> whole = () =>
-                {
-                    System.Drawing.Rectangle r = g.GetColumnDisplayRectangle(g.CurrentCell.ColumnIndex, false);
-                    return r.Width > 0 && r.Right <= g.ClientSize.Width;
-                };
+                Func<bool> whole = () => Whole(g, g.CurrentCell.ColumnIndex);
                 // Tab from Departemen into "% Fee Kartu Kredit", shown in part, and on into "% Fee Kartu Debit"
                 ShownInPart(f, g, "% Fee Kartu Kredit");
                 view.FocusedColumn = view.Columns.ColumnByFieldName("dep_id");
