@@ -120,6 +120,9 @@ namespace DevExpress.XtraGrid
             navigator.Height = 24;
             navigator.Visible = false;
             navigator.NavigatableControl = this;
+            // Tab moves between the cells: the totals strip and the navigator take no focus from it
+            navigator.TabStop = false;
+            Footer.TabStop = false;
             Controls.Add(Grid);
             Controls.Add(Footer);
             Controls.Add(navigator);
@@ -256,7 +259,7 @@ namespace DevExpress.XtraGrid
             ColumnHeadersHeightSizeMode = DataGridViewColumnHeadersHeightSizeMode.DisableResizing;
             ColumnHeadersHeight = 22;
             DoubleBuffered = true;
-            // the view moves between cells with Tab; past its last cell, Tab goes on to the next control
+            // the view moves between cells with Tab (with no cell, Tab goes on to the next control)
             StandardTab = true;
             // the scroll bar's end shows the last column whole (its range ends inside a column)
             HorizontalScrollBar.Scroll += delegate(object s, ScrollEventArgs e)
@@ -341,6 +344,13 @@ namespace DevExpress.XtraGrid
             // with no row marked, Down marks the first one (Mono's would mark none)
             if (e.KeyCode == Keys.Down && CurrentCell == null && RowCount > 0 && ColumnCount > 0) { CurrentCell = this[0, 0]; e.Handled = true; return; }
             base.OnKeyDown(e);
+        }
+
+        // Enter is the view's: it opens the cell's editor on the same row (Mono's moves down a row)
+        protected override bool ProcessDataGridViewKey(KeyEventArgs e)
+        {
+            if (e.KeyData == Keys.Return && KeyHook != null) return KeyHook(e.KeyData);
+            return base.ProcessDataGridViewKey(e);
         }
 
         protected override bool ProcessDialogKey(Keys keyData)

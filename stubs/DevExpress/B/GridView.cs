@@ -303,8 +303,9 @@ namespace DevExpress.XtraGrid.Views.Grid
             PopulateColumns();
             // A filter the program set on a shared BindingSource stays: only the view's own filter is applied here.
             if (activeFilter.Length > 0) ApplyFilter();
-            columnSignature = null;
+            // the same columns stay (and the cell the user is in, with the columns shown); the rows are read again
             LayoutChanged();
+            SyncRows();
         }
 
         bool addingRow, syncing;
@@ -907,7 +908,8 @@ namespace DevExpress.XtraGrid.Views.Grid
         void Grid_CellClick(object sender, DataGridViewCellEventArgs e)
         {
             GridColumn c = ColumnAt(e.ColumnIndex);
-            if (c == null || e.RowIndex < 0 || e.RowIndex >= RowCount || !CanEdit(c)) return;
+            // an editor still open here refused its value when the click moved the current cell
+            if (c == null || e.RowIndex < 0 || e.RowIndex >= RowCount || !CanEdit(c) || editor != null) return;
             int row = e.RowIndex;
             Later(delegate { if (control != null && src != null && src.Position == row) ShowEditor(row, c, null); });
         }
@@ -951,12 +953,14 @@ namespace DevExpress.XtraGrid.Views.Grid
                 if (CloseEditor(true) && (tab || (added != null && added.IsNew))) MoveCell(forward);
                 return true;
             }
-            // past the last cell Tab goes on to the next control (the grid's StandardTab)
-            if (tab) return MoveCell(forward);
+            // past the last (first) cell Tab (Shift+Tab) stays on it (FocusLeaveOnTab is false); with no cell it goes on to the next control
+            if (tab) return MoveCell(forward) || Dgv.CurrentCell != null;
             if (key == Keys.Enter || key == Keys.F2)
             {
                 GridColumn c = FocusedColumn;
-                if (src != null && src.Position >= 0 && src.Count > 0 && CanEdit(c)) { ShowEditor(src.Position, c, null); return true; }
+                if (src != null && src.Position >= 0 && src.Count > 0 && CanEdit(c) && !(key == Keys.Enter && IsCheck(c))) { ShowEditor(src.Position, c, null); return true; }
+                // Enter on a cell that takes no editing moves nowhere
+                return key == Keys.Enter;
             }
             if (key == Keys.Escape && dirtyItem != null) { CancelEditRow(); return true; }
             return false;
@@ -1008,8 +1012,8 @@ namespace DevExpress.XtraGrid.Views.Grid
             return a;
         }
 
-        /// <summary>Whether the form's active control is inside the grid control.</summary>
-        bool HoldsActiveControl() { Control a = ActiveLeaf(); return a != null && control.Contains(a); }
+        /// <summary>Whether the form's active control is the grid control (a screen just opened) or inside it.</summary>
+        bool HoldsActiveControl() { Control a = ActiveLeaf(); return a == control || (a != null && control.Contains(a)); }
 
         /// <summary>Whether another control of the form became the active one (during Leave the focus is still here).</summary>
         bool FocusLeftControl() { Control a = ActiveLeaf(); return a != null && !(a is Form) && !control.Contains(a); }
@@ -1042,13 +1046,14 @@ namespace DevExpress.XtraGrid.Views.Grid
 
         void Grid_DoubleClick(object sender, EventArgs e) { if (DoubleClick != null) DoubleClick(this, e); }
 
-        /// <summary>A row the user moves to becomes the Position, after the open editor was closed on its own row.</summary>
+        /// <summary>A row the user moves to becomes the Position, after the open editor was closed on its own row. While an editor is
+        /// open its cell is the current one: a move to another cell, of its row too, closes it first.</summary>
         void Grid_CurrentCellChanged(object sender, EventArgs e)
         {
             DataGridView g = Dgv;
             if (syncing || g == null || g.CurrentCell == null || src == null) return;
             int row = g.CurrentCell.RowIndex;
-            if (editor != null && row != editRow && !CloseEditor(true))
+            if (editor != null && (row != editRow || g.CurrentCell.ColumnIndex != GridIndexOf(editCol)) && !CloseEditor(true))
             {
                 // a refused value keeps its editor, and the grid goes back to the editor's cell
                 // (the refused editor takes the focus back itself)
