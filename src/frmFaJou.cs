@@ -461,8 +461,17 @@ namespace evvedor.Forms
                 for (int i = gridViewChild.RowCount - 1; i >= 0; i--)
                     gridViewChild.DeleteRow(i);
 
-                gridChild_MyUpdateEvent(sender, e);
-                MyUpdateParent();
+                try
+                {
+                    gridChild_MyUpdateEvent(sender, e);
+                    MyUpdateParent();
+                }
+                catch (Exception ex)
+                {
+                    // a refusal (a posted journal) is shown as the grid shows it, and the stored lines come back
+                    MessageBox.Show(_system.GetMySqlErrMsg(ex), "Informasi", MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                    gridChild_MyRejectEvent(sender, e);
+                }
             }
             else
             {
