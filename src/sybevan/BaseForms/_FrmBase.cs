@@ -406,11 +406,13 @@ namespace sybevan.BaseForms
             enableControl(true);
         }
 
-        /// <summary>Deletes the current header after a confirmation.</summary>
+        /// <summary>Deletes the current header after a confirmation; a pending line edit is stored first (its save reads the
+        /// headers again, which would bring back a header already removed).</summary>
         void actDelete()
         {
             if (CurrentRow == null) return;
             if (MessageBox.Show("Hapus data ini?", "Konfirmasi", MessageBoxButtons.YesNo, MessageBoxIcon.Question) != DialogResult.Yes) return;
+            if (!WriteActiveEditor() || CurrentRow == null) return;
             bindingSourceParent.RemoveCurrent();
             if (!actSave()) MyRejectChanges();
         }
