@@ -198,24 +198,32 @@ namespace evvedor.Tests
             }
         }
 
+        /// <summary>A posted journal with one line on acc, shown in Jurnal Umum.</summary>
+        static frmFaJou ShowPosted(string id, string acc)
+        {
+            InsertJournal(id, acc);
+            App.Exec("UPDATE fa_jou SET is_post = 1 WHERE jou_id = @p0", id);
+            frmFaJou f = new frmFaJou("GENERAL");
+            f.Show();
+            App.Pump();
+            f.bindingSourceParent.Position = f.bindingSourceParent.Find("jou_id", id);
+            App.Pump();
+            return f;
+        }
+
         [Fact]
         public void Jou_LinesGridSavesTheNewHeaderAndSimpanKeepsTheLineBeingEdited()
         {
             App.Start();
             App.Clear();
             string tag = Tag(), posted = "JP" + tag, acc = "1.X1." + tag, id = null;
-            InsertJournal(posted, acc);
-            App.Exec("UPDATE fa_jou SET is_post = 1 WHERE jou_id = @p0", posted);
-            frmFaJou f = new frmFaJou("GENERAL");
+            frmFaJou f = ShowPosted(posted, acc);
             try
             {
-                f.Show();
-                App.Pump();
                 GridControl grid = App.Field<GridControl>(f, "gridChild");
                 GridView view = App.Field<GridView>(f, "gridViewChild");
                 DataGridView lines = App.All<DataGridView>(grid).First();
                 // the posted journal's remark clicked without typing, then its lines: nothing to save
-                f.bindingSourceParent.Position = f.bindingSourceParent.Find("jou_id", posted);
                 App.Field<BaseEdit>(f, "memoEdit1").Focus();
                 App.Pump(50);
                 lines.Focus();
@@ -285,6 +293,29 @@ namespace evvedor.Tests
                 f.Close();
                 DeleteJournal(id ?? "");
                 DeleteJournal(posted, acc);
+            }
+        }
+
+        [Fact]
+        public void Jou_BersihkanOnAPostedJournalShowsTheRefusalOnceAndKeepsItsLines()
+        {
+            App.Start();
+            App.Clear();
+            string id = "JP" + Tag(), acc = "1.X1." + id;
+            frmFaJou f = ShowPosted(id, acc);
+            try
+            {
+                App.Field<SimpleButton>(f, "btnClear").PerformClick();
+                App.Pump();
+                Assert.Equal(new[] { "Jurnal sudah diposting" }, App.Messages);
+                Assert.Equal(1L, App.Scalar("SELECT COUNT(*) FROM fa_jou_c WHERE jou_id = @p0", id));
+                Assert.Equal(1, App.Field<GridView>(f, "gridViewChild").RowCount);
+                Assert.Empty(App.Errors);
+            }
+            finally
+            {
+                f.Close();
+                DeleteJournal(id, acc);
             }
         }
 

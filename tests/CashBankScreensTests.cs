@@ -450,6 +450,65 @@ namespace evvedor.Tests
             App.Call(App.All<TextBox>(grid).Single(), "ProcessDialogKey", key);
         }
 
+        /// <summary>Stores a second line, then goes back to the first.</summary>
+        static void SecondLine(GridControl grid, GridView view)
+        {
+            grid.Navigate("Append");
+            view.SetFocusedRowCellValue("amt", 2000m);
+            grid.Navigate("EndEdit");
+            App.Pump();
+            view.FocusedRowHandle = 0;
+        }
+
+        [Fact]
+        public void Brv_EnterWithNoEditorOpensItOnItsRowAndTabPastTheLastCellStaysThere()
+        {
+            OnLines((f, grid, view, g, id) =>
+            {
+                SecondLine(grid, view);
+                view.FocusedColumn = view.Columns.ColumnByFieldName("remark");
+                App.Call(g, "OnKeyDown", new KeyEventArgs(Keys.Return));
+                Assert.True(view.IsEditing);
+                Assert.Equal(0, view.FocusedRowHandle);
+                view.CloseEditor();
+                view.FocusedRowHandle = 1;
+                view.FocusedColumn = view.Columns.ColumnByFieldName("amt");
+                App.Call(g, "ProcessDialogKey", Keys.Tab);
+                App.Pump();
+                Assert.True(g.ContainsFocus);
+                Assert.Equal("1|amt", view.FocusedRowHandle + "|" + view.FocusedColumn.FieldName);
+            });
+        }
+
+        [Fact]
+        public void Brv_XAfterALineEditKeepsItsCellAndTheColumnsShown()
+        {
+            OnLines((f, grid, view, g, id) =>
+            {
+                ShownInPart(f, g, "Jumlah (Rp.)");
+                Press(grid, view, "amt", "2500", Keys.Enter);
+                int x = g.HorizontalScrollingOffset;
+                Assert.True(x > 0);
+                grid.Navigate("CancelEdit");
+                App.Pump();
+                Assert.Equal("amt|" + x, view.FocusedColumn.FieldName + "|" + g.HorizontalScrollingOffset);
+                Assert.Equal(1000m, view.GetFocusedRowCellValue("amt"));
+            });
+        }
+
+        [Fact]
+        public void Brv_HapusRightAfterALineEditDeletesTheReceiptWithItsLines()
+        {
+            OnLines((f, grid, view, g, id) =>
+            {
+                Press(grid, view, "remark", "diubah", Keys.Enter);
+                App.Answer("Yes");
+                StartTests.Button(f, "barButtonDelete").PerformClick();
+                App.Pump();
+                Assert.Equal("0|0", App.Scalar("SELECT COUNT(*) FROM fa_brv WHERE brv_id = @p0", id) + "|" + App.Scalar("SELECT COUNT(*) FROM fa_brv_c WHERE brv_id = @p0", id));
+            });
+        }
+
         [Fact]
         public void Brv_ShiftTabInAnOpenEditorStoresItsValueAndWhatIsTypedNextLandsInTheCellBefore()
         {
@@ -468,11 +527,7 @@ namespace evvedor.Tests
         {
             OnLines((f, grid, view, g, id) =>
             {
-                grid.Navigate("Append");
-                view.SetFocusedRowCellValue("amt", 2000m);
-                grid.Navigate("EndEdit");
-                App.Pump();
-                view.FocusedRowHandle = 0;
+                SecondLine(grid, view);
                 view.FocusedColumn = view.Columns.ColumnByFieldName("acc_id");
                 App.Call(g, "ProcessDialogKey", Keys.Tab);
                 Assert.Equal("remark", view.FocusedColumn.FieldName);
@@ -553,6 +608,24 @@ namespace evvedor.Tests
             }
         }
 
+        [Fact]
+        public void Cls_PlusOnAScreenJustOpenedPutsWhatIsTypedNextInTheNewRow()
+        {
+            frmMainRibbon main;
+            frmMsAccCls f = Open<frmMsAccCls>(out main, "CLS");
+            try
+            {
+                f.WindowState = FormWindowState.Maximized;
+                App.Pump();
+                MWgridD grid = App.Field<MWgridD>(f, "gridControlDetail");
+                App.ClickAt(App.All<Button>(grid).First(b => b.Text == "+"), new System.Drawing.Point(5, 5));
+                App.Xdotool("type 9");
+                Assert.Equal("9", App.All<TextBox>(grid).Single().Text);
+                grid.Navigate("CancelEdit");
+            }
+            finally { main.Close(); }
+        }
+
         /// <summary>Opens Kas / Bank from the ribbon with a bank of its own and runs body (screen, its grid); then closes it.</summary>
         static void OnBanks(Action<frmMainRibbon, frmMsBank, MWgridD> body)
         {
@@ -612,6 +685,26 @@ namespace evvedor.Tests
                 App.Call(g, "OnKeyDown", new KeyEventArgs(Keys.F4));
                 Assert.True(App.All<PopupBaseEdit>(grid).Single().IsPopupOpen);
                 grid.Navigate("CancelEdit");
+            });
+        }
+
+        [Fact]
+        public void Bank_ARefusedValueKeepsItsCellCurrentWhenACellRightOfItIsClickedAndTheScreenIsMadeNarrower()
+        {
+            OnBanks((main, f, grid) =>
+            {
+                GridView view = (GridView)grid.MainView;
+                DataGridView g = App.All<DataGridView>(grid).First();
+                int fee = view.Columns.ColumnByFieldName("per_fee_cc").VisibleIndex;
+                view.FocusedRowHandle = 0;
+                Type(grid, view, "per_fee_cc", "abc");
+                ClickCell(g, view.Columns.ColumnByFieldName("amt_ob").VisibleIndex, 0);
+                // the grid's own resizing shows its current cell: the clicked one scrolled the editor's out of view, which ended it
+                while (g.Width > 330) { f.Width -= 60; App.Pump(50); }
+                Assert.Equal(fee, g.CurrentCell.ColumnIndex);
+                Assert.Equal("abc", App.All<TextBox>(grid).Single().Text);
+                Assert.Equal(new[] { "Nilai tidak valid: abc" }, App.Messages);
+                App.All<TextBox>(grid).Single().Text = "0";
             });
         }
 

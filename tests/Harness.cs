@@ -109,8 +109,13 @@ namespace evvedor.Tests
         public static void ClickAt(Control c, System.Drawing.Point p, bool held = false)
         {
             System.Drawing.Point s = c.PointToScreen(p);
-            string press = held ? " mousedown 1 sleep 0.15 mouseup 1" : " click 1";
-            using (System.Diagnostics.Process x = System.Diagnostics.Process.Start("xdotool", "mousemove " + s.X + " " + s.Y + press))
+            Xdotool("mousemove " + s.X + " " + s.Y + (held ? " mousedown 1 sleep 0.15 mouseup 1" : " click 1"));
+        }
+
+        /// <summary>Real keys or clicks: xdotool with args ("type 9", "key Tab"), with the events pumped meanwhile and after.</summary>
+        public static void Xdotool(string args)
+        {
+            using (System.Diagnostics.Process x = System.Diagnostics.Process.Start("xdotool", args))
                 while (!x.HasExited) Pump(10);
             Pump(300);
         }
