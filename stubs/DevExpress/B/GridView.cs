@@ -1383,6 +1383,9 @@ namespace DevExpress.XtraGrid.Views.Grid
                 MessageBox.Show("Nilai tidak valid", "Error", MessageBoxButtons.OK, MessageBoxIcon.Warning);
                 return false;
             }
+            // the row's edit begins with its first value, so that Esc and X cancel it (the values wait in the row's edit until it ends)
+            DataRowView v = item as DataRowView;
+            if (v != null && !v.IsNew && !v.IsEdit) v.BeginEdit();
             try { d.SetValue(item, ToFieldType(a.Value, d.PropertyType, c)); }
             catch (Exception ex) { MessageBox.Show(ex.Message, "Error", MessageBoxButtons.OK, MessageBoxIcon.Warning); return false; }
             dirtyItem = item;
