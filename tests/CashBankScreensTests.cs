@@ -481,19 +481,37 @@ namespace evvedor.Tests
         }
 
         [Fact]
-        public void Brv_XAfterALineEditKeepsItsCellAndTheColumnsShown()
+        public void Dcc_XAfterALineEditUndoesItAndKeepsItsCellAndTheColumnsShown()
         {
-            OnLines((f, grid, view, g, id) =>
+            string tag = Tag(), id = "DCC" + tag, acc = "9.X3." + tag, cus = "C" + tag;
+            App.Start();
+            App.Exec("INSERT INTO ms_account (acc_id, acc_name) VALUES (@p0, 'AKUN UJI'); INSERT INTO ms_cus (cus_id, cus_name) VALUES (@p1, 'Customer Uji')", acc, cus);
+            App.Exec("INSERT INTO fa_dcc (dcc_id, date, cus_id, amt) VALUES (@p0, '2026-12-03', @p2, 700); INSERT INTO fa_dcc_c (dcc_id, acc_id, amt) VALUES (@p0, @p1, 700)", id, acc, cus);
+            frmMainRibbon main;
+            frmFaDcc f = Open<frmFaDcc>(out main, "DCC");
+            try
             {
-                ShownInPart(f, g, "Jumlah (Rp.)");
+                GridView list = App.Field<GridView>(f, "gridViewList");
+                list.FocusedRowHandle = RowOf(list, "dcc_id", id);
+                App.Call(App.Field<DataGridView>(App.Field<GridControl>(f, "gridControlList"), "Grid"), "OnDoubleClick", EventArgs.Empty);
+                GridControl grid = App.Field<GridControl>(f, "gridControlDetail");
+                GridView view = App.Field<GridView>(f, "gridViewDetail");
+                DataGridView g = App.All<DataGridView>(grid).First();
+                g.Focus();
+                App.Pump();
+                ShownInPart(f, g, "Jumlah");
                 Press(grid, view, "amt", "2500", Keys.Enter);
                 int x = g.HorizontalScrollingOffset;
                 Assert.True(x > 0);
                 grid.Navigate("CancelEdit");
                 App.Pump();
-                Assert.Equal("amt|" + x, view.FocusedColumn.FieldName + "|" + g.HorizontalScrollingOffset);
-                Assert.Equal(1000m, view.GetFocusedRowCellValue("amt"));
-            });
+                Assert.Equal("amt|" + x + "|700.00", view.FocusedColumn.FieldName + "|" + g.HorizontalScrollingOffset + "|" + view.GetFocusedRowCellValue("amt"));
+            }
+            finally
+            {
+                main.Close();
+                App.Exec("DELETE FROM fa_dcc_c WHERE dcc_id = @p0; DELETE FROM fa_dcc WHERE dcc_id = @p0; DELETE FROM ms_account WHERE acc_id = @p1; DELETE FROM ms_cus WHERE cus_id = @p2", id, acc, cus);
+            }
         }
 
         [Fact]
