@@ -1435,9 +1435,11 @@ namespace DevExpress.XtraGrid.Views.Grid
                 InvalidateAll();
                 return;
             }
-            if (src.Count > 0 && src.Current == item)
+            // a row no longer the source's current one (read again) ends its edit itself
+            DataRowView v = item as DataRowView;
+            if ((src.Count > 0 && src.Current == item) || (v != null && v.IsEdit))
             {
-                try { src.EndEdit(); }
+                try { if (src.Count > 0 && src.Current == item) src.EndEdit(); else v.EndEdit(); }
                 catch (Exception ex) { MessageBox.Show(ex.Message, "Error", MessageBoxButtons.OK, MessageBoxIcon.Warning); dirtyItem = item; return; }
             }
             RaiseRowCommitted();
