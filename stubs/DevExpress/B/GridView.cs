@@ -1437,11 +1437,12 @@ namespace DevExpress.XtraGrid.Views.Grid
             }
             // a row no longer the source's current one (read again) ends its edit itself
             DataRowView v = item as DataRowView;
-            if ((src.Count > 0 && src.Current == item) || (v != null && v.IsEdit))
+            try
             {
-                try { if (src.Count > 0 && src.Current == item) src.EndEdit(); else v.EndEdit(); }
-                catch (Exception ex) { MessageBox.Show(ex.Message, "Error", MessageBoxButtons.OK, MessageBoxIcon.Warning); dirtyItem = item; return; }
+                if (src.Count > 0 && src.Current == item) src.EndEdit();
+                else if (v != null && v.IsEdit) v.EndEdit();
             }
+            catch (Exception ex) { MessageBox.Show(ex.Message, "Error", MessageBoxButtons.OK, MessageBoxIcon.Warning); dirtyItem = item; return; }
             RaiseRowCommitted();
         }
 
