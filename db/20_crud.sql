@@ -4048,6 +4048,7 @@ DROP PROCEDURE IF EXISTS `DeleteMsSupFa` $$
 CREATE PROCEDURE `DeleteMsSupFa`(
   IN pOrisup_id VARCHAR(20))
 BEGIN
+  DELETE FROM ms_sup_acc WHERE `sup_id` = pOrisup_id;
   DELETE FROM ms_sup WHERE `sup_id` = pOrisup_id;
 END $$
 

@@ -448,6 +448,30 @@ namespace evvedor.Tests
             }
         }
 
+        [Fact]
+        public void Sup_HapusDeletesTheSupplierWithItsBankAccounts()
+        {
+            App.Start();
+            App.Clear();
+            string sup = "X3H" + Stamp;
+            App.Exec("INSERT INTO ms_sup (sup_id, sup_name) VALUES (@p0, 'Supplier Hapus'); INSERT INTO ms_sup_acc (sup_id, bank_name, account_no) VALUES (@p0, 'BNI', '1-2')", sup);
+            frmMsSupFa f = new frmMsSupFa();
+            f.Show();
+            App.Pump();
+            try
+            {
+                f.bindingSourceParent.Position = f.bindingSourceParent.Find("sup_id", sup);
+                App.Answer("Yes");
+                Click(f, "barButtonDelete");
+                Assert.Equal("0|0", App.Scalar("SELECT COUNT(*) FROM ms_sup WHERE sup_id = @p0", sup) + "|" + App.Scalar("SELECT COUNT(*) FROM ms_sup_acc WHERE sup_id = @p0", sup));
+            }
+            finally
+            {
+                f.Close();
+                App.Exec("DELETE FROM ms_sup_acc WHERE sup_id = @p0; DELETE FROM ms_sup WHERE sup_id = @p0", sup);
+            }
+        }
+
         /// <summary>Baru, the party, the method and the bank through the header editors, Simpan; returns the id.</summary>
         static string InsertPayment(_FrmBase f, string partyLookup, string party, string method, string bank, string key)
         {
