@@ -169,17 +169,24 @@ namespace evvedor.Tests
                 proposed = r["amt"];
                 return App.Click(d, "OK");
             });
-            lookup.PerformClick(lookup.Properties.Buttons.Cast<EditorButton>().First(b => Convert.ToString(b.Tag) == tag));
-            App.Pump();
+            OpenList(lookup, tag);
             return proposed;
         }
 
-        [Fact]
-        public void PayablesPickedForASupplierPaymentBecomeItsLines()
+        /// <summary>Clicks the lookup's button that opens the list of tag (a picker dialog).</summary>
+        static void OpenList(ButtonEdit lookup, string tag)
+        {
+            lookup.PerformClick(lookup.Properties.Buttons.Cast<EditorButton>().First(b => Convert.ToString(b.Tag) == tag));
+            App.Pump();
+        }
+
+        /// <summary>A supplier with a payable of 1000 and a payment of 600 (ids from tag), the payment focused in Pembayaran Hutang;
+        /// body(screen, payment, supplier, payable).</summary>
+        static void OnPayment(string tag, Action<frmFaPys, string, string, string> body)
         {
             App.Start();
             App.Clear();
-            string id = "TW1Q" + Stamp, sup = "TW1T" + Stamp, apn = "TW1N" + Stamp;
+            string id = tag + "Q" + Stamp, sup = tag + "T" + Stamp, apn = tag + "N" + Stamp;
             App.Exec("INSERT INTO ms_sup (sup_id, sup_name) VALUES (@p0, 'Supplier Hutang')", sup);
             App.Exec("INSERT INTO fa_apn (apn_id, apn_type, sup_id, date, day_due, amt) VALUES (@p0, 'INV', @p1, '2026-12-01', 30, 1000)", apn, sup);
             App.Exec("INSERT INTO fa_pys (pys_id, date, sup_id, method, amt) VALUES (@p0, '2026-12-03', @p1, 'TRANSFER', 600)", id, sup);
@@ -189,6 +196,20 @@ namespace evvedor.Tests
             try
             {
                 Focus(f, "pys_id", id);
+                body(f, id, sup, apn);
+            }
+            finally
+            {
+                f.Close();
+                App.Exec("DELETE FROM fa_pys_c WHERE pys_id = @p0; DELETE FROM fa_pys WHERE pys_id = @p0; DELETE FROM fa_apn WHERE apn_id = @p1; DELETE FROM ms_sup WHERE sup_id = @p2", id, apn, sup);
+            }
+        }
+
+        [Fact]
+        public void PayablesPickedForASupplierPaymentBecomeItsLines()
+        {
+            OnPayment("TW1", (f, id, sup, apn) =>
+            {
                 Assert.Equal(600m, Pick<frmFaPysApn>(Field<ButtonEdit>(f, "glueSupplier"), "APN", "apn_id", apn));
 
                 Assert.Empty(App.Errors);
@@ -196,15 +217,32 @@ namespace evvedor.Tests
                 Assert.Equal(600m, App.Scalar("SELECT amt_c FROM fa_pys WHERE pys_id = @p0", id));
                 // The payable now has 400 left for the next payment.
                 Assert.Equal(400m, App.Query("CALL SelectListFaApn(@p0, '')", sup).Rows[0]["amt_due"]);
-            }
-            finally
+            });
+        }
+
+        [Fact]
+        public void EscInThePickersOpenEditorCancelsOnlyItsValueAndWithNoEditorClosesThePicker()
+        {
+            OnPayment("TW2", (f, id, sup, apn) =>
             {
-                f.Close();
-                App.Exec("DELETE FROM fa_pys_c WHERE pys_id = @p0", id);
-                App.Exec("DELETE FROM fa_pys WHERE pys_id = @p0", id);
-                App.Exec("DELETE FROM fa_apn WHERE apn_id = @p0", apn);
-                App.Exec("DELETE FROM ms_sup WHERE sup_id = @p0", sup);
-            }
+                string seen = null;
+                App.OnModal(d =>
+                {
+                    DevExpress.XtraGrid.GridControl grid = Field<DevExpress.XtraGrid.GridControl>(d, "gridControlList");
+                    GridView v = Field<GridView>(d, "gridViewList");
+                    v.SetFocusedRowCellValue("is_select", (byte)1);
+                    CashBankScreensTests.Type(grid, v, "amt", "300");
+                    App.Call(App.All<TextBox>(grid).Single(), "ProcessDialogKey", Keys.Escape);
+                    seen = d.DialogResult + "|" + v.GetFocusedRowCellValue("is_select") + "|" + v.GetFocusedRowCellValue("amt");
+                    App.Call(App.All<DataGridView>(grid).First(), "ProcessDialogKey", Keys.Escape);
+                    seen += "|" + d.DialogResult;
+                    return true;
+                });
+                OpenList(Field<ButtonEdit>(f, "glueSupplier"), "APN");
+                Assert.Equal("None|1|600.00|Cancel", seen);
+                Assert.Equal(0L, Convert.ToInt64(App.Scalar("SELECT COUNT(*) FROM fa_pys_c WHERE pys_id = @p0", id)));
+                Assert.Empty(App.Errors);
+            });
         }
 
         [Fact]

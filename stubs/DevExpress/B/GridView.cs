@@ -947,7 +947,8 @@ namespace DevExpress.XtraGrid.Views.Grid
             if (editor != null)
             {
                 // Tab and Shift+Tab end the cell edit and move to the next (previous) cell; Enter stays on the cell, but on a
-                // row added and not yet stored it moves on
+                // row added and not yet stored it moves on; Esc cancels the cell's value, before a dialog's Cancel button takes it
+                if (key == Keys.Escape) { Editor_KeyDown(editor, new KeyEventArgs(key)); return true; }
                 if (!tab && key != Keys.Enter) return false;
                 DataRowView added = src.Current as DataRowView;
                 if (CloseEditor(true) && (tab || (added != null && added.IsNew))) MoveCell(forward);
@@ -962,7 +963,8 @@ namespace DevExpress.XtraGrid.Views.Grid
                 // Enter on a cell that takes no editing moves nowhere
                 return key == Keys.Enter;
             }
-            if (key == Keys.Escape && dirtyItem != null) { CancelEditRow(); return true; }
+            // Esc with no editor undoes the changed row; in a dialog it goes on to its Cancel button, which closes it
+            if (key == Keys.Escape && dirtyItem != null) { CancelEditRow(); Form f = control.FindForm(); return f == null || f.CancelButton == null; }
             return false;
         }
 
