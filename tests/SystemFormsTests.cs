@@ -130,6 +130,35 @@ namespace evvedor.Tests
         }
 
         [Fact]
+        public void TitleRightTickedAndTheScreenClosedAtOnceIsStored()
+        {
+            string title = Unique("W6C");
+            App.Start();
+            App.Exec("INSERT INTO sy_title (mod_id, title, remark) VALUES ('FA', @p0, 'Test W6')", title);
+            evvedor.Forms.frmMainRibbon main = StartTests.OpenMain();
+            try
+            {
+                StartTests.Item(main, "TITLE").PerformClick();
+                App.Pump();
+                Form f = main.MdiChildren.Single(x => x.Name == "frmSyTitle");
+                GridView titles = View(f, "gridControlTitle"), menus = View(f, "gridControlMenu");
+                titles.FocusedRowHandle = Row(titles, "title", title);
+                App.Pump();
+                DataGridView g = App.All<DataGridView>(App.All<GridControl>(f).First(x => x.Name == "gridControlMenu")).First();
+                CashBankScreensTests.ClickCell(g, menus.Columns.ColumnByFieldName("can_execute").VisibleIndex, 0);
+                f.Close();
+                App.Pump();
+                Assert.DoesNotContain(f, main.MdiChildren);
+                Assert.Equal(1L, Convert.ToInt64(App.Scalar("SELECT COUNT(*) FROM sy_title_menu WHERE mod_id = 'FA' AND title = @p0 AND can_execute = 1", title)));
+            }
+            finally
+            {
+                main.Close();
+                App.Exec("DELETE FROM sy_title_menu WHERE mod_id = 'FA' AND title = @p0; DELETE FROM sy_title WHERE mod_id = 'FA' AND title = @p0", title);
+            }
+        }
+
+        [Fact]
         public void UserAddedWithTitle()
         {
             App.Start();

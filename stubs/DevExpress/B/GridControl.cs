@@ -268,6 +268,10 @@ namespace DevExpress.XtraGrid
             };
         }
 
+        // the rows are the view's own, not bound: Mono's DataGridView would bind them again for a new binding context (a closed
+        // screen's, taken out of the main window) and make the first row the current one, and the data source's too
+        protected override void OnBindingContextChanged(EventArgs e) { }
+
         /// <summary>Lets the view take dialog keys (Enter, Tab, Esc) before the DataGridView does.</summary>
         internal Func<Keys, bool> KeyHook;
 
