@@ -679,6 +679,40 @@ namespace evvedor.Tests
         }
 
         [Fact]
+        public void Dcs_AClickOnTheNewItemRowOfANoteWithNoLinesOpensTheColumnClicked()
+        {
+            string sup = "S" + Tag(), id = null;
+            App.Start();
+            App.Exec("INSERT INTO ms_sup (sup_id, sup_name, is_validated) VALUES (@p0, 'Supplier Kosong', 1)", sup);
+            frmMainRibbon main;
+            frmFaDcs f = Open<frmFaDcs>(out main, "DCS");
+            try
+            {
+                GridControl grid = App.Field<GridControl>(f, "gridControlDetail");
+                DataGridView g = App.All<DataGridView>(grid).First();
+                // a new note, its empty lines grid scrolled to Jumlah; a click on the new item row under Jumlah saves the note
+                // and opens Jumlah's editor on the new line
+                StartTests.Button(f, "barButtonInsert").PerformClick();
+                App.Pump();
+                App.Enter(App.Field<BaseEdit>(f, "sup_idGridLookUpEdit"), sup);
+                int amt = g.Columns.Cast<DataGridViewColumn>().First(c => c.HeaderText == "Jumlah").Index;
+                App.Call(g, "ShowColumn", amt);
+                App.ClickAt(g, new System.Drawing.Point(g.GetColumnDisplayRectangle(amt, false).X + 5, App.NewItemRow(g).Y));
+                id = Convert.ToString(((DataRowView)f.bindingSourceParent.Current)["dcs_id"]);
+                GridView view = (GridView)grid.MainView;
+                Assert.True(view.IsEditing);
+                Assert.Equal("amt", view.FocusedColumn.FieldName);
+                grid.Navigate("CancelEdit");
+            }
+            finally
+            {
+                main.Close();
+                App.Exec("DELETE FROM fa_dcs_c WHERE dcs_id = @p0; DELETE FROM fa_dcs WHERE dcs_id = @p0", id);
+                App.Exec("DELETE FROM ms_sup WHERE sup_id = @p0", sup);
+            }
+        }
+
+        [Fact]
         public void Bank_TheCellThatTakesTheKeysAfterTabOrPlusIsShownWholeAndF4OpensItsList()
         {
             OnBanks((main, f, grid) =>

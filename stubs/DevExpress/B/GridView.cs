@@ -1120,10 +1120,14 @@ namespace DevExpress.XtraGrid.Views.Grid
             if (!CanAdd || !CloseEditor(true)) return;
             CommitRow();
             object item;
+            GridDataGridView grid = control != null ? control.Grid : null;
+            int x = grid != null ? grid.ColumnsOffset : 0;
             addingRow = true;
             try { item = src.AddNew(); }
             catch (Exception ex) { MessageBox.Show(ex.Message, "Error", MessageBoxButtons.OK, MessageBoxIcon.Warning); return; }
             finally { addingRow = false; }
+            // Mono scrolls the columns back to the first cell of an empty grid's first row: the columns shown at the press stay
+            if (grid != null) grid.ColumnsOffset = x;
             int at = src.IndexOf(item);
             if (at >= 0 && src.Position != at) src.Position = at;
             dirtyItem = item;
