@@ -130,7 +130,7 @@ namespace evvedor.Tests
         }
 
         [Fact]
-        public void TitleRightTickedAndTheScreenClosedAtOnceIsStored()
+        public void TitleRightTickedTakesTheKeysAndIsStoredWhenTheScreenIsClosedAtOnce()
         {
             string title = Unique("W6C");
             App.Start();
@@ -142,10 +142,14 @@ namespace evvedor.Tests
                 App.Pump();
                 Form f = main.MdiChildren.Single(x => x.Name == "frmSyTitle");
                 GridView titles = View(f, "gridControlTitle"), menus = View(f, "gridControlMenu");
-                titles.FocusedRowHandle = Row(titles, "title", title);
-                App.Pump();
+                DataGridView t = App.All<DataGridView>(App.All<GridControl>(f).First(x => x.Name == "gridControlTitle")).First();
                 DataGridView g = App.All<DataGridView>(App.All<GridControl>(f).First(x => x.Name == "gridControlMenu")).First();
+                // a click on the title's Keterangan opens its editor; a right ticked then gives the rights grid the keys (ctrl+F4,
+                // the arrows), not no control at all
+                CashBankScreensTests.ClickCell(t, titles.Columns.ColumnByFieldName("remark").VisibleIndex, Row(titles, "title", title));
+                Assert.True(titles.IsEditing);
                 CashBankScreensTests.ClickCell(g, menus.Columns.ColumnByFieldName("can_execute").VisibleIndex, 0);
+                Assert.True(g.Focused);
                 f.Close();
                 App.Pump();
                 Assert.DoesNotContain(f, main.MdiChildren);

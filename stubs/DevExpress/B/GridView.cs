@@ -1272,6 +1272,15 @@ namespace DevExpress.XtraGrid.Views.Grid
             GridControl.ReleaseMouseLater(control.FindForm());
             if (!closed) { control.entered = true; e.Cancel = true; return; }
             CommitRow();
+            // Mono leaves no control with the focus when the editor that had it goes meanwhile: the control it went to gets it
+            Later(delegate { if (a != null && ActiveLeaf() == a && a.CanFocus && !FocusInAnyForm()) a.Focus(); });
+        }
+
+        /// <summary>Whether a control of any open form has the focus.</summary>
+        static bool FocusInAnyForm()
+        {
+            foreach (Form f in Application.OpenForms) if (f.ContainsFocus) return true;
+            return false;
         }
 
         /// <summary>Another screen is brought to the front (a ribbon item, its title bar, ctrl+F6): the switch goes on and the value
