@@ -412,13 +412,7 @@ namespace evvedor.Tests
                 App.Enter(Field<BaseEdit>(f, "memoEdit1"), "Jl. Pemasok 4");
                 Tab(f, "layoutControlGroup3");
                 PickFilteredAccount(Field<LookUpEdit>(f, "acc_id_apLookUpEdit"), ap, other);
-                Click(f, "barButtonSave");
-                DataTable h = App.Query("SELECT sup_name, address, acc_id_ap, update_use_id FROM ms_sup WHERE sup_id = @p0", sup);
-                Assert.Equal("Supplier Baru", h.Rows[0]["sup_name"]);
-                Assert.Equal("Jl. Pemasok 4", h.Rows[0]["address"]);
-                Assert.Equal(ap, h.Rows[0]["acc_id_ap"]);
-                Assert.Equal("ADMIN", h.Rows[0]["update_use_id"]);
-
+                // a bank line before the supplier is stored takes its code
                 Tab(f, "layoutControlGroup7");
                 Assert.True(Field<BindingSource>(f, "listsybankBindingSource").Find("BAN_ID", bank) >= 0); // the start data's bank names
                 AddLine(f, "gridControlAcc", "gridView1", v =>
@@ -427,6 +421,13 @@ namespace evvedor.Tests
                     v.SetFocusedRowCellValue("account_no", "123-456");
                     v.SetFocusedRowCellValue("account_name", "Supplier Baru");
                 });
+                Click(f, "barButtonSave");
+                Assert.Empty(App.Messages);
+                DataTable h = App.Query("SELECT sup_name, address, acc_id_ap, update_use_id FROM ms_sup WHERE sup_id = @p0", sup);
+                Assert.Equal("Supplier Baru", h.Rows[0]["sup_name"]);
+                Assert.Equal("Jl. Pemasok 4", h.Rows[0]["address"]);
+                Assert.Equal(ap, h.Rows[0]["acc_id_ap"]);
+                Assert.Equal("ADMIN", h.Rows[0]["update_use_id"]);
                 DataTable a = App.Query("SELECT bank_name, account_no, account_name FROM ms_sup_acc WHERE sup_id = @p0", sup);
                 Assert.Equal(1, a.Rows.Count);
                 Assert.Equal(bank, a.Rows[0]["bank_name"]);

@@ -1119,6 +1119,11 @@ namespace DevExpress.XtraGrid.Views.Grid
         {
             if (!CanAdd || !CloseEditor(true)) return;
             CommitRow();
+            // Mono's relation view keeps the key its parent row had when the view was made: a reset gives it the key typed since
+            // into a parent row not yet stored, which the new row takes
+            BindingSource parent = src.DataSource as BindingSource;
+            DataRowView pv = parent != null && !string.IsNullOrEmpty(src.DataMember) ? parent.Current as DataRowView : null;
+            if (pv != null && (pv.IsNew || pv.Row.RowState == DataRowState.Added)) parent.ResetBindings(false);
             object item;
             GridDataGridView grid = control != null ? control.Grid : null;
             int x = grid != null ? grid.ColumnsOffset : 0;
