@@ -1321,6 +1321,7 @@ namespace evvedor.Forms
             this._allowPrint = true;
             this._bindingSourceParent = this.faBrvBindingSource;
             this._gridViewParent = this.gridViewParent;
+            this._Modul_Menu_Table_PkId = "FA;BRV;fa_brv;brv_id;0";
             this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
             this.ClientSize = new System.Drawing.Size(984, 446);
             this.Name = "frmFaBrv";

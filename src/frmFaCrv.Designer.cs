@@ -663,6 +663,7 @@ namespace evvedor.Forms
             this._allowPrint = true;
             this._bindingSourceParent = this.faCrvBindingSource;
             this._gridViewParent = this.gridViewParent;
+            this._Modul_Menu_Table_PkId = "FA;CRV;fa_crv;crv_id;0";
             this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
             this.ClientSize = new System.Drawing.Size(792, 446);
             this.Name = "frmFaCrv";

@@ -385,6 +385,25 @@ namespace evvedor.Tests
         }
 
         [Fact]
+        public void Brv_AStoredLineKeepsItsNewReceiptCurrentWhenTheReceiptsAreReadInAnotherOrder()
+        {
+            OnDocument<frmFaBrv>("BRV", "brv_id", (f, ban, acc) =>
+            {
+                // a receipt numbered after the new ones, in the list before Baru: the new receipt, added last, is read again before it
+                string later = "ZZ" + ban;
+                App.Exec("INSERT INTO fa_brv (brv_id, date, ban_id) VALUES (@p0, NOW(), @p1)", later, ban);
+                try
+                {
+                    StartTests.Button(f, "barButtonRefresh").PerformClick();
+                    App.Pump();
+                    string id = Document(f, "brv_id", ban, acc, 1000m);
+                    Assert.Equal(id, ((DataRowView)f.bindingSourceParent.Current)["brv_id"]);
+                }
+                finally { App.Exec("DELETE FROM fa_brv WHERE brv_id = @p0", later); }
+            });
+        }
+
+        [Fact]
         public void Brv_AWidenedGridShowsItsColumnsFromTheFirst()
         {
             OnDocument<frmFaBrv>("BRV", "brv_id", (f, ban, acc) =>
