@@ -1125,20 +1125,19 @@ namespace DevExpress.XtraGrid.Views.Grid
             DataRowView pv = parent != null && !string.IsNullOrEmpty(src.DataMember) ? parent.Current as DataRowView : null;
             if (pv != null && (pv.IsNew || pv.Row.RowState == DataRowState.Added)) parent.ResetBindings(false);
             object item;
-            GridDataGridView grid = control != null ? control.Grid : null;
-            int x = grid != null ? grid.ColumnsOffset : 0;
+            GridDataGridView g = control != null ? control.Grid : null;
+            int x = g != null ? g.ColumnsOffset : 0;
             addingRow = true;
             try { item = src.AddNew(); }
             catch (Exception ex) { MessageBox.Show(ex.Message, "Error", MessageBoxButtons.OK, MessageBoxIcon.Warning); return; }
             finally { addingRow = false; }
             // Mono scrolls the columns back to the first cell of an empty grid's first row: the columns shown at the press stay
-            if (grid != null) grid.ColumnsOffset = x;
+            if (g != null) g.ColumnsOffset = x;
             int at = src.IndexOf(item);
             if (at >= 0 && src.Position != at) src.Position = at;
             dirtyItem = item;
             if (InitNewRow != null) InitNewRow(this, new InitNewRowEventArgs(src.Position));
             dirtyTouched = false;
-            DataGridView g = Dgv;
             InvalidateAll();
             if (g == null || g.Columns.Count == 0) return;
             int pos = src.Position;
@@ -1148,7 +1147,7 @@ namespace DevExpress.XtraGrid.Views.Grid
                 int ci = 0;
                 foreach (DataGridViewColumn dc in g.Columns) if (CanEdit((GridColumn)dc.Tag)) { ci = dc.Index; break; }
                 SetCurrentCell(ci, pos);
-                if (!clicked) control.Grid.ShowColumn(ci);
+                if (!clicked) g.ShowColumn(ci);
                 // not when the control's Enter handler sent the focus elsewhere (it would enter again)
                 if (g.CanFocus && HoldsActiveControl()) g.Focus();
             });
