@@ -21,7 +21,7 @@ namespace evvedor.Tests
         static string Tag() { return "X3" + (DateTime.Now.Ticks / 10000 % 100000000); }
 
         /// <summary>Opens the main window, clicks the ribbon item and returns the screen it opened.</summary>
-        static T Open<T>(out frmMainRibbon main, string tag) where T : Form
+        internal static T Open<T>(out frmMainRibbon main, string tag) where T : Form
         {
             main = StartTests.OpenMain();
             App.Clear();

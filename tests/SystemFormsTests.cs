@@ -135,12 +135,10 @@ namespace evvedor.Tests
             string title = Unique("W6C");
             App.Start();
             App.Exec("INSERT INTO sy_title (mod_id, title, remark) VALUES ('FA', @p0, 'Test W6')", title);
-            evvedor.Forms.frmMainRibbon main = StartTests.OpenMain();
+            evvedor.Forms.frmMainRibbon main;
+            Form f = CashBankScreensTests.Open<sybevan.Forms.frmSyTitle>(out main, "TITLE");
             try
             {
-                StartTests.Item(main, "TITLE").PerformClick();
-                App.Pump();
-                Form f = main.MdiChildren.Single(x => x.Name == "frmSyTitle");
                 GridView titles = View(f, "gridControlTitle"), menus = View(f, "gridControlMenu");
                 DataGridView t = App.All<DataGridView>(App.All<GridControl>(f).First(x => x.Name == "gridControlTitle")).First();
                 DataGridView g = App.All<DataGridView>(App.All<GridControl>(f).First(x => x.Name == "gridControlMenu")).First();
@@ -159,6 +157,41 @@ namespace evvedor.Tests
             {
                 main.Close();
                 App.Exec("DELETE FROM sy_title_menu WHERE mod_id = 'FA' AND title = @p0; DELETE FROM sy_title WHERE mod_id = 'FA' AND title = @p0", title);
+            }
+        }
+
+        [Fact]
+        public void UserTitleTypedIsTakenByAClickElsewhereAndOneMarkedAfterF4IsNot()
+        {
+            string title = Unique("W5T"), user = Unique("W5");
+            App.Start();
+            App.Exec("INSERT INTO sy_title (mod_id, title, remark) VALUES ('FA', @p0, 'Test W5')", title);
+            App.Exec("INSERT INTO sy_user (use_id, use_name, password, is_active) VALUES (@p0, 'Test W5', '', 1); INSERT INTO sy_user_module (mod_id, use_id, title) VALUES ('FA', @p0, 'ADMINISTRATOR')", user);
+            evvedor.Forms.frmMainRibbon main;
+            Form f = CashBankScreensTests.Open<sybevan.Forms.frmSyUser>(out main, "USER");
+            try
+            {
+                GridView users = View(f, "gridControlUser");
+                DataGridView g = App.All<DataGridView>(f).First();
+                int titles = users.Columns.ColumnByFieldName("title").VisibleIndex, names = users.Columns.ColumnByFieldName("use_name").VisibleIndex;
+                // the list opened by F4, its last row marked and a click on another user's Nama: nothing is taken
+                CashBankScreensTests.ClickCell(g, titles, Row(users, "use_id", user));
+                App.Xdotool("key F4");
+                ListView list = App.Field<ListView>(App.All<LookUpEdit>(g).Single(), "view");
+                list.Items[list.Items.Count - 1].Selected = true;
+                CashBankScreensTests.ClickCell(g, names, Row(users, "use_id", "ADMIN"));
+                Assert.Equal("ADMINISTRATOR", users.GetRowCellValue(Row(users, "use_id", user), "title"));
+                // the title typed, then the same click: the row the typed characters marked is taken and stored
+                CashBankScreensTests.ClickCell(g, titles, Row(users, "use_id", user));
+                App.Xdotool("type " + title);
+                CashBankScreensTests.ClickCell(g, names, Row(users, "use_id", "ADMIN"));
+                Assert.True(App.PumpUntil(() => title.Equals(App.Scalar("SELECT title FROM sy_user_module WHERE mod_id = 'FA' AND use_id = @p0", user)), 5));
+            }
+            finally
+            {
+                main.Close();
+                App.Exec("DELETE FROM sy_user_module WHERE use_id = @p0; DELETE FROM sy_user WHERE use_id = @p0", user);
+                App.Exec("DELETE FROM sy_title WHERE mod_id = 'FA' AND title = @p0", title);
             }
         }
 
