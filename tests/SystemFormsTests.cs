@@ -161,7 +161,7 @@ namespace evvedor.Tests
         }
 
         [Fact]
-        public void UserTitleTypedIsTakenByAClickElsewhereAndOneMarkedAfterF4IsNot()
+        public void UserTitleTypedIsTakenByAClickElsewhereOrEnterInItsBoxAndOneMarkedAfterF4IsNot()
         {
             string title = Unique("W5T"), user = Unique("W5");
             App.Start();
@@ -186,6 +186,17 @@ namespace evvedor.Tests
                 App.Xdotool("type " + title);
                 CashBankScreensTests.ClickCell(g, names, Row(users, "use_id", "ADMIN"));
                 Assert.True(App.PumpUntil(() => title.Equals(App.Scalar("SELECT title FROM sy_user_module WHERE mod_id = 'FA' AND use_id = @p0", user)), 5));
+                // the list opened by F4, a click into the cell's box, a title typed there and Enter (handed to the box as the
+                // program's message loop does): taken
+                CashBankScreensTests.ClickCell(g, titles, Row(users, "use_id", user));
+                App.Xdotool("key F4");
+                CashBankScreensTests.ClickCell(g, titles, Row(users, "use_id", user));
+                App.Xdotool("type ADMINISTRATOR");
+                TextBox box = App.All<TextBox>(g).Single();
+                Message enter = Message.Create(box.Handle, 0x100, (IntPtr)Keys.Return, IntPtr.Zero); // WM_KEYDOWN
+                box.PreProcessMessage(ref enter);
+                App.Pump();
+                Assert.Equal("ADMINISTRATOR", users.GetRowCellValue(Row(users, "use_id", user), "title"));
             }
             finally
             {
