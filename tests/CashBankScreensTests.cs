@@ -222,6 +222,11 @@ namespace evvedor.Tests
                 Assert.Equal(ban + "|75000.00", h["ban_id"] + "|" + h["amt"]);
                 Assert.Equal(acc, App.Scalar("SELECT acc_id FROM fa_crv_c WHERE crv_id = @p0", id));
                 Assert.Empty(App.Errors);
+                // reopened, the first receipt shown names its Kas (the screen fills the Kas list after the receipt is shown)
+                main.Close();
+                f = Open<frmFaCrv>(out main, "CRV");
+                object shown = ((DataRowView)f.bindingSourceParent.Current)["ban_id"];
+                Assert.Equal(App.Scalar("SELECT ban_name FROM ms_bank WHERE ban_id = @p0", shown), App.Field<BaseEdit>(f, "mwGridLookUpEdit1").Text);
             }
             finally
             {

@@ -188,12 +188,13 @@ namespace DevExpress.XtraEditors.Repository
             if (watched != null) { watched.ListChanged -= ListChanged; watched = null; }
         }
 
-        /// <summary>The list changed: the texts are read again; after its rows were reloaded or the list replaced the
-        /// editors show them.</summary>
+        /// <summary>The list changed: the texts are read again; after its rows were reloaded or its columns changed (a fill
+        /// that adds a column first) the editors show them.</summary>
         void ListChanged(object sender, ListChangedEventArgs e)
         {
             Invalidate();
-            if (e.ListChangedType == ListChangedType.Reset || e.ListChangedType == ListChangedType.PropertyDescriptorChanged) OnChanged();
+            ListChangedType t = e.ListChangedType;
+            if (t == ListChangedType.Reset || t == ListChangedType.PropertyDescriptorAdded || t == ListChangedType.PropertyDescriptorDeleted || t == ListChangedType.PropertyDescriptorChanged) OnChanged();
         }
 
         /// <summary>The rows of DataSource (BindingSource, DataView or DataTable) as a list.</summary>
