@@ -104,6 +104,18 @@ namespace evvedor.Tests
                 Control bank = App.Field<Control>(f, "mwGridLookUpEdit1"), giro = App.Field<Control>(f, "gri_idTextEdit");
                 id = Document(f, "brv_id", ban, acc, 1500000m, () =>
                 {
+                    // a date typed into Tanggal's box while its calendar is open, then Tab (handed to the box as the program's
+                    // message loop does): the calendar closes and the date typed stays
+                    DateEdit date = App.Field<DateEdit>(f, "dateDateEdit");
+                    date.ShowPopup();
+                    TextBox box = App.All<TextBox>(date).Single();
+                    App.ClickAt(box, new System.Drawing.Point(5, 5));
+                    App.Xdotool("key ctrl+a");
+                    App.Xdotool("type 18/12/2026");
+                    Message tab = Message.Create(box.Handle, 0x100, (IntPtr)Keys.Tab, IntPtr.Zero); // WM_KEYDOWN
+                    box.PreProcessMessage(ref tab);
+                    App.Pump();
+                    Assert.False(date.IsPopupOpen);
                     App.Enter(method, "GIRO");
                     Assert.True(giro.Visible);
                     Assert.False(bank.Visible);
@@ -113,8 +125,8 @@ namespace evvedor.Tests
                     Assert.Equal("type='BANK'", App.Field<BindingSource>(f, "listMsBankCashBindingSource").Filter);
                 });
 
-                DataRow h = App.Query("SELECT ban_id, method, remark, amt FROM fa_brv WHERE brv_id = @p0", id).Rows[0];
-                Assert.Equal(ban + "|TRANSFER|uji x3b|1500000.00", h["ban_id"] + "|" + h["method"] + "|" + h["remark"] + "|" + h["amt"]);
+                DataRow h = App.Query("SELECT ban_id, method, remark, amt, date FROM fa_brv WHERE brv_id = @p0", id).Rows[0];
+                Assert.Equal(ban + "|TRANSFER|uji x3b|1500000.00|18", h["ban_id"] + "|" + h["method"] + "|" + h["remark"] + "|" + h["amt"] + "|" + ((DateTime)h["date"]).Day);
                 Assert.Equal(acc, App.Scalar("SELECT acc_id FROM fa_brv_c WHERE brv_id = @p0", id));
                 Assert.Equal(1500000m, (decimal)((DataRowView)f.bindingSourceParent.Current).Row["amt"]);
                 Assert.Empty(App.Errors);
@@ -272,16 +284,24 @@ namespace evvedor.Tests
                 type("zz" + tag, Keys.Enter);
                 Assert.Equal(other, view.GetFocusedRowCellValue("acc_id"));
                 // the list opened by its button starts a new search
-                App.All<PopupBaseEdit>(grid).Single().ShowPopup();
+                PopupBaseEdit open = App.All<PopupBaseEdit>(grid).Single();
+                open.ShowPopup();
                 type(acc, Keys.Enter);
                 Assert.Equal(acc, view.GetFocusedRowCellValue("acc_id"));
-                // Tab takes the row found and moves to the next cell
-                type(other, Keys.Tab);
+                // a character typed, then a row clicked in the list: what is typed next starts a new search
+                open.ShowPopup();
+                App.Call(open, "OnPopupKeyPress", new KeyPressEventArgs('z'));
+                DataGridView list = App.All<DataGridView>(App.Field<Form>(open, "popup")).First();
+                App.ClickAt(list, list.GetCellDisplayRectangle(0, 0, true).Location + new System.Drawing.Size(5, 5));
+                type(other, Keys.Enter);
                 Assert.Equal(other, view.GetFocusedRowCellValue("acc_id"));
+                // Tab takes the row found and moves to the next cell
+                type(acc, Keys.Tab);
+                Assert.Equal(acc, view.GetFocusedRowCellValue("acc_id"));
                 Assert.NotEqual("acc_id", view.FocusedColumn.FieldName);
                 grid.Navigate("EndEdit");
                 App.Pump(300);
-                Assert.Equal(other, App.Scalar("SELECT acc_id FROM fa_crv_c WHERE crv_id = @p0", id));
+                Assert.Equal(acc, App.Scalar("SELECT acc_id FROM fa_crv_c WHERE crv_id = @p0", id));
                 Assert.Empty(App.Errors);
             }
             finally
