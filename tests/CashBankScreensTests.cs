@@ -805,6 +805,27 @@ namespace evvedor.Tests
         }
 
         [Fact]
+        public void Bank_AValuePickedInAnOpenEditorIsStoredWhenTheMaximisedScreenIsClosedWithAnotherOpen()
+        {
+            OnBanks((main, f, grid) =>
+            {
+                StartTests.Item(main, "DEP").PerformClick();
+                App.Pump();
+                StartTests.Item(main, "KAS").PerformClick();
+                f.WindowState = FormWindowState.Maximized;
+                App.Pump();
+                // Tipe picked in its open editor, then ctrl+F4: Mono brings Departemen to the front before the editor is validated
+                GridView view = (GridView)grid.MainView;
+                view.FocusedRowHandle = RowOf(view, "ban_name", "KAS UJI");
+                object ban = view.GetFocusedRowCellValue("ban_id");
+                Type(grid, view, "type", "BANK");
+                f.Close();
+                App.Pump();
+                Assert.Equal("BANK", App.Scalar("SELECT type FROM ms_bank WHERE ban_id = @p0", ban));
+            });
+        }
+
+        [Fact]
         public void Bank_ARefusedValueWaitsInItsEditorWhileAnotherScreenIsInFront()
         {
             OnBanks((main, f, grid) =>

@@ -1269,7 +1269,9 @@ namespace DevExpress.XtraGrid.Views.Grid
             bool inEditor = a == ed || ed.Contains(a);
             // a move inside the grid control (a cell, a navigator button) closes the editor its own way
             if (editor != ed || control == null || (control.Contains(a) && !inEditor)) return;
-            if (Behind) { FocusWhenBack(ed); return; }
+            // another screen brought to the front: the value waits; a screen closed (Mono brings the next one to the front
+            // first, and the screen is no longer shown) stores it now
+            if (Behind && control.FindForm().Visible) { FocusWhenBack(ed); return; }
             // Mono's text box takes the focus before its press is handled, which validates again: until the refused editor
             // has the focus back, that is refused with no second message
             bool closed = refused != ed && CloseEditor(true, inEditor);
