@@ -1103,13 +1103,14 @@ namespace DevExpress.XtraGrid.Views.Grid
             g.ColumnsOffset = x;
         }
 
-        /// <summary>Whether another screen (MDI child) is in front of the grid's own.</summary>
+        /// <summary>Whether another screen (MDI child) is in front of the grid's own, which is still shown (a closed screen is not:
+        /// Mono brings the next one to the front before it validates the closed one's editor).</summary>
         bool Behind
         {
             get
             {
                 Form f = control.FindForm(), front = f != null && f.IsMdiChild ? f.MdiParent.ActiveMdiChild : null;
-                return front != null && front != f;
+                return front != null && front != f && f.Visible;
             }
         }
 
@@ -1269,9 +1270,7 @@ namespace DevExpress.XtraGrid.Views.Grid
             bool inEditor = a == ed || ed.Contains(a);
             // a move inside the grid control (a cell, a navigator button) closes the editor its own way
             if (editor != ed || control == null || (control.Contains(a) && !inEditor)) return;
-            // another screen brought to the front: the value waits; a screen closed (Mono brings the next one to the front
-            // first, and the screen is no longer shown) stores it now
-            if (Behind && control.FindForm().Visible) { FocusWhenBack(ed); return; }
+            if (Behind) { FocusWhenBack(ed); return; }
             // Mono's text box takes the focus before its press is handled, which validates again: until the refused editor
             // has the focus back, that is refused with no second message
             bool closed = refused != ed && CloseEditor(true, inEditor);
