@@ -278,6 +278,7 @@ namespace evvedor.DataSets.faDataSetTableAdapters {
             parameter.Size = 20;
             parameter.IsNullable = true;
             parameter.SourceColumn = "bcm_id";
+            parameter.SourceVersion = System.Data.DataRowVersion.Original;
             this._adapter.UpdateCommand.Parameters.Add(parameter);
             parameter = new MySql.Data.MySqlClient.MySqlParameter();
             parameter.ParameterName = "pban_id";
