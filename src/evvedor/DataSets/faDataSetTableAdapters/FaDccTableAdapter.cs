@@ -310,9 +310,10 @@ namespace evvedor.DataSets.faDataSetTableAdapters {
             MySqlParameter.MySqlDbType = global::MySql.Data.MySqlClient.MySqlDbType.VarChar;
             MySqlParameter.Size = 20;
             MySqlParameter.IsNullable = true;
-            // No SourceVersion is set, so when rows are saved through the Update overloads, this
-            // parameter takes the row's current dcc_id value.
+            // SourceVersion is Original, so when rows are saved through the Update overloads, this
+            // parameter takes the row's original dcc_id value.
             MySqlParameter.SourceColumn = "dcc_id";
+            MySqlParameter.SourceVersion = System.Data.DataRowVersion.Original;
             this._adapter.UpdateCommand.Parameters.Add(MySqlParameter);
             MySqlParameter = new MySqlParameter();
             MySqlParameter.ParameterName = "pcus_id";
