@@ -85,10 +85,10 @@ namespace evvedor.Reports {
                     // Field names are compared so that each data field receives only its own sum.
                     // The other sum stays at zero.
                     if (e.DataField.Name == fieldamtdisplay.Name) {
-                        if (row["amt_display"] != null) sum1 += (decimal)row["amt"];
+                        if (row["amt_display"] != null && !(row["amt_display"] is DBNull)) sum1 += (decimal)row["amt"];
                     }
                     if (e.DataField.Name == fieldamtytddisplay.Name) {
-                        if (row["amt_ytd_display"] != null) sum2 += (decimal)row["amt_ytd"];
+                        if (row["amt_ytd_display"] != null && !(row["amt_ytd_display"] is DBNull)) sum2 += (decimal)row["amt_ytd"];
                     }
                 }
                 if (e.DataField.Name == fieldamtdisplay.Name) {
@@ -105,12 +105,12 @@ namespace evvedor.Reports {
                 for (int i = 0; i < ds.RowCount; i++) {
                     DevExpress.XtraPivotGrid.PivotDrillDownDataRow row = ds[i];
                     if (e.DataField.Name == fieldamtdisplay.Name) {
-                        if (row["amt_display"] != null) {
+                        if (row["amt_display"] != null && !(row["amt_display"] is DBNull)) {
                             e.Value = (decimal)row["amt_display"];
                         }
                     }
                     if (e.DataField.Name == fieldamtytddisplay.Name) {
-                        if (row["amt_ytd_display"] != null) {
+                        if (row["amt_ytd_display"] != null && !(row["amt_ytd_display"] is DBNull)) {
                             e.Value = (decimal)row["amt_ytd_display"];
                         }
                     }
@@ -127,10 +127,10 @@ namespace evvedor.Reports {
                     for (int i = 0; i < ds2.RowCount; i++) {
                         DevExpress.XtraPivotGrid.PivotDrillDownDataRow row = ds2[i];
                         if (e.DataField.Name == fieldamtytddisplay.Name) {
-                            if (row["amt_ytd_display"] != null) sum1 += (decimal)row["amt_ytd_display"];
+                            if (row["amt_ytd_display"] != null && !(row["amt_ytd_display"] is DBNull)) sum1 += (decimal)row["amt_ytd_display"];
                         }
                         if (e.DataField.Name == fieldamtdisplay.Name) {
-                            if (row["amt_display"] != null) sum2 += (decimal)row["amt_display"];
+                            if (row["amt_display"] != null && !(row["amt_display"] is DBNull)) sum2 += (decimal)row["amt_display"];
                         }
                     }
                     if (e.DataField.Name == fieldamtdisplay.Name) {
@@ -541,6 +541,7 @@ namespace evvedor.Reports {
             this.RequestParameters = false;
             this.Version = "15.2";
             this.BeforePrint += new System.Drawing.Printing.PrintEventHandler(this.rptFA0302_BeforePrint);
+            this.AfterPrint += new System.EventHandler(this.rptFA0302_AfterPrint);
             ((System.ComponentModel.ISupportInitialize)(this.pivotGridControl1)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.faRptDataSet1)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.faGrpDataSet1)).EndInit();
