@@ -207,7 +207,7 @@ namespace evvedor.Forms
             {
                 // A server-side message is preferred over the driver's text. When it is null or
                 // empty, the MySqlException message is shown instead.
-                string msg = new sybevanDataSetTableAdapters.QueriesTableAdapter().GetErrMsg().ToString();
+                string msg = Convert.ToString(new sybevanDataSetTableAdapters.QueriesTableAdapter().GetErrMsg());
                 if (String.IsNullOrEmpty(msg))
                     msg = ex.Message.ToString();
 
