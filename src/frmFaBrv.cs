@@ -223,8 +223,10 @@ namespace evvedor.Forms
                 report.ShowPreview();
                 // Unsaved edits are thrown away before the print flag is set; anything typed but
                 // not saved is lost when printing.
+                DataRow printRow = ((DataRowView)bindingSourceParent.Current).Row;
                 MyRejectChanges();
-                ((DataRowView)bindingSourceParent.Current).Row["trigger_print"] = (byte)1;
+                if (printRow.RowState == DataRowState.Detached) { return; }
+                printRow["trigger_print"] = (byte)1;
                 bindingSourceParent.EndEdit();
                 base.actSave();
             }
@@ -275,8 +277,8 @@ namespace evvedor.Forms
             // The bank/cash list filter is cleared each time so the GIRO and card cases offer the
             // full list.
             this.listMsBankCashBindingSource.RemoveFilter();
-            // EditValue must not be null here; ToString on a null value throws.
-            string pMethod = cboMethod.EditValue.ToString();
+            // A null EditValue reads as an empty method, so no method-specific field is shown.
+            string pMethod = Convert.ToString(cboMethod.EditValue);
             switch (pMethod)
             {
                 case "TUNAI":
