@@ -144,8 +144,8 @@ namespace evvedor.Forms
                 return;
             }
 
-            // The flag can be left set by a refused undo, in which case this click only resets it
-            // and does nothing else.
+            // The flag is set only while a refused undo re-checks the box; if it is still set,
+            // this click only resets it and does nothing else.
             if (undoClear == true)
             {
                 undoClear = false;
@@ -186,7 +186,7 @@ namespace evvedor.Forms
             }
             else
             {
-                undoClear = true;
+                undoClear = false;
             }
         }
     }
