@@ -41,7 +41,7 @@ namespace evvedor.Forms
 
         private void gridChild_MyRejectEvent(object sender, EventArgs e)
         {
-            this.mainDataSet.FaDcc.RejectChanges();
+            this.mainDataSet.FaDccC.RejectChanges();
         }
 
         private void gridChild_MyUpdateEvent(object sender, EventArgs e)
