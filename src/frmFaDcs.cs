@@ -87,7 +87,7 @@ namespace evvedor.Forms
 
         private void gridChild_MyRejectEvent(object sender, EventArgs e)
         {
-            mainDataSet.FaDcs.RejectChanges();
+            mainDataSet.FaDcsC.RejectChanges();
         }
 
         private void gridChild_MyUpdateEvent(object sender, EventArgs e)
@@ -136,9 +136,9 @@ namespace evvedor.Forms
         private void sup_idGridLookUpEdit_Closed(object sender, DevExpress.XtraEditors.Controls.ClosedEventArgs e)
         {
             DataRow dr = sup_idGlueView.GetFocusedDataRow();
-            // EditValue is converted to text here, so a popup closed without a value relies on
-            // EditValue not being null.
-            if (dr != null && !string.IsNullOrEmpty(sup_idGridLookUpEdit.EditValue.ToString()))
+            // EditValue is converted to text here, so a popup closed without a value is treated
+            // as empty.
+            if (dr != null && !string.IsNullOrEmpty(Convert.ToString(sup_idGridLookUpEdit.EditValue)))
             {
                 // Suppliers with is_validated "0" are refused: the text is cleared and the address
                 // is not copied.
