@@ -37,6 +37,7 @@ namespace evvedor.Forms {
         private void barButtonStatus_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e) {
             var _rowHandle = mwGridViewList.FocusedRowHandle;
             DataRow _dr    = mwGridViewList.GetFocusedDataRow();
+            if (_dr == null) return;
             var _status    = mwGridViewList.GetFocusedRowCellValue("status").ToString();
 
             var _frmStat = new frmStat("FaGri", _dr) { Text = "Status Giro Masuk" };
