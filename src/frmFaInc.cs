@@ -151,7 +151,7 @@ namespace evvedor.Forms
 
 		private void gridControl1_EmbeddedNavigator_ButtonClick(object sender, NavigatorButtonClickEventArgs e)
 		{
-			string tag = e.Button.Tag.ToString();
+			string tag = Convert.ToString(e.Button.Tag);
 			if (!(tag == "Print"))
 			{
 				if (!(tag == "Refresh"))
