@@ -194,6 +194,7 @@ namespace evvedor.Forms
         {
             // Marks the current payment as released once the release dialog confirms. The row is
             // read from the parent binding source, so a current row must exist.
+            if (this.bindingSourceParent.Current == null) return;
             var r = ((System.Data.DataRowView)this.bindingSourceParent.Current).Row;
             if (r["pys_id"] == null) return;
             var pkOut = ((System.Data.DataRowView)this.bindingSourceParent.Current).Row["pys_id"].ToString();
@@ -404,6 +405,7 @@ namespace evvedor.Forms
 
         private void barItemFP_ItemClick(object sender, ItemClickEventArgs e)
         {
+            if (this.bindingSourceParent.Current == null) return;
             DataRow _r = ((System.Data.DataRowView)this.bindingSourceParent.Current).Row;
             if (_r["pys_id"] == null) return;
             var pkOut = ((System.Data.DataRowView)this.bindingSourceParent.Current).Row["pys_id"].ToString();
