@@ -1604,19 +1604,30 @@ namespace evvedor.Forms
                 {
                     sybevan._system.MyCon.Close();
                 }
-                sybevan._system.MyCon.Open();
-                MySqlCommand MyCom = new MySqlCommand();
-                MyCom.Connection = sybevan._system.MyCon;
-                MyCom.CommandType = CommandType.StoredProcedure;
-                MyCom.CommandText = "RecalSl";
-                // psilent is passed as 0, matching the other recalculation calls here. The
-                // procedure's returned text is shown to the user.
-                MyCom.Parameters.AddWithValue("psilent", (Byte)0);
-                // This handler has no try/finally. If ExecuteScalar throws, the Close on the next
-                // line is skipped and the exception leaves the click handler.
-                string info = Convert.ToString(MyCom.ExecuteScalar());
-                sybevan._system.MyCon.Close();
-                MessageBox.Show(info, "Informasi", MessageBoxButtons.OK, MessageBoxIcon.Information);
+                try
+                {
+                    sybevan._system.MyCon.Open();
+                    MySqlCommand MyCom = new MySqlCommand();
+                    MyCom.Connection = sybevan._system.MyCon;
+                    MyCom.CommandType = CommandType.StoredProcedure;
+                    MyCom.CommandText = "RecalSl";
+                    // psilent is passed as 0, matching the other recalculation calls here. The
+                    // procedure's returned text is shown to the user.
+                    MyCom.Parameters.AddWithValue("psilent", (Byte)0);
+                    // If ExecuteScalar throws, the catch shows the message and the finally
+                    // closes the connection.
+                    string info = Convert.ToString(MyCom.ExecuteScalar());
+                    sybevan._system.MyCon.Close();
+                    MessageBox.Show(info, "Informasi", MessageBoxButtons.OK, MessageBoxIcon.Information);
+                }
+                catch (Exception ex)
+                {
+                    MessageBox.Show(ex.Message, "Informasi", MessageBoxButtons.OK, MessageBoxIcon.Information);
+                }
+                finally
+                {
+                    sybevan._system.MyCon.Close();
+                }
             }
             #endregion
         }
@@ -1633,15 +1644,26 @@ namespace evvedor.Forms
                 {
                     sybevan._system.MyCon.Close();
                 }
-                sybevan._system.MyCon.Open();
-                MySqlCommand MyCom = new MySqlCommand();
-                MyCom.Connection = sybevan._system.MyCon;
-                MyCom.CommandType = CommandType.StoredProcedure;
-                MyCom.CommandText = "TransferBalance";
-                MyCom.Parameters.AddWithValue("pId", "CS");
-                string info = Convert.ToString(MyCom.ExecuteScalar());
-                sybevan._system.MyCon.Close();
-                MessageBox.Show(info, "Informasi", MessageBoxButtons.OK, MessageBoxIcon.Information);
+                try
+                {
+                    sybevan._system.MyCon.Open();
+                    MySqlCommand MyCom = new MySqlCommand();
+                    MyCom.Connection = sybevan._system.MyCon;
+                    MyCom.CommandType = CommandType.StoredProcedure;
+                    MyCom.CommandText = "TransferBalance";
+                    MyCom.Parameters.AddWithValue("pId", "CS");
+                    string info = Convert.ToString(MyCom.ExecuteScalar());
+                    sybevan._system.MyCon.Close();
+                    MessageBox.Show(info, "Informasi", MessageBoxButtons.OK, MessageBoxIcon.Information);
+                }
+                catch (Exception ex)
+                {
+                    MessageBox.Show(ex.Message, "Informasi", MessageBoxButtons.OK, MessageBoxIcon.Information);
+                }
+                finally
+                {
+                    sybevan._system.MyCon.Close();
+                }
             }
             #endregion
         }
