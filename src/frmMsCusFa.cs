@@ -48,7 +48,7 @@ namespace evvedor.Forms
         {
             // EditValue is converted to text before the empty check, so the button does nothing
             // when no address has been entered.
-            if (!string.IsNullOrEmpty(emailButtonEdit.EditValue.ToString()))
+            if (!string.IsNullOrEmpty(Convert.ToString(emailButtonEdit.EditValue)))
             {
                 DevExpress.XtraEditors.HyperLinkEdit u = new DevExpress.XtraEditors.HyperLinkEdit();
                 u.ShowBrowser("mailto:" + emailButtonEdit.EditValue.ToString());
@@ -57,7 +57,7 @@ namespace evvedor.Forms
 
         private void websiteButtonEdit_ButtonClick(object sender, DevExpress.XtraEditors.Controls.ButtonPressedEventArgs e)
         {
-            if (!string.IsNullOrEmpty(websiteButtonEdit.EditValue.ToString()))
+            if (!string.IsNullOrEmpty(Convert.ToString(websiteButtonEdit.EditValue)))
             {
                 DevExpress.XtraEditors.HyperLinkEdit u = new DevExpress.XtraEditors.HyperLinkEdit();
                 u.ShowBrowser(websiteButtonEdit.EditValue.ToString());
