@@ -138,9 +138,9 @@ namespace evvedor.Forms {
             // for that type.
             myCommand1.CommandText = "UnPostTrx";
             myCommand1.Parameters.AddWithValue("ptrx_type", (string)gridViewParent.GetFocusedDataRow()["trx_type"]);
-            myCommand1.ExecuteScalar();
             try
             {
+              myCommand1.ExecuteScalar();
               // Every parameter is reset before each call so that output values from the previous
               // transaction type are not carried into this one.
               myCommand.Parameters["ptrx_type"].Value = (string)gridViewParent.GetFocusedDataRow()["trx_type"];
@@ -233,6 +233,9 @@ namespace evvedor.Forms {
         sybevan._system.MyCon.Close();
 
         sybevan._system.MyCon.Open();
+        string hasil;
+        try
+        {
         MySqlCommand myCommand = new MySqlCommand();
         myCommand.Connection = sybevan._system.MyCon;
         myCommand.CommandType = CommandType.StoredProcedure;
@@ -241,19 +244,22 @@ namespace evvedor.Forms {
         // message shown at the end.
         myCommand.Parameters.AddWithValue("pjou_type", "TRANSACTION");
 
-        string hasil = (string)myCommand.ExecuteScalar();
+        hasil = (string)myCommand.ExecuteScalar();
         
         // The same command and its pjou_type parameter are reused to run RecalAcc right after the
         // unpost.
         myCommand.CommandText = "RecalAcc";
         myCommand.ExecuteScalar();
-
+        }
+        finally
+        {
                 // update log close
         sybevan._system.MyCon.Close();
         sybevan._system.MyCon.Open();
         MySqlCommand Cmd = new MySqlCommand("Update sy_post_log set dt_end=now() where dt_end is NULL", sybevan._system.MyCon);
         Cmd.ExecuteNonQuery();
         sybevan._system.MyCon.Close();
+        }
 
         MessageBox.Show(hasil, "Informasi", MessageBoxButtons.OK, MessageBoxIcon.Information);
       }
