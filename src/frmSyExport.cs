@@ -328,7 +328,7 @@ namespace evvedor.Forms
             // 
             this.riCheckEditTo_export.AutoHeight = false;
             this.riCheckEditTo_export.Name = "riCheckEditTo_export";
-            this.riCheckEditTo_export.ReadOnly = true;
+            this.riCheckEditTo_export.ReadOnly = false;
             // 
             // syExportTableAdapter
             // 
