@@ -247,6 +247,10 @@ namespace evvedor.Forms
                 _myProcess.StartInfo.Arguments = string.Format(@"--host={0} --database={1} --user={2} --password={3} --port={4} -e ""source {5}""", sybevan._system.serverIP, "sybevan_tmp", sybevan._system.cDbUser, sybevan._system.cDbPwd, "3308", _filename);
                 _myProcess.Start();
                 _myProcess.WaitForExit();
+                if (_myProcess.ExitCode != 0)
+                {
+                    throw new Exception("File gagal dimuat (kode " + _myProcess.ExitCode + ")");
+                }
 
 
                 _status = true;
