@@ -74,10 +74,18 @@ namespace evvedor.Forms
             // The token must be stored before either button is used, because CloseAcc sends
             // access_token as the bearer header; if this call throws, the success line below is
             // never written.
-            await GetToken(vApiUrl, vApiUser, vApiPassword);
-            // When GetToken fails on load, no token is stored and the later requests go out
-            // without a valid bearer token.
-            rtb.Text += "Mendapatkan Token API - SUCCESS\r\n\r\n";
+            try
+            {
+                await GetToken(vApiUrl, vApiUser, vApiPassword);
+                // When GetToken fails on load, no token is stored and the later requests go out
+                // without a valid bearer token.
+                rtb.Text += "Mendapatkan Token API - SUCCESS\r\n\r\n";
+            }
+            catch (Exception ex)
+            {
+                rtb.Text += "Mendapatkan Token API GAGAL\r\n";
+                rtb.Text += ex.Message + "\r\n\r\n";
+            }
 
         }
 
@@ -149,6 +157,12 @@ namespace evvedor.Forms
                 rtb.Text += "Inner Exception: " + ex.InnerException?.Message + "\r\n";
                 return null;
             }
+            catch (System.Threading.Tasks.TaskCanceledException te)
+            {
+                rtb.Text += "Get data delivery order detail GAGAL\r\n";
+                rtb.Text += te.Message + "\r\n";
+                return null;
+            }
             catch (HttpRequestException he)
             {
                 rtb.Text += "Get data delivery order detail GAGAL\r\n";
@@ -188,13 +202,13 @@ namespace evvedor.Forms
 
                 foreach (DataCloseAccResponse d in data_closeacc)
                 {
-                    // Assumes every entry has db and result set; a null in either throws here and
-                    // stops the grid fill.
+                    // Assumes every entry has db set; a null db throws here and stops the grid
+                    // fill. A missing result leaves the status and date cells empty.
                     vdb = d.db.ToString();
                     vdealer = d.dealer;
                     vkoneksi = d.status;
-                    vstatus = d.result.message;
-                    vtanggal = d.result.val_dte.ToString();
+                    vstatus = d.result?.message;
+                    vtanggal = d.result?.val_dte.ToString();
 
                     dt.Rows.Add(vdb, vdealer, vkoneksi, vstatus, vtanggal);
                 }
