@@ -125,8 +125,10 @@ namespace evvedor.Forms
                 rpt.ShowPreview();
 
                 // Only the print count is saved: pending edits are dropped first.
+                DataRow printRow = ((DataRowView)bindingSourceParent.Current).Row;
                 MyRejectChanges();
-                ((DataRowView)bindingSourceParent.Current).Row["trigger_print"] = 1;
+                if (printRow.RowState == DataRowState.Detached) { return; }
+                printRow["trigger_print"] = 1;
                 bindingSourceParent.EndEdit();
                 this.actSave();
             }

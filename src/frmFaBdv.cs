@@ -198,8 +198,10 @@ namespace evvedor.Forms
 
                 // This runs after the preview is shown, so unsaved edits are discarded and only
                 // trigger_print = 1 is saved. If the fill fails, no flag is written.
+                DataRow printRow = ((DataRowView)bindingSourceParent.Current).Row;
                 MyRejectChanges();
-                ((DataRowView)bindingSourceParent.Current).Row["trigger_print"] = 1;
+                if (printRow.RowState == DataRowState.Detached) { return; }
+                printRow["trigger_print"] = 1;
                 bindingSourceParent.EndEdit();
                 this.actSave();
             }

@@ -112,9 +112,11 @@ namespace evvedor.Forms
                 DevExpress.XtraReports.UI.XtraReportExtensions.ShowPreview(new evvedor.Reports.rptFaDcc(dt, "Nota Debit/Kredit Customer"));
                 // Pending edits are rejected before the print flag is set. This way the save below
                 // stores only trigger_print on the current note.
+                DataRow printRow = ((DataRowView)this.bindingSourceParent.Current).Row;
                 MyRejectChanges();
 
-                ((DataRowView)this.bindingSourceParent.Current).Row["trigger_print"] = (byte)1;
+                if (printRow.RowState == DataRowState.Detached) { return; }
+                printRow["trigger_print"] = (byte)1;
                 this.bindingSourceParent.EndEdit();
                 base.actSave();
             }

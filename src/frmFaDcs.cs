@@ -57,8 +57,10 @@ namespace evvedor.Forms
                 Reports.rptFaDcs rpt = new Reports.rptFaDcs(tbl, "Nota Debit/Kredit Supplier");
                 rpt.ShowPreview();
                 // Drop unsaved header edits so only trigger_print is written back with this save.
+                DataRow printRow = ((DataRowView)bindingSourceParent.Current).Row;
                 MyRejectChanges();
-                ((DataRowView)bindingSourceParent.Current).Row["trigger_print"] = (byte)1;
+                if (printRow.RowState == DataRowState.Detached) { return; }
+                printRow["trigger_print"] = (byte)1;
                 // EndEdit commits the flag into the row before the base save sends it to the
                 // database.
                 bindingSourceParent.EndEdit();

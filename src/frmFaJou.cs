@@ -250,8 +250,10 @@ namespace evvedor.Forms
                 printFaJouTableAdapter.Fill(printFaJouDataTable, jou_id, _system.UserId);
                 rptFaJou rpt = new rptFaJou(printFaJouDataTable);
                 rpt.ShowPreview();
+                DataRow printRow = ((DataRowView)bindingSourceParent.Current).Row;
                 MyRejectChanges();
-                ((DataRowView)bindingSourceParent.Current).Row["trigger_print"] = (Byte)1;
+                if (printRow.RowState == DataRowState.Detached) { return; }
+                printRow["trigger_print"] = (Byte)1;
                 this.bindingSourceParent.EndEdit();
                 base.actSave();
 

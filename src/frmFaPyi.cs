@@ -228,9 +228,11 @@ namespace evvedor.Forms
 
                 new Reports.rptFaPys(_dt).ShowPreview();
 
+                DataRow printRow = ((DataRowView)bindingSourceParent.Current).Row;
                 this.MyRejectChanges();
 
-                ((DataRowView)bindingSourceParent.Current).Row["trigger_print"] = (byte)1;
+                if (printRow.RowState == DataRowState.Detached) { return; }
+                printRow["trigger_print"] = (byte)1;
 
                 bindingSourceParent.EndEdit();
 

@@ -341,8 +341,10 @@ namespace evvedor.Forms
                 _report.ShowPreview();
                 // Same pattern as the release button. Pending edits are dropped so the save
                 // carries only trigger_print.
+                DataRow printRow = ((System.Data.DataRowView)this.bindingSourceParent.Current).Row;
                 MyRejectChanges();
-                ((System.Data.DataRowView)this.bindingSourceParent.Current).Row["trigger_print"] = (byte)1;
+                if (printRow.RowState == DataRowState.Detached) { return; }
+                printRow["trigger_print"] = (byte)1;
                 bindingSourceParent.EndEdit();
                 base.actSave();
             }
