@@ -74,7 +74,7 @@ namespace evvedor.Forms
                     {
                         // An unknown code clears both the code and the name, so an account that
                         // does not match is never kept.
-                        view.SetFocusedRowCellValue(view.Columns.ColumnByFieldName("acc_id"), string.Empty);
+                        e.Value = string.Empty;
                         view.SetFocusedRowCellValue(view.Columns.ColumnByFieldName("acc_name"), string.Empty);
                     }
                 }
