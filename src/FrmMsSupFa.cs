@@ -220,7 +220,7 @@ namespace evvedor.Forms
         private void emailButtonEdit_ButtonClick(object sender, DevExpress.XtraEditors.Controls.ButtonPressedEventArgs e)
         {
             // An empty e-mail value does nothing, so no empty mailto link is opened.
-            if (string.IsNullOrEmpty(this.emailButtonEdit.EditValue.ToString()))
+            if (string.IsNullOrEmpty(Convert.ToString(this.emailButtonEdit.EditValue)))
                 return;
             else
             {
@@ -234,7 +234,7 @@ namespace evvedor.Forms
         private void websiteButtonEdit_ButtonClick(object sender, DevExpress.XtraEditors.Controls.ButtonPressedEventArgs e)
         {
             // An empty website value does nothing.
-            if (string.IsNullOrEmpty(this.websiteButtonEdit.EditValue.ToString()))
+            if (string.IsNullOrEmpty(Convert.ToString(this.websiteButtonEdit.EditValue)))
                 return;
             else
             {

@@ -89,7 +89,7 @@ namespace evvedor.Forms
             DataRow row = this.cus_idGlueView.GetFocusedDataRow();
             // The customer's address is copied into the read-only address field only when the
             // popup closes with a row focused.
-            if (row != null && !string.IsNullOrEmpty(this.cus_idGridLookUpEdit.EditValue.ToString()))
+            if (row != null && !string.IsNullOrEmpty(Convert.ToString(this.cus_idGridLookUpEdit.EditValue)))
             {
                 this.addressMemoEdit.EditValue = row["address"];
             }
