@@ -47,7 +47,7 @@ namespace evvedor.Tests
             App.Pump(50);
         }
 
-        static int RowOf(GridView v, string field, object value)
+        internal static int RowOf(GridView v, string field, object value)
         {
             return Enumerable.Range(0, v.RowCount).First(r => Equals(v.GetRowCellValue(r, field), value));
         }
@@ -550,9 +550,16 @@ namespace evvedor.Tests
                 grid.Navigate("CancelEdit");
                 App.Pump();
                 Assert.Equal("amt|" + x + "|700.00", view.FocusedColumn.FieldName + "|" + g.HorizontalScrollingOffset + "|" + view.GetFocusedRowCellValue("amt"));
+                // a line edit the database refuses (the period closed) is undone in the lines too
+                App.Exec("UPDATE sy_const SET is_close_acc = 1");
+                Press(grid, view, "amt", "2500", Keys.Enter);
+                grid.Navigate("EndEdit");
+                App.Pump();
+                Assert.Equal("700.00|1", view.GetFocusedRowCellValue("amt") + "|" + App.Messages.Count);
             }
             finally
             {
+                App.Exec("UPDATE sy_const SET is_close_acc = 0");
                 main.Close();
                 App.Exec("DELETE FROM fa_dcc_c WHERE dcc_id = @p0; DELETE FROM fa_dcc WHERE dcc_id = @p0; DELETE FROM ms_account WHERE acc_id = @p1; DELETE FROM ms_cus WHERE cus_id = @p2", id, acc, cus);
             }
@@ -932,6 +939,9 @@ namespace evvedor.Tests
                 Assert.Equal(1, Convert.ToInt32(r["is_clear"]));
                 Assert.True(Math.Abs((DateTime.Now - (DateTime)r["date_clear"]).TotalMinutes) < 5);
 
+                // an un-clear refused first changes nothing, and the payment can be cleared again afterwards
+                App.Answer("No");
+                App.Field<BarItem>(f, "barButtonItem1").PerformClick();
                 App.Answer("Yes");
                 App.Field<BarItem>(f, "barButtonItem1").PerformClick();
                 grid.Navigate("EndEdit");
@@ -940,6 +950,10 @@ namespace evvedor.Tests
                 r = App.Query("SELECT is_clear, date_clear FROM fa_cc WHERE pyc_id = @p0", pyc).Rows[0];
                 Assert.Equal(0, Convert.ToInt32(r["is_clear"]));
                 Assert.Equal(DBNull.Value, r["date_clear"]);
+                App.Field<BarItem>(f, "barButtonClear").PerformClick();
+                grid.Navigate("EndEdit");
+                App.Pump();
+                Assert.Equal(1, Convert.ToInt32(App.Scalar("SELECT is_clear FROM fa_cc WHERE pyc_id = @p0", pyc)));
                 Assert.Empty(App.Errors);
             }
             finally

@@ -15,6 +15,22 @@ namespace evvedor.Tests
         public void GroupCloseChecksTheDealersAndClosesAnOpenOne()
         {
             App.Start();
+            App.Clear();
+            // a token refused (a wrong password in the settings) is written to the log, not thrown out of the screen's load
+            App.Exec("UPDATE sy_setting SET val_chr = 'salah' WHERE id = 'API-PASSWORD'");
+            try
+            {
+                using (frmfaCloseAcc refused = new frmfaCloseAcc())
+                {
+                    refused.Show();
+                    Assert.True(App.PumpUntil(() => App.Field<RichTextBox>(refused, "rtb").Text.Contains("GAGAL") || App.Errors.Count > 0));
+                    Assert.Empty(App.Errors);
+                }
+            }
+            finally
+            {
+                App.Exec("UPDATE sy_setting SET val_chr = 'admin' WHERE id = 'API-PASSWORD'");
+            }
             frmfaCloseAcc f = new frmfaCloseAcc();
             f.Show();
             try

@@ -63,6 +63,16 @@ namespace evvedor.Tests
                 Assert.Contains("BIAYA CETAK UJI", text);
                 Assert.Contains(1234.5m.ToString("n2"), text);
                 Assert.Equal(1, Convert.ToInt32(App.Scalar("SELECT cnt_print FROM fa_bdv WHERE bdv_id = @p0", tag)));
+
+                // a new voucher not saved yet counts no print, on no voucher
+                object printed = App.Scalar("SELECT SUM(cnt_print) FROM fa_bdv");
+                ((BarItem)Field(frm, "barButtonInsert")).PerformClick();
+                App.Pump();
+                preview = ReadPreview();
+                ((BarItem)Field(frm, "barButtonPrint")).PerformClick();
+                App.Pump();
+                Assert.NotNull(preview());
+                Assert.Equal(printed, App.Scalar("SELECT SUM(cnt_print) FROM fa_bdv"));
                 Assert.Empty(App.Errors);
             }
             finally

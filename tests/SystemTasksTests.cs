@@ -71,6 +71,10 @@ namespace evvedor.Tests
                 {
                     f.Show();
                     App.Pump();
+                    // the payables list is left out by a click on its tick
+                    DevExpress.XtraGrid.Views.Grid.GridView list = App.Field<DevExpress.XtraGrid.Views.Grid.GridView>(f, "gridViewList");
+                    CashBankScreensTests.ClickCell(App.All<DataGridView>(App.Field<Control>(f, "gridControlList")).First(),
+                        list.Columns.ColumnByFieldName("to_export").VisibleIndex, CashBankScreensTests.RowOf(list, "tbl_id", "cfa_apn"));
                     App.Field<FolderBrowserDialog>(f, "folderBrowserExport").SelectedPath = dir;
                     App.OnModal(d => App.Click(d, "OK"));
                     App.Field<SimpleButton>(f, "simpleButtonExport").PerformClick();
@@ -79,6 +83,7 @@ namespace evvedor.Tests
                 string file = Directory.GetFiles(dir).Single();
                 Assert.Equal(new[] { "Data telah berhasil diekspor ke: " + dir + "\\" + Path.GetFileName(file) }, App.Messages);
                 Assert.Matches("^01_01_[0-9]{14}_202612$", Path.GetFileName(file));
+                Assert.Equal(0, Convert.ToInt32(App.Scalar("SELECT to_export FROM sy_export WHERE tbl_id = 'cfa_apn'")));
 
                 App.Exec("DROP DATABASE IF EXISTS fac_202612");
                 CreateDb("fac_202612");
@@ -112,6 +117,7 @@ namespace evvedor.Tests
             finally
             {
                 evvedor.Classes.Session.Start();
+                App.Exec("UPDATE sy_export SET to_export = 1 WHERE tbl_id = 'cfa_apn'");
                 App.Exec("DROP DATABASE IF EXISTS fac_202612");
                 App.Exec("DELETE FROM sybevan_sys.sy_log_consol WHERE db_name = 'fac_202612'");
                 App.Exec("DELETE FROM fa_jou_c WHERE jou_id = @p0", jou);
