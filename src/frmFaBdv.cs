@@ -140,7 +140,7 @@ namespace evvedor.Forms
                 }
                 else
                 {
-                    View.SetFocusedRowCellValue(View.Columns.ColumnByFieldName("acc_id"), string.Empty);
+                    e.Value = string.Empty;
                     View.SetFocusedRowCellValue(View.Columns.ColumnByFieldName("acc_name"), string.Empty);
                 }
             }

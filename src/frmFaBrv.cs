@@ -168,7 +168,7 @@ namespace evvedor.Forms
                 }
                 else
                 {
-                    gridView.SetFocusedRowCellValue(gridView.Columns.ColumnByFieldName("acc_id"), string.Empty);
+                    e.Value = string.Empty;
                     gridView.SetFocusedRowCellValue(gridView.Columns.ColumnByFieldName("acc_name"), string.Empty);
                 }
             }
