@@ -1,4 +1,4 @@
--- Lists and masters (issue 8, part 2): the ribbon items of the account trees (frmMsCode, frmMsAccountCom)
+-- Lists and masters: the ribbon items of the account trees (frmMsCode, frmMsAccountCom)
 -- and their rights. The screens' procedures are in 20_crud.sql (Select/Insert/Update/Delete of FaFp, RpSub, RpPl,
 -- RpPlBase, MsSlInc, SyConst, SlDoBbn, FaValidatePyc, ListFaApn, FaAr, FaAp) and 30_routines.sql (ReviseAcc).
 INSERT IGNORE INTO sy_menu (mod_id, mnu_id, mnu_name) VALUES

@@ -193,7 +193,7 @@ namespace evvedor.Forms
         private void barItemOut_ItemClick(object sender, ItemClickEventArgs e)
         {
             // Marks the current payment as released once the release dialog confirms. The row is
-            // read from the parent binding source, so a current row must exist.
+            // read from the parent binding source; with no current row nothing is done.
             if (this.bindingSourceParent.Current == null) return;
             var r = ((System.Data.DataRowView)this.bindingSourceParent.Current).Row;
             if (r["pys_id"] == null) return;

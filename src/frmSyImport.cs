@@ -257,7 +257,7 @@ namespace evvedor.Forms
             }
             catch (Exception err)
             {
-                // The connection may already be closed if the failure came after line 205. It is
+                // The connection may already be closed if the failure came after the ImportData call. It is
                 // reopened only to ask the server for its stored error text.
                 if(sybevan._system.MyCon.State == System.Data.ConnectionState.Closed)
                 {

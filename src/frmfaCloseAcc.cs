@@ -77,12 +77,12 @@ namespace evvedor.Forms
             try
             {
                 await GetToken(vApiUrl, vApiUser, vApiPassword);
-                // When GetToken fails on load, no token is stored and the later requests go out
-                // without a valid bearer token.
                 rtb.Text += "Mendapatkan Token API - SUCCESS\r\n\r\n";
             }
             catch (Exception ex)
             {
+                // When GetToken fails on load, no token is stored and the later requests go out
+                // without a valid bearer token.
                 rtb.Text += "Mendapatkan Token API GAGAL\r\n";
                 rtb.Text += ex.Message + "\r\n\r\n";
             }

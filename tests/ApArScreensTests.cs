@@ -16,7 +16,7 @@ using static evvedor.Tests.App;
 
 namespace evvedor.Tests
 {
-    /// <summary>The first commit's AP/AR screens (issues 3-5): notes, customers, suppliers, payments and incentives.</summary>
+    /// <summary>The AP/AR screens: notes, customers, suppliers, payments and incentives.</summary>
     [Collection("app")]
     public class ApArScreensTests
     {

@@ -14,7 +14,7 @@ using static evvedor.Tests.App;
 
 namespace evvedor.Tests
 {
-    /// <summary>The dialogs opened by other screens (issue 7), each driven through its caller, and frmFaPyi's undo.</summary>
+    /// <summary>The dialogs opened by other screens, each driven through its caller, and frmFaPyi's undo.</summary>
     [Collection("app")]
     public class DialogsTests
     {

@@ -10,7 +10,7 @@ using Xunit;
 
 namespace evvedor.Tests
 {
-    /// <summary>The list and master screens of issue 8 part 2, each driven through its own grid, toolbar or button.</summary>
+    /// <summary>The list and master screens, each driven through its own grid, toolbar or button.</summary>
     [Collection("app")]
     public class ListsTests
     {

@@ -57,7 +57,7 @@ namespace evvedor.DataSets
     }
 
     /// <summary>
-    /// Base of the typed table adapters (contract "Typed adapters - stored procedures"): Fill runs
+    /// Base of the typed table adapters: Fill runs
     /// Select&lt;T&gt;(args), Update sends each changed row to Insert&lt;T&gt;/Update&lt;T&gt;/Delete&lt;T&gt;
     /// with the procedure's parameters (read from information_schema) taken from the row's columns.
     /// </summary>
