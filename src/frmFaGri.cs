@@ -38,7 +38,6 @@ namespace evvedor.Forms {
             var _rowHandle = mwGridViewList.FocusedRowHandle;
             DataRow _dr    = mwGridViewList.GetFocusedDataRow();
             if (_dr == null) return;
-            var _status    = mwGridViewList.GetFocusedRowCellValue("status").ToString();
 
             var _frmStat = new frmStat("FaGri", _dr) { Text = "Status Giro Masuk" };
             _frmStat.ShowDialog();

@@ -44,7 +44,6 @@ namespace evvedor.Forms
             int n = mwGridViewList.FocusedRowHandle;
             var dr = mwGridViewList.GetFocusedDataRow();
             if (dr == null) return;
-            String status = mwGridViewList.GetFocusedRowCellValue("status").ToString();
 
             frmStat f = new frmStat("FaGro", dr);
             f.Text = "Status Giro Keluar";

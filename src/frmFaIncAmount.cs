@@ -52,20 +52,12 @@ namespace evvedor.Forms
 
         private void buttonOK_Click (object sender, EventArgs e)
         {
-            MySqlCommand _cmd = new MySqlCommand();
             try
             {
                 EditedRow["amt_inc"] = textEditInc.EditValue;
                 EditedRow["amt_inc_sls"] = textEditIncSls.EditValue;
                 EditedRow["amt_inc_spv"] = textEditIncSpv.EditValue;
                 EditedRow["trigger_inc"] = (byte)0;
-
-                string[][] json =  { new [] {"psel_id",   textEditDO.Text},
-                                     new [] {"pamt_inc",   EditedRow["amt_inc"].ToString()},
-                                     new [] {"pamt_inc_sls", EditedRow["amt_inc_sls"].ToString()},
-                                     new [] {"pamt_inc_spv", EditedRow["amt_inc_spv"].ToString()},
-                                     new [] {"pinc_date", EditedRow["inc_date"].ToString()},
-                                     new [] {"ptrigger_inc",  EditedRow["trigger_inc"].ToString()} };
             }
             catch (MySqlException mysql_err)
             {

@@ -9,7 +9,7 @@ namespace evvedor.Forms
     /// </summary>
     public partial class frmMsCusFa : sybevan.BaseForms._FrmBase
     {
-        DataView clone2;
+        DataView filteredAccounts;
 
         public frmMsCusFa()
         {
@@ -70,28 +70,27 @@ namespace evvedor.Forms
             // accounts appear without reopening the form.
             listMsAccountTableAdapter.Fill(mainDataSet.ListMsAccount, 0);
             DevExpress.XtraEditors.LookUpEdit lk = (DevExpress.XtraEditors.LookUpEdit)sender;
-            var ds = (BindingSource)lk.Properties.DataSource;
             var di = mainDataSet.ListMsAccount;
-            clone2 = new DataView(di);
+            filteredAccounts = new DataView(di);
 
             // The editor is pointed at a filtered view only while the popup is open; QueryCloseUp
             // restores the shared binding source so the selected value still resolves against the
             // full list.
-            lk.Properties.DataSource = new BindingSource(clone2, String.Empty);
+            lk.Properties.DataSource = new BindingSource(filteredAccounts, String.Empty);
             // Only accounts whose acc_id contains 012, 014 or 003 anywhere are listed; LIKE with
             // surrounding % matches the code at any position, not just as a prefix.
-            clone2.RowFilter = "[acc_id] like '%012%' or [acc_id] like '%014%' or [acc_id] like '%003%'";
+            filteredAccounts.RowFilter = "[acc_id] like '%012%' or [acc_id] like '%014%' or [acc_id] like '%003%'";
 
         }
 
         private void acc_id_arLookUpEdit_QueryCloseUp(object sender, System.ComponentModel.CancelEventArgs e)
         {
-            // Both lookups share clone2, so the view is released and cleared here before the next
-            // popup creates its own.
-            if (clone2 != null)
+            // Both lookups share filteredAccounts, so the view is released and cleared here before
+            // the next popup creates its own.
+            if (filteredAccounts != null)
             {
-                clone2.Dispose();
-                clone2 = null;
+                filteredAccounts.Dispose();
+                filteredAccounts = null;
             }
 
             DevExpress.XtraEditors.LookUpEdit lk = (DevExpress.XtraEditors.LookUpEdit)sender;
@@ -102,22 +101,21 @@ namespace evvedor.Forms
         {
             listMsAccountTableAdapter.Fill(mainDataSet.ListMsAccount, 0);
             DevExpress.XtraEditors.LookUpEdit lk = (DevExpress.XtraEditors.LookUpEdit)sender;
-            var ds = (BindingSource)lk.Properties.DataSource;
             var di = mainDataSet.ListMsAccount;
-            clone2 = new DataView(di);
+            filteredAccounts = new DataView(di);
 
-            lk.Properties.DataSource = new BindingSource(clone2, String.Empty);
+            lk.Properties.DataSource = new BindingSource(filteredAccounts, String.Empty);
             // Same approach as the receivable account picker, but limited to codes containing 451,
             // 402 or 003.
-            clone2.RowFilter = "[acc_id] like '%451%' or [acc_id] like '%402%' or [acc_id] like '%003%'";
+            filteredAccounts.RowFilter = "[acc_id] like '%451%' or [acc_id] like '%402%' or [acc_id] like '%003%'";
         }
 
         private void acc_idLookUpEdit_QueryCloseUp(object sender, System.ComponentModel.CancelEventArgs e)
         {
-            if (clone2 != null)
+            if (filteredAccounts != null)
             {
-                clone2.Dispose();
-                clone2 = null;
+                filteredAccounts.Dispose();
+                filteredAccounts = null;
             }
 
             DevExpress.XtraEditors.LookUpEdit lk = (DevExpress.XtraEditors.LookUpEdit)sender;

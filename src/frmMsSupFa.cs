@@ -12,7 +12,7 @@ namespace evvedor.Forms
 {
     public partial class frmMsSupFa : sybevan.BaseForms._FrmBase
     {
-        DataView clone2;
+        DataView filteredAccounts;
 
         private System.ComponentModel.IContainer components;
         private System.Windows.Forms.BindingSource msSupFaBindingSource;
@@ -251,28 +251,28 @@ namespace evvedor.Forms
             // elsewhere show up without reopening the form.
             this.listMsAccountTableAdapter.Fill(this.mainDataSet.ListMsAccount, 0);
             DevExpress.XtraEditors.LookUpEdit edit = (DevExpress.XtraEditors.LookUpEdit)sender;
-            var bindingSource = (BindingSource)edit.Properties.DataSource;
 
             DataTable table = this.mainDataSet.ListMsAccount;
-            // clone2 is shared by both account lookups. This works because only one popup is open
-            // at a time, and the matching close-up handler disposes the view and clears the field.
-            clone2 = new DataView(table);
+            // filteredAccounts is shared by both account lookups. This works because only one popup
+            // is open at a time, and the matching close-up handler disposes the view and clears the
+            // field.
+            filteredAccounts = new DataView(table);
 
             // The popup is bound to the filtered view only while it is open. The close-up handler
             // switches back to the full list, so the editor can still show the text of a stored
             // account that falls outside the filter.
-            edit.Properties.DataSource = new BindingSource(clone2, string.Empty);
-            clone2.RowFilter = "[acc_id] like '%201%' or [acc_id] like '%003.01' or [acc_id] like '%213.%' or [acc_id] like '%205%'";
+            edit.Properties.DataSource = new BindingSource(filteredAccounts, string.Empty);
+            filteredAccounts.RowFilter = "[acc_id] like '%201%' or [acc_id] like '%003.01' or [acc_id] like '%213.%' or [acc_id] like '%205%'";
         }
 
         private void acc_id_apLookUpEdit_QueryCloseUp(object sender, CancelEventArgs e)
         {
             // The view can already be null if close-up fires without a matching popup, so it is
             // checked before disposal.
-            if (clone2 != null)
+            if (filteredAccounts != null)
             {
-                clone2.Dispose();
-                clone2 = null;
+                filteredAccounts.Dispose();
+                filteredAccounts = null;
             }
             var edit = (DevExpress.XtraEditors.LookUpEdit)sender;
             // Restoring the shared full-list source keeps the displayed account name resolvable
@@ -285,26 +285,25 @@ namespace evvedor.Forms
             // This is the same refill as the payable lookup, so each popup filters fresh data.
             this.listMsAccountTableAdapter.Fill(this.mainDataSet.ListMsAccount, 0);
             DevExpress.XtraEditors.LookUpEdit edit = (DevExpress.XtraEditors.LookUpEdit)sender;
-            var bindingSource = (BindingSource)edit.Properties.DataSource;
 
             DataTable table = this.mainDataSet.ListMsAccount;
-            clone2 = new DataView(table);
+            filteredAccounts = new DataView(table);
 
             // This is the temporary filtered source. The close-up handler below puts the full list
             // back.
-            edit.Properties.DataSource = new BindingSource(clone2, string.Empty);
+            edit.Properties.DataSource = new BindingSource(filteredAccounts, string.Empty);
             // Expense accounts: a code passes if it contains 402 anywhere, or ends with 003.01.
             // The 003.01 accounts are offered in both lookups.
-            clone2.RowFilter = "[acc_id] like '%402%' or [acc_id] like '%003.01'";
+            filteredAccounts.RowFilter = "[acc_id] like '%402%' or [acc_id] like '%003.01'";
         }
 
         private void acc_idLookUpEdit_QueryCloseUp(object sender, CancelEventArgs e)
         {
-            // Disposal is guarded because clone2 may already be cleared.
-            if (clone2 != null)
+            // Disposal is guarded because filteredAccounts may already be cleared.
+            if (filteredAccounts != null)
             {
-                clone2.Dispose();
-                clone2 = null;
+                filteredAccounts.Dispose();
+                filteredAccounts = null;
             }
             var edit = (DevExpress.XtraEditors.LookUpEdit)sender;
             edit.Properties.DataSource = listMsAccountBindingSource;

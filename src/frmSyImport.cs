@@ -231,7 +231,7 @@ namespace evvedor.Forms
                 _myCmd.Parameters.AddWithValue("pcor_id", this.textEditCor_id.EditValue.ToString());
                 _myCmd.Parameters.AddWithValue("puni_id", this.textEditUni_id.EditValue.ToString());
                
-               string _filter =(string) _myCmd.ExecuteScalar();
+               _myCmd.ExecuteScalar();
                sybevan._system.MyCon.Close();
 
 
