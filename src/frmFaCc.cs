@@ -114,10 +114,10 @@ namespace evvedor.Forms
 
                     // A fee_round of zero or less falls back to 1, so the division below never
                     // divides by zero and the net rounds to whole units.
-                    decimal rounded = 1;
+                    decimal roundStep = 1;
                     if (Convert.ToDecimal(row["fee_round"]) > 0)
                     {
-                        rounded = Convert.ToDecimal(row["fee_round"]);
+                        roundStep = Convert.ToDecimal(row["fee_round"]);
                     }
 
                     // Net = amt minus per_fee percent of amt, rounded to a multiple of fee_round,
@@ -126,7 +126,7 @@ namespace evvedor.Forms
                     // quotient 10,000.5 rounds to 10,001, giving 1,000,100.
                     gridView1.SetFocusedRowCellValue("amt_net",
                         Math.Round((Convert.ToDecimal(gridView1.GetFocusedRowCellValue("amt")) - (Convert.ToDecimal(gridView1.GetFocusedRowCellValue("amt")) *
-                        Convert.ToDecimal(gridView1.GetFocusedRowCellValue("per_fee")) / 100)) / rounded, 0, MidpointRounding.AwayFromZero) * rounded);
+                        Convert.ToDecimal(gridView1.GetFocusedRowCellValue("per_fee")) / 100)) / roundStep, 0, MidpointRounding.AwayFromZero) * roundStep);
                 }
             }
         }

@@ -94,9 +94,9 @@ namespace evvedor.Forms
                         // The footer under the line amounts shows the header's stored amt, not a
                         // sum of the lines, and only when a header row is current and amt is not
                         // null.
-                        decimal heightTotal = (decimal)parentRow["amt"];
+                        decimal headerAmt = (decimal)parentRow["amt"];
                         System.Drawing.Rectangle r = e.Info.Bounds;
-                        e.Info.DisplayText = heightTotal.ToString("n");
+                        e.Info.DisplayText = headerAmt.ToString("n");
                         e.Painter.DrawObject(e.Info);
                         e.Handled = true;
                         // Drawing can change Info.Bounds, so they are put back after the painter

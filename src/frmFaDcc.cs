@@ -101,14 +101,14 @@ namespace evvedor.Forms
             {
                 return;
             }
-            string loginUpdate = ((DataRowView)this.bindingSourceParent.Current).Row["dcc_id"].ToString();
+            string dccId = ((DataRowView)this.bindingSourceParent.Current).Row["dcc_id"].ToString();
 
             var dt = new DataSets.faDataSet.PrintFaDccDataTable();
             var ta = new DataSets.faDataSetTableAdapters.PrintFaDccTableAdapter();
             try
             {
                 // The note is looked up by its dcc_id together with the current user id.
-                ta.Fill(dt, loginUpdate, sybevan._system.UserId);
+                ta.Fill(dt, dccId, sybevan._system.UserId);
                 DevExpress.XtraReports.UI.XtraReportExtensions.ShowPreview(new evvedor.Reports.rptFaDcc(dt, "Nota Debit/Kredit Customer"));
                 // Pending edits are rejected before the print flag is set. This way the save below
                 // stores only trigger_print on the current note.

@@ -410,7 +410,7 @@ namespace evvedor.Forms
             if (this.bindingSourceParent.Current == null) return;
             DataRow _r = ((System.Data.DataRowView)this.bindingSourceParent.Current).Row;
             if (_r["pys_id"] == null) return;
-            var pkOut = ((System.Data.DataRowView)this.bindingSourceParent.Current).Row["pys_id"].ToString();
+            var pysId = ((System.Data.DataRowView)this.bindingSourceParent.Current).Row["pys_id"].ToString();
             String _taxNo = string.Empty;
 
             // InputBox returns an empty string on Cancel. An empty entry therefore changes
@@ -425,7 +425,7 @@ namespace evvedor.Forms
                     // The tax number is written by the UpdateFaPysTax stored procedure, keyed by
                     // pOripys_id, not through the table adapter.
                     cmd = new MySqlCommand() { Connection = _system.MyCon, CommandType = CommandType.StoredProcedure, CommandText = "UpdateFaPysTax" };
-                    cmd.Parameters.AddWithValue("pOripys_id", pkOut);
+                    cmd.Parameters.AddWithValue("pOripys_id", pysId);
                     cmd.Parameters.AddWithValue("ptax_no", _taxNo);
 
                     cmd.Connection.Open();

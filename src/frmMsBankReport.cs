@@ -81,18 +81,18 @@ namespace evvedor.Forms
             if (e.Column.FieldName == "value_from" || e.Column.FieldName == "value_to")
             {
                 GridView view = sender as GridView;
-                string tmp1 = view.GetRowCellValue(e.RowHandle, view.Columns["rep_item"]).ToString();
-                if (tmp1 == "riLueRpLayout")
+                string lc_rep_item = view.GetRowCellValue(e.RowHandle, view.Columns["rep_item"]).ToString();
+                if (lc_rep_item == "riLueRpLayout")
                 {
                     e.RepositoryItem = riLueRpLayout;
-                    string tmp2 = view.GetRowCellValue(e.RowHandle, view.Columns["rep_filter"]).ToString();
+                    string l_filter = view.GetRowCellValue(e.RowHandle, view.Columns["rep_filter"]).ToString();
                 }
                 else
                 {
-                    string tmp3 = view.GetRowCellValue(e.RowHandle, view.Columns["col_name"]).ToString();
+                    string lc_col_name = view.GetRowCellValue(e.RowHandle, view.Columns["col_name"]).ToString();
                     // Column names win over the type code: 'Kode Perkiraan' always gets the
                     // account lookup and 'Tanggal' always gets a date editor.
-                    switch (tmp3)
+                    switch (lc_col_name)
                     {
                         case "Kode Perkiraan":
                             e.RepositoryItem = riGlueListMsAccount;
@@ -101,8 +101,8 @@ namespace evvedor.Forms
                             e.RepositoryItem = riDateEdit;
                             break;
                         default:
-                            string tmp2 = view.GetRowCellValue(e.RowHandle, view.Columns["type"]).ToString();
-                            switch (tmp2)
+                            string lc_type = view.GetRowCellValue(e.RowHandle, view.Columns["type"]).ToString();
+                            switch (lc_type)
                             {
                                 case "D": e.RepositoryItem = riDateEdit;
                                     break;
@@ -111,10 +111,10 @@ namespace evvedor.Forms
                                     // and rebuilt from this row's comma list each time it is
                                     // opened.
                                     riComboBoxEnum.Items.Clear();
-                                    string[] tmpString = view.GetFocusedDataRow()["value_enum"].ToString().Split(',');
-                                    for (int i=0; i < tmpString.Length; i++)
+                                    string[] val_enum = view.GetFocusedDataRow()["value_enum"].ToString().Split(',');
+                                    for (int i=0; i < val_enum.Length; i++)
                                     {
-                                        riComboBoxEnum.Items.Add(tmpString[i]);
+                                        riComboBoxEnum.Items.Add(val_enum[i]);
                                     }
                                     e.RepositoryItem = riComboBoxEnum;
                                     break;

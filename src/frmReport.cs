@@ -81,17 +81,17 @@ namespace evvedor.Forms
 
                 string rpt_name = lrv_node["rpt_name"].ToString();
 
-                string rep_item = "evvedor.Reports.rpt" + lc_rpt_id;
+                string rep_class = "evvedor.Reports.rpt" + lc_rpt_id;
                 if (lrv_node["alias"] != null && lrv_node["alias"].ToString() != string.Empty)
                 {
                     // menjalankan report dari dll sbm
-                    rep_item = "sbm.Reports.rpt" + lrv_node["alias"].ToString().Replace("-", string.Empty) + ",sbm";
+                    rep_class = "sbm.Reports.rpt" + lrv_node["alias"].ToString().Replace("-", string.Empty) + ",sbm";
                 }
 
                 // If no class matches the name, nothing is previewed and no message is shown.
-                if (Type.GetType(rep_item) != null)
+                if (Type.GetType(rep_class) != null)
                 {
-                    XtraReport r_Report = (XtraReport)Activator.CreateInstance(Type.GetType(rep_item));
+                    XtraReport r_Report = (XtraReport)Activator.CreateInstance(Type.GetType(rep_class));
                     // The title parameter has three lines: company and unit, then the report name,
                     // then the current period as month and year.
                     r_Report.Parameters["title"].Value = sybevan._system.cCorporateName + " - " + sybevan._system.cUnitName +

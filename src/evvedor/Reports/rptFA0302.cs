@@ -77,25 +77,25 @@ namespace evvedor.Reports {
             // On grand-total rows, the raw amt and amt_ytd values are summed, not the display
             // values. A row counts only when its display column is not null.
             if (e.RowValueType == DevExpress.XtraPivotGrid.PivotGridValueType.GrandTotal) {
-                decimal sum1 = 0;
-                decimal sum2 = 0;
+                decimal sumAmt = 0;
+                decimal sumYtd = 0;
                 DevExpress.XtraPivotGrid.PivotDrillDownDataSource ds = e.CreateDrillDownDataSource();
                 for (int i = 0; i < ds.RowCount; i++) {
                     DevExpress.XtraPivotGrid.PivotDrillDownDataRow row = ds[i];
                     // Field names are compared so that each data field receives only its own sum.
                     // The other sum stays at zero.
                     if (e.DataField.Name == fieldamtdisplay.Name) {
-                        if (row["amt_display"] != null && !(row["amt_display"] is DBNull)) sum1 += (decimal)row["amt"];
+                        if (row["amt_display"] != null && !(row["amt_display"] is DBNull)) sumAmt += (decimal)row["amt"];
                     }
                     if (e.DataField.Name == fieldamtytddisplay.Name) {
-                        if (row["amt_ytd_display"] != null && !(row["amt_ytd_display"] is DBNull)) sum2 += (decimal)row["amt_ytd"];
+                        if (row["amt_ytd_display"] != null && !(row["amt_ytd_display"] is DBNull)) sumYtd += (decimal)row["amt_ytd"];
                     }
                 }
                 if (e.DataField.Name == fieldamtdisplay.Name) {
-                    e.Value = sum1;
+                    e.Value = sumAmt;
                 }
                 if (e.DataField.Name == fieldamtytddisplay.Name) {
-                    e.Value = sum2;
+                    e.Value = sumYtd;
                 }
             } else {
                 // For an ordinary cell, each non-null display value overwrites the previous one,
@@ -119,25 +119,25 @@ namespace evvedor.Reports {
                 // Total and grand-total columns replace that last value with the sum of the
                 // display values. For the rows above, this gives 100 + 250 = 350.
                 if (e.ColumnValueType == DevExpress.XtraPivotGrid.PivotGridValueType.GrandTotal || e.ColumnValueType == DevExpress.XtraPivotGrid.PivotGridValueType.Total) {
-                    decimal sum1 = 0;
-                    decimal sum2 = 0;
+                    decimal sumYtd = 0;
+                    decimal sumAmt = 0;
                     // A fresh drill-down source is created here, but it covers the same cell as
                     // ds.
                     DevExpress.XtraPivotGrid.PivotDrillDownDataSource ds2 = e.CreateDrillDownDataSource();
                     for (int i = 0; i < ds2.RowCount; i++) {
                         DevExpress.XtraPivotGrid.PivotDrillDownDataRow row = ds2[i];
                         if (e.DataField.Name == fieldamtytddisplay.Name) {
-                            if (row["amt_ytd_display"] != null && !(row["amt_ytd_display"] is DBNull)) sum1 += (decimal)row["amt_ytd_display"];
+                            if (row["amt_ytd_display"] != null && !(row["amt_ytd_display"] is DBNull)) sumYtd += (decimal)row["amt_ytd_display"];
                         }
                         if (e.DataField.Name == fieldamtdisplay.Name) {
-                            if (row["amt_display"] != null && !(row["amt_display"] is DBNull)) sum2 += (decimal)row["amt_display"];
+                            if (row["amt_display"] != null && !(row["amt_display"] is DBNull)) sumAmt += (decimal)row["amt_display"];
                         }
                     }
                     if (e.DataField.Name == fieldamtdisplay.Name) {
-                        e.Value = sum2;
+                        e.Value = sumAmt;
                     }
                     if (e.DataField.Name == fieldamtytddisplay.Name) {
-                        e.Value = sum1;
+                        e.Value = sumYtd;
                     }
                 }
             }

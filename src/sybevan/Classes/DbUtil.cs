@@ -97,10 +97,10 @@ namespace sybevan.Classes
                 }
                 _system.ExecuteSql("UPDATE `" + newDb + "`.post_trx SET count_all = 0, count_success = 0, count_fail = 0");
                 DateTime period = _system.dPeriodCurrent, next = period.AddMonths(1);
-                CultureInfo id = new CultureInfo("id-ID");
+                CultureInfo indonesian = new CultureInfo("id-ID");
                 _system.Query("UPDATE `" + newDb + "`.sy_const SET is_close_acc = 0, close_acc_dt = NULL, close_acc_use_id = NULL, " +
                     "db_alias = REPLACE(REPLACE(db_alias, @period, @next), @periodId, @nextId)", "@period", period.ToString("MMMM yyyy"),
-                    "@next", next.ToString("MMMM yyyy"), "@periodId", period.ToString("MMMM yyyy", id), "@nextId", next.ToString("MMMM yyyy", id));
+                    "@next", next.ToString("MMMM yyyy"), "@periodId", period.ToString("MMMM yyyy", indonesian), "@nextId", next.ToString("MMMM yyyy", indonesian));
 
                 Run("mysqldump", Login() + " --no-create-info --no-data --skip-routines --triggers --result-file=\"" + file + "\" " + db, null);
                 Run("mysql", Login() + " " + newDb, file);
