@@ -219,10 +219,10 @@ namespace evvedor.Forms
 				try
 				{
 					row = frmFaIncAmount.EditedRow;
-					// The row is pushed to the database before trigger_inc is set, so trigger_inc
-					// is not part of that update and only marks the in-memory row afterwards.
-					this.faIncTableAdapter.Update(row);
+					// trigger_inc is set before the row is pushed to the database, so it is part
+					// of that update.
 					row["trigger_inc"] = (byte)1;
+					this.faIncTableAdapter.Update(row);
 					this.faIncBindingSource.EndEdit();
 				}
 				catch (MySqlException ex)

@@ -54,7 +54,7 @@ namespace evvedor.Forms
         {
             try
             {
-                EditedRow["amt_inc"] = textEditInc.EditValue;
+                EditedRow["amt_inc"] = Convert.ToString(textEditInc.EditValue) == string.Empty ? (object)0m : textEditInc.EditValue;
                 EditedRow["amt_inc_sls"] = textEditIncSls.EditValue;
                 EditedRow["amt_inc_spv"] = textEditIncSpv.EditValue;
                 EditedRow["trigger_inc"] = (byte)0;
@@ -76,8 +76,10 @@ namespace evvedor.Forms
         {
             // Each share is its stored percentage of the incentive. For example, inc_sls 2.5 and
             // an amount of 1,000 give 25.
-            textEditIncSls.EditValue = (Convert.ToDouble(EditedRow["inc_sls"]) / 100) * Convert.ToDouble(textEditInc.EditValue);
-            textEditIncSpv.EditValue = (Convert.ToDouble(EditedRow["inc_spv"]) / 100) * Convert.ToDouble(textEditInc.EditValue);
+            // An emptied box or a null incentive counts as 0.
+            double inc = Convert.ToString(textEditInc.EditValue) == string.Empty ? 0 : Convert.ToDouble(textEditInc.EditValue);
+            textEditIncSls.EditValue = (Convert.ToDouble(EditedRow["inc_sls"]) / 100) * inc;
+            textEditIncSpv.EditValue = (Convert.ToDouble(EditedRow["inc_spv"]) / 100) * inc;
         }
     }
 }

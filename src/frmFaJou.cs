@@ -396,9 +396,9 @@ namespace evvedor.Forms
                         while ((str = dr.ReadLine()) != null)
                         {
                             string[] strTmp = str.Split('\t');
-                            // Lines with an empty acc_id field (fifth column) are skipped without
-                            // a message.
-                            if (strTmp[4].Length > 0)
+                            // Blank or short lines (up to the cr field) and lines with an empty
+                            // acc_id field (fifth column) are skipped without a message.
+                            if (strTmp.Length > 7 && strTmp[4].Length > 0)
                             {
                                 try
                                 {

@@ -351,15 +351,15 @@ namespace evvedor.Forms
                 catch (MySqlException ex)
                 {
                     // Database errors are turned into a readable message and shown instead of
-                    // being thrown, so the code after the try block still runs.
+                    // being thrown; the row is then neither flagged nor saved.
                     MessageBox.Show(sybevan._system.GetMySqlErrMsg(ex), "Validasi Gagal", MessageBoxButtons.OK, MessageBoxIcon.Information);
+                    return;
                 }
                 finally
                 {
                     cmd.Connection.Close();
                 }
-                // This runs after the try block, so the flag is set and saved whether or not the
-                // procedure raised an error.
+                // This runs only when the procedure raised no error.
                 r["trigger_valid"] = (Byte)1;
                 // EndEdit commits any pending edit on the current row first, so the Update below
                 // writes both the flag and those edits.

@@ -101,8 +101,10 @@ namespace evvedor.Forms
                     r_Report.ShowPreview();
                 }
             }
-            catch (Exception)
+            catch (Exception ex)
             {
+                sybevan._system.MyCon.Close();
+                MessageBox.Show(ex.Message, "Informasi", MessageBoxButtons.OK, MessageBoxIcon.Information);
             }
         }
 

@@ -73,6 +73,8 @@ namespace evvedor.Tests
 
                 Assert.Equal(new[] { "Nama dan kode perkiraan hutang supplier harus diisi" }, App.Messages);
                 Assert.Equal(0, Convert.ToInt32(App.Scalar("SELECT is_validated FROM ms_sup WHERE sup_id = @p0", id)));
+                // the refused supplier is not saved with the validation flag
+                Assert.Equal(DBNull.Value, App.Scalar("SELECT last_updated FROM ms_sup WHERE sup_id = @p0", id));
 
                 // a later error that no routine refused shows its own text, not the read refusal
                 StartTests.Button(f, "barButtonInsert").PerformClick();
@@ -349,7 +351,7 @@ namespace evvedor.Tests
             App.Exec("INSERT INTO ms_account (acc_id, acc_name) VALUES (@p0, 'AKUN IMPOR UJI')", acc2);
             File.WriteAllText(file, "jou_id\tcor_id\tuni_id\tai_id\tacc_id\tremark\tdb\tcr\tdt_ins\r\n" +
                 "X\t01\t01\t1\t" + acc2 + "\timpor kredit\t0\t700\t2026-12-05\r\n" +
-                "X\t01\t01\t2\t\tbaris kosong\t5\t0\t2026-12-05\r\n");
+                "X\t01\t01\t2\t\tbaris kosong\t5\t0\t2026-12-05\r\n\r\n");
             frmFaJou f = new frmFaJou("GENERAL");
             try
             {
@@ -549,11 +551,21 @@ namespace evvedor.Tests
                 string[] ids = App.Field<evvedor.DataSets.faRptDataSet>(f, "faRptDataSet").RpName.Rows.Cast<DataRow>().Select(r => (string)r["rpt_id"]).ToArray();
                 Assert.Contains("FA-02-01", ids);
                 Assert.DoesNotContain("FA-03-02", ids);
+
+                // a title with no report: Print has no report to run and says why
+                App.Exec("UPDATE sy_title_menu SET can_execute = 0 WHERE mod_id = 'FA' AND title = 'ADMINISTRATOR' AND mnu_id IN (SELECT rpt_id FROM rp_name)");
+                f.Close();
+                f = new frmReport();
+                f.Show();
+                App.Pump();
+                App.Field<SimpleButton>(f, "printsimpleButton").PerformClick();
+                App.Pump();
+                Assert.Single(App.Messages);
             }
             finally
             {
                 f.Close();
-                App.Exec("UPDATE sy_title_menu SET can_execute = 1 WHERE mod_id = 'FA' AND title = 'ADMINISTRATOR' AND mnu_id = 'FA-03-02'");
+                App.Exec("UPDATE sy_title_menu SET can_execute = 1 WHERE mod_id = 'FA' AND title = 'ADMINISTRATOR' AND mnu_id IN (SELECT rpt_id FROM rp_name)");
             }
         }
 

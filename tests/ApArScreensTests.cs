@@ -661,6 +661,7 @@ namespace evvedor.Tests
                 Assert.NotEqual(DBNull.Value, r.Rows[0]["inc_date"]);
                 Assert.Equal(amt - 800m, r.Rows[0]["amt_due"]);
                 Assert.Equal(amt - 800m, v.GetFocusedRowCellValue("amt_due"));
+                Assert.Equal(DataRowState.Unchanged, ((DataRowView)bs.Current).Row.RowState);
                 Assert.Empty(App.Errors);
             }
             finally
